@@ -1,0 +1,669 @@
+namespace BRAVERIA.WinForm.WsdlTclzlHmdxxServices {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TclzlHmdxx", Namespace="http://entity.inface.obtenor.com")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class BlacklistRecord : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string cjsjField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string cjsjBeginField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string cjsjEndField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string deleflagField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string hmdidField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string hmdtypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string jbrdhField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string jbrxmField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string jbyyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string sfzhField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string sjhmField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string spare1Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string spare2Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string xbField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string xmField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string zhxgsjField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string zhxgsjBeginField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string zhxgsjEndField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string zlqyidField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private byte[] zpField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="cjsj")]
+        public string CreatedTime {
+            get {
+                return this.cjsjField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.cjsjField, value) != true)) {
+                    this.cjsjField = value;
+                    this.RaisePropertyChanged("CreatedTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="cjsjBegin")]
+        public string CreatedTimeBegin {
+            get {
+                return this.cjsjBeginField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.cjsjBeginField, value) != true)) {
+                    this.cjsjBeginField = value;
+                    this.RaisePropertyChanged("CreatedTimeBegin");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string cjsjEnd {
+            get {
+                return this.cjsjEndField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.cjsjEndField, value) != true)) {
+                    this.cjsjEndField = value;
+                    this.RaisePropertyChanged("cjsjEnd");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string deleflag {
+            get {
+                return this.deleflagField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.deleflagField, value) != true)) {
+                    this.deleflagField = value;
+                    this.RaisePropertyChanged("deleflag");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string hmdid {
+            get {
+                return this.hmdidField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.hmdidField, value) != true)) {
+                    this.hmdidField = value;
+                    this.RaisePropertyChanged("hmdid");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="hmdtype")]
+        public string BlacklistType {
+            get {
+                return this.hmdtypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.hmdtypeField, value) != true)) {
+                    this.hmdtypeField = value;
+                    this.RaisePropertyChanged("BlacklistType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="jbrdh")]
+        public string HandlerCode {
+            get {
+                return this.jbrdhField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.jbrdhField, value) != true)) {
+                    this.jbrdhField = value;
+                    this.RaisePropertyChanged("HandlerCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="jbrxm")]
+        public string HandlerName {
+            get {
+                return this.jbrxmField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.jbrxmField, value) != true)) {
+                    this.jbrxmField = value;
+                    this.RaisePropertyChanged("HandlerName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="jbyy")]
+        public string Reason {
+            get {
+                return this.jbyyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.jbyyField, value) != true)) {
+                    this.jbyyField = value;
+                    this.RaisePropertyChanged("Reason");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="sfzh")]
+        public string IdNumber {
+            get {
+                return this.sfzhField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.sfzhField, value) != true)) {
+                    this.sfzhField = value;
+                    this.RaisePropertyChanged("IdNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="sjhm")]
+        public string PhoneNumber {
+            get {
+                return this.sjhmField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.sjhmField, value) != true)) {
+                    this.sjhmField = value;
+                    this.RaisePropertyChanged("PhoneNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string spare1 {
+            get {
+                return this.spare1Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.spare1Field, value) != true)) {
+                    this.spare1Field = value;
+                    this.RaisePropertyChanged("spare1");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string spare2 {
+            get {
+                return this.spare2Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.spare2Field, value) != true)) {
+                    this.spare2Field = value;
+                    this.RaisePropertyChanged("spare2");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="xb")]
+        public string Gender {
+            get {
+                return this.xbField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.xbField, value) != true)) {
+                    this.xbField = value;
+                    this.RaisePropertyChanged("Gender");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="xm")]
+        public string PersonName {
+            get {
+                return this.xmField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.xmField, value) != true)) {
+                    this.xmField = value;
+                    this.RaisePropertyChanged("PersonName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="zhxgsj")]
+        public string ModifiedTime {
+            get {
+                return this.zhxgsjField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.zhxgsjField, value) != true)) {
+                    this.zhxgsjField = value;
+                    this.RaisePropertyChanged("ModifiedTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="zhxgsjBegin")]
+        public string ModifiedTimeBegin {
+            get {
+                return this.zhxgsjBeginField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.zhxgsjBeginField, value) != true)) {
+                    this.zhxgsjBeginField = value;
+                    this.RaisePropertyChanged("ModifiedTimeBegin");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="zhxgsjEnd")]
+        public string ModifiedTimeEnd {
+            get {
+                return this.zhxgsjEndField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.zhxgsjEndField, value) != true)) {
+                    this.zhxgsjEndField = value;
+                    this.RaisePropertyChanged("ModifiedTimeEnd");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="zlqyid")]
+        public string DataRegionId {
+            get {
+                return this.zlqyidField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.zlqyidField, value) != true)) {
+                    this.zlqyidField = value;
+                    this.RaisePropertyChanged("DataRegionId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="zp")]
+        public byte[] Photo {
+            get {
+                return this.zpField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.zpField, value) != true)) {
+                    this.zpField = value;
+                    this.RaisePropertyChanged("Photo");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                do {
+                    propertyChanged2 = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler propertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged2, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, propertyChanged3, propertyChanged2);
+                }
+                    while ((propertyChanged != propertyChanged2));
+            }
+            remove {
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                do {
+                    propertyChanged2 = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler propertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged2, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, propertyChanged3, propertyChanged2);
+                }
+                    while ((propertyChanged != propertyChanged2));
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.obtenor.org")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BlacklistRecord))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfInt))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfAnyType))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BlacklistRecord[]))]
+    public class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool firstPageField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int firstResultField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool hasNextPageField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool hasPreviousPageField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool lastPageField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int lastPageNumberField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ArrayOfInt linkPageNumbersField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int nextPageNumberField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int pageSizeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int previousPageNumberField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ArrayOfAnyType resultField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int thisPageFirstElementNumberField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int thisPageLastElementNumberField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int thisPageNumberField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int totalCountField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool firstPage {
+            get {
+                return this.firstPageField;
+            }
+            set {
+                if ((this.firstPageField.Equals(value) != true)) {
+                    this.firstPageField = value;
+                    this.RaisePropertyChanged("firstPage");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int firstResult {
+            get {
+                return this.firstResultField;
+            }
+            set {
+                if ((this.firstResultField.Equals(value) != true)) {
+                    this.firstResultField = value;
+                    this.RaisePropertyChanged("firstResult");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool hasNextPage {
+            get {
+                return this.hasNextPageField;
+            }
+            set {
+                if ((this.hasNextPageField.Equals(value) != true)) {
+                    this.hasNextPageField = value;
+                    this.RaisePropertyChanged("hasNextPage");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool hasPreviousPage {
+            get {
+                return this.hasPreviousPageField;
+            }
+            set {
+                if ((this.hasPreviousPageField.Equals(value) != true)) {
+                    this.hasPreviousPageField = value;
+                    this.RaisePropertyChanged("hasPreviousPage");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool lastPage {
+            get {
+                return this.lastPageField;
+            }
+            set {
+                if ((this.lastPageField.Equals(value) != true)) {
+                    this.lastPageField = value;
+                    this.RaisePropertyChanged("lastPage");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int lastPageNumber {
+            get {
+                return this.lastPageNumberField;
+            }
+            set {
+                if ((this.lastPageNumberField.Equals(value) != true)) {
+                    this.lastPageNumberField = value;
+                    this.RaisePropertyChanged("lastPageNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public BRAVERIA.WinForm.WsdlTclzlHmdxxServices.ArrayOfInt linkPageNumbers {
+            get {
+                return this.linkPageNumbersField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.linkPageNumbersField, value) != true)) {
+                    this.linkPageNumbersField = value;
+                    this.RaisePropertyChanged("linkPageNumbers");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int nextPageNumber {
+            get {
+                return this.nextPageNumberField;
+            }
+            set {
+                if ((this.nextPageNumberField.Equals(value) != true)) {
+                    this.nextPageNumberField = value;
+                    this.RaisePropertyChanged("nextPageNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int pageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                if ((this.pageSizeField.Equals(value) != true)) {
+                    this.pageSizeField = value;
+                    this.RaisePropertyChanged("pageSize");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int previousPageNumber {
+            get {
+                return this.previousPageNumberField;
+            }
+            set {
+                if ((this.previousPageNumberField.Equals(value) != true)) {
+                    this.previousPageNumberField = value;
+                    this.RaisePropertyChanged("previousPageNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public BRAVERIA.WinForm.WsdlTclzlHmdxxServices.ArrayOfAnyType result {
+            get {
+                return this.resultField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.resultField, value) != true)) {
+                    this.resultField = value;
+                    this.RaisePropertyChanged("result");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int thisPageFirstElementNumber {
+            get {
+                return this.thisPageFirstElementNumberField;
+            }
+            set {
+                if ((this.thisPageFirstElementNumberField.Equals(value) != true)) {
+                    this.thisPageFirstElementNumberField = value;
+                    this.RaisePropertyChanged("thisPageFirstElementNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int thisPageLastElementNumber {
+            get {
+                return this.thisPageLastElementNumberField;
+            }
+            set {
+                if ((this.thisPageLastElementNumberField.Equals(value) != true)) {
+                    this.thisPageLastElementNumberField = value;
+                    this.RaisePropertyChanged("thisPageLastElementNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int thisPageNumber {
+            get {
+                return this.thisPageNumberField;
+            }
+            set {
+                if ((this.thisPageNumberField.Equals(value) != true)) {
+                    this.thisPageNumberField = value;
+                    this.RaisePropertyChanged("thisPageNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int totalCount {
+            get {
+                return this.totalCountField;
+            }
+            set {
+                if ((this.totalCountField.Equals(value) != true)) {
+                    this.totalCountField = value;
+                    this.RaisePropertyChanged("totalCount");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                do {
+                    propertyChanged2 = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler propertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged2, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, propertyChanged3, propertyChanged2);
+                }
+                    while ((propertyChanged != propertyChanged2));
+            }
+            remove {
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                do {
+                    propertyChanged2 = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler propertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged2, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, propertyChanged3, propertyChanged2);
+                }
+                    while ((propertyChanged != propertyChanged2));
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,375 @@
+namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    
+    
+    [System.SerializableAttribute()]
+    [DebuggerStepThrough()]
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [DataContractAttribute(Name="Page", Namespace="http://page.bcsvr.org")]
+    [KnownType(typeof(BRAVERIA.WinForm.WsdlTjgclWfxxbServices.ArrayOfAnyType))]
+    [KnownType(typeof(BRAVERIA.WinForm.WsdlTjgclWfxxbServices.TrafficViolationRecord))]
+    [KnownType(typeof(BRAVERIA.WinForm.WsdlTjgclWfxxbServices.ArrayOfInt))]
+    public class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged
+    {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool firstPageField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int firstResultField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool hasNextPageField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool hasPreviousPageField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool lastPageField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int lastPageNumberField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private BRAVERIA.WinForm.WsdlTjgclWfxxbServices.ArrayOfInt linkPageNumbersField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int nextPageNumberField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int pageSizeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int previousPageNumberField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private BRAVERIA.WinForm.WsdlTjgclWfxxbServices.ArrayOfAnyType resultField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int thisPageFirstElementNumberField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int thisPageLastElementNumberField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int thisPageNumberField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int totalCountField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this.extensionDataField;
+            }
+            set
+            {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool firstPage
+        {
+            get
+            {
+                return this.firstPageField;
+            }
+            set
+            {
+                if ((this.firstPageField.Equals(value) != true))
+                {
+                    this.firstPageField = value;
+                    this.RaisePropertyChanged("firstPage");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int firstResult
+        {
+            get
+            {
+                return this.firstResultField;
+            }
+            set
+            {
+                if ((this.firstResultField.Equals(value) != true))
+                {
+                    this.firstResultField = value;
+                    this.RaisePropertyChanged("firstResult");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool hasNextPage
+        {
+            get
+            {
+                return this.hasNextPageField;
+            }
+            set
+            {
+                if ((this.hasNextPageField.Equals(value) != true))
+                {
+                    this.hasNextPageField = value;
+                    this.RaisePropertyChanged("hasNextPage");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool hasPreviousPage
+        {
+            get
+            {
+                return this.hasPreviousPageField;
+            }
+            set
+            {
+                if ((this.hasPreviousPageField.Equals(value) != true))
+                {
+                    this.hasPreviousPageField = value;
+                    this.RaisePropertyChanged("hasPreviousPage");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool lastPage
+        {
+            get
+            {
+                return this.lastPageField;
+            }
+            set
+            {
+                if ((this.lastPageField.Equals(value) != true))
+                {
+                    this.lastPageField = value;
+                    this.RaisePropertyChanged("lastPage");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int lastPageNumber
+        {
+            get
+            {
+                return this.lastPageNumberField;
+            }
+            set
+            {
+                if ((this.lastPageNumberField.Equals(value) != true))
+                {
+                    this.lastPageNumberField = value;
+                    this.RaisePropertyChanged("lastPageNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public BRAVERIA.WinForm.WsdlTjgclWfxxbServices.ArrayOfInt linkPageNumbers
+        {
+            get
+            {
+                return this.linkPageNumbersField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.linkPageNumbersField, value) != true))
+                {
+                    this.linkPageNumbersField = value;
+                    this.RaisePropertyChanged("linkPageNumbers");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int nextPageNumber
+        {
+            get
+            {
+                return this.nextPageNumberField;
+            }
+            set
+            {
+                if ((this.nextPageNumberField.Equals(value) != true))
+                {
+                    this.nextPageNumberField = value;
+                    this.RaisePropertyChanged("nextPageNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int pageSize
+        {
+            get
+            {
+                return this.pageSizeField;
+            }
+            set
+            {
+                if ((this.pageSizeField.Equals(value) != true))
+                {
+                    this.pageSizeField = value;
+                    this.RaisePropertyChanged("pageSize");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int previousPageNumber
+        {
+            get
+            {
+                return this.previousPageNumberField;
+            }
+            set
+            {
+                if ((this.previousPageNumberField.Equals(value) != true))
+                {
+                    this.previousPageNumberField = value;
+                    this.RaisePropertyChanged("previousPageNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public BRAVERIA.WinForm.WsdlTjgclWfxxbServices.ArrayOfAnyType result
+        {
+            get
+            {
+                return this.resultField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.resultField, value) != true))
+                {
+                    this.resultField = value;
+                    this.RaisePropertyChanged("result");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int thisPageFirstElementNumber
+        {
+            get
+            {
+                return this.thisPageFirstElementNumberField;
+            }
+            set
+            {
+                if ((this.thisPageFirstElementNumberField.Equals(value) != true))
+                {
+                    this.thisPageFirstElementNumberField = value;
+                    this.RaisePropertyChanged("thisPageFirstElementNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int thisPageLastElementNumber
+        {
+            get
+            {
+                return this.thisPageLastElementNumberField;
+            }
+            set
+            {
+                if ((this.thisPageLastElementNumberField.Equals(value) != true))
+                {
+                    this.thisPageLastElementNumberField = value;
+                    this.RaisePropertyChanged("thisPageLastElementNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int thisPageNumber
+        {
+            get
+            {
+                return this.thisPageNumberField;
+            }
+            set
+            {
+                if ((this.thisPageNumberField.Equals(value) != true))
+                {
+                    this.thisPageNumberField = value;
+                    this.RaisePropertyChanged("thisPageNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int totalCount
+        {
+            get
+            {
+                return this.totalCountField;
+            }
+            set
+            {
+                if ((this.totalCountField.Equals(value) != true))
+                {
+                    this.totalCountField = value;
+                    this.RaisePropertyChanged("totalCount");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
+        {
+            add
+            {
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                propertyChanged = this.propertyChanged;
+                do
+                {
+                    propertyChanged2 = propertyChanged;
+                    propertyChanged = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.propertyChanged, ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged2, value))), propertyChanged2);
+                }
+                while ((object)propertyChanged != (object)propertyChanged2);
+            }
+            remove
+            {
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
+                propertyChanged = this.propertyChanged;
+                do
+                {
+                    propertyChanged2 = propertyChanged;
+                    propertyChanged = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.propertyChanged, ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged2, value))), propertyChanged2);
+                }
+                while ((object)propertyChanged != (object)propertyChanged2);
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,709 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
+using NPOI.HPSF;
+using NPOI.POIFS.FileSystem;
+using NPOI.Util;
+using NPOI.HSSF.Util;
+using System.IO;
+using BRAVERIA;
+using BRAVERIA.WinForm;
+
+
+
+namespace ShujuTjPlugins
+{
+    public partial class ZlqyTjFormGlyhForm : Form
+    {
+        private int pageSize = 10;//每页显示行数，默认10条
+
+        private int pageCurrent = 1;//当前页,默认第一页   
+
+        private int totalCount;//记录总数
+
+        private int pageCount;//页数
+
+        private DataSet ds = new System.Data.DataSet();
+
+        private DataTable dtInfo = new System.Data.DataTable();
+
+        private string gsjydz = "";
+
+        private string zlqymc = "";
+
+        private string frdbxm = "";
+
+        private string sjhm = "";
+
+        private string cjsjBegin = "";
+
+        private string cjsjEnd = "";
+
+
+
+        public ZlqyTjFormGlyhForm()
+        {
+            InitializeComponent();
+        }
+
+
+
+        private void ZlqyTjFormGlyhForm_Load(object sender, EventArgs e)
+        {
+
+            LoadData();
+
+        }
+
+        //加载租赁企业数据
+        private void LoadData()
+        {
+            try
+            {
+
+                WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxxServicesPortTypeClient tclzlZlqyjbxx = new WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxxServicesPortTypeClient();
+
+                //拼接查询条件
+
+                StringBuilder strBuilderCon = new StringBuilder();
+
+                StringBuilder strBuilderCon2 = new StringBuilder();
+
+                String strWhere = "SELECT DISTINCT (SELECT DISTINCT b.zgbmqc FROM t_clzl_zgbmxx b WHERE b.zgbmdm = zlqy.zgbmdm AND ROWNUM = 1) AS zgbmmc,zlqy.zlqymc,zlqy.frdbxm,zlqy.sjhm,zlqy.gsdhhm,zlqy.gsjydz,zlqy.yyzzbh,zlqy.swdjzh,zlqy.gscjrq,zlqy.bz,zlqy.cjsj,zlqy.zhxgsj from  t_clzl_zlqyjbxx zlqy WHERE zlqy.deleflag = '0' and zlqy.sfzx='1' AND zlqy.zgbmdm='" + UIShell.WinFormShellPlugin.LoginForm.zlqyid + "'";
+
+                String strWhere2 = "select count(*) from  t_clzl_zlqyjbxx zlqy WHERE zlqy.deleflag = '0' and zlqy.sfzx='1' AND zlqy.zgbmdm='" + UIShell.WinFormShellPlugin.LoginForm.zlqyid + "'";
+
+                strBuilderCon.Append(strWhere);
+
+                strBuilderCon2.Append(strWhere2);
+
+                if (gsjydz.Length > 0)
+                {
+                    strBuilderCon.Append(" and zlqy.gsjydz like '%" + gsjydz.Trim() + "%'");
+
+                    strBuilderCon2.Append(" and zlqy.gsjydz like '%" + gsjydz.Trim() + "%'");
+
+                }
+
+                if (zlqymc.Length > 0)
+                {
+                    strBuilderCon.Append(" and zlqy.zlqymc like '%" + zlqymc.Trim() + "%'");
+
+                    strBuilderCon2.Append(" and zlqy.zlqymc like '%" + zlqymc.Trim() + "%'");
+
+                }
+
+                if (frdbxm.Length > 0)
+                {
+                    strBuilderCon.Append(" and zlqy.frdbxm like '%" + frdbxm.Trim() + "%'");
+
+                    strBuilderCon2.Append(" and zlqy.frdbxm like '%" + frdbxm.Trim() + "%'");
+
+                }
+
+                if (sjhm.Length > 0)
+                {
+                    strBuilderCon.Append(" and zlqy.sjhm like '%" + sjhm.Trim() + "%'");
+
+                    strBuilderCon2.Append(" and zlqy.sjhm like '%" + sjhm.Trim() + "%'");
+
+                }
+
+                if (cjsjBegin.Length > 0)
+                {
+                    strBuilderCon.Append(" and to_char(zlqy.cjsj,'yyyy-MM-dd') >='" + cjsjBegin.Trim() + "'");
+
+                    strBuilderCon2.Append(" and to_char(zlqy.cjsj,'yyyy-MM-dd') >='" + cjsjBegin.Trim() + "'");
+
+                }
+
+                if (cjsjEnd.Length > 0)
+                {
+                    strBuilderCon.Append(" and to_char(zlqy.cjsj,'yyyy-MM-dd') <='" + cjsjEnd.Trim() + "'");
+
+                    strBuilderCon2.Append(" and to_char(zlqy.cjsj,'yyyy-MM-dd') <='" + cjsjEnd.Trim() + "'");
+
+                }
+
+                String pxTj = "zlqy.zcsj";//排序条件
+
+                WsdlTclzlZlqyjbxxServices.Page pageRes = tclzlZlqyjbxx.findZlqyFyInfosByZgbm(//根据查询条件分页查询条件集合
+
+                strBuilderCon.ToString(), strBuilderCon2.ToString(), Convert.ToString(pageCurrent),
+
+                Convert.ToString(pageSize), pxTj);
+
+
+                totalCount = pageRes.totalCount;
+
+                if (totalCount == 0)
+                {
+
+                    DataTable dtInfo = new DataTable();//定义临时table，方便界面报表显示为空
+
+                    this.bdsZlqyjbxx.DataSource = dtInfo;
+
+                    this.bdnZlqyjbxx.BindingSource = bdsZlqyjbxx;
+
+                }
+                else
+                {
+
+
+                    WsdlTclzlZlqyjbxxServices.ArrayOfAnyType result = pageRes.result;
+
+                    object[] dataIn = result.ToList().ToArray();
+
+                    ds = ArrayOrListConvertToDtorDs.ObjectArrayToDataSet(dataIn);//将数据集合转换为dataSet
+
+                    dtInfo = ds.Tables[0];//取出查询结果
+
+                    //=== 计算页数 ===
+
+                    pageCount = totalCount / pageSize;
+
+                    if (totalCount % pageSize > 0)
+                    {
+
+                        pageCount++;
+
+                    }
+
+                    this.bdsZlqyjbxx.DataSource = dtInfo;
+
+                    this.bdnZlqyjbxx.BindingSource = bdsZlqyjbxx;
+
+                    this.txtBoxPageNum.Text = Convert.ToString(pageCurrent);
+
+                    this.lblPageCount.Text = Convert.ToString(pageCount);//末页为总页数	
+
+                }
+
+            }
+            catch (Exception)
+            {
+
+                DataTable dtInfo = new DataTable();//定义临时table，方便界面报表显示为空
+
+                this.bdsZlqyjbxx.DataSource = dtInfo;
+
+                this.bdnZlqyjbxx.BindingSource = bdsZlqyjbxx;
+
+            }
+
+
+
+        }
+
+        //绑定首页事件
+        private void toolStripLabel2_Click(object sender, EventArgs e)
+        {
+            this.pageCurrent = 1;
+
+            this.LoadData();
+        }
+
+        //绑定前一页事件
+        private void toolStripLabel3_Click(object sender, EventArgs e)
+        {
+            this.pageCurrent = this.pageCurrent - 1;
+
+            if (this.pageCurrent <= 0)
+            {
+                this.pageCurrent = 1;
+            }
+
+            this.LoadData();
+        }
+
+        //绑定后一页事件
+        private void toolStripLabel4_Click(object sender, EventArgs e)
+        {
+            this.pageCurrent = this.pageCurrent + 1;
+
+            if (this.pageCurrent > this.pageCount)
+            {
+                this.pageCurrent = this.pageCount;
+            }
+
+            this.LoadData();
+        }
+
+        //绑定末页事件
+        private void toolStripLabel1_Click(object sender, EventArgs e)
+        {
+            this.pageCurrent = this.pageCount;
+
+            this.LoadData();
+        }
+
+        //绑定输入页标事件
+        private void txtBoxPage_KeyDown(object sender, KeyEventArgs e)
+        {
+            int curPage = this.pageCurrent;
+            try
+            {
+                this.pageCurrent = Convert.ToInt32(this.txtBoxPageNum.Text);
+            }
+            catch (Exception)
+            {
+                pageCurrent = curPage;
+            }
+
+            if (this.pageCurrent <= 0)
+            {
+                this.pageCurrent = 1;
+            }
+
+            if (pageCurrent > pageCount)
+            {
+                pageCurrent = pageCount;
+            }
+
+            LoadData();
+        }
+
+        //导出EXCEL事件
+        private void tsbQx_Click(object sender, EventArgs e)
+        {
+            #region
+            WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxxServicesPortTypeClient tclzlZlqyjbxx = new WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxxServicesPortTypeClient();
+
+
+            //拼接查询条件
+
+            StringBuilder strBuilderCon = new StringBuilder();
+
+            StringBuilder strBuilderCon2 = new StringBuilder();
+
+            String strWhere = "SELECT DISTINCT (SELECT DISTINCT b.zgbmqc FROM t_clzl_zgbmxx b WHERE b.zgbmdm = zlqy.zgbmdm AND ROWNUM = 1) AS zgbmmc,zlqy.zlqymc,zlqy.frdbxm,zlqy.sjhm,zlqy.gsdhhm,zlqy.gsjydz,zlqy.yyzzbh,zlqy.swdjzh,zlqy.gscjrq,zlqy.bz,zlqy.cjsj,zlqy.zhxgsj from  t_clzl_zlqyjbxx zlqy WHERE zlqy.deleflag = '0' and zlqy.sfzx='1' AND zlqy.zgbmdm='" + UIShell.WinFormShellPlugin.LoginForm.zlqyid + "'";
+
+            String strWhere2 = "select count(*) from  t_clzl_zlqyjbxx zlqy WHERE zlqy.deleflag = '0' and zlqy.sfzx='1' AND zlqy.zgbmdm='" + UIShell.WinFormShellPlugin.LoginForm.zlqyid + "'";
+
+            strBuilderCon.Append(strWhere);
+
+            strBuilderCon2.Append(strWhere2);
+
+            if (gsjydz.Length > 0)
+            {
+                strBuilderCon.Append(" and zlqy.gsjydz like '%" + gsjydz.Trim() + "%'");
+
+                strBuilderCon2.Append(" and zlqy.gsjydz like '%" + gsjydz.Trim() + "%'");
+
+            }
+
+            if (zlqymc.Length > 0)
+            {
+                strBuilderCon.Append(" and zlqy.zlqymc like '%" + zlqymc.Trim() + "%'");
+
+                strBuilderCon2.Append(" and zlqy.zlqymc like '%" + zlqymc.Trim() + "%'");
+
+            }
+
+            if (frdbxm.Length > 0)
+            {
+                strBuilderCon.Append(" and zlqy.frdbxm like '%" + frdbxm.Trim() + "%'");
+
+                strBuilderCon2.Append(" and zlqy.frdbxm like '%" + frdbxm.Trim() + "%'");
+
+            }
+
+            if (sjhm.Length > 0)
+            {
+                strBuilderCon.Append(" and zlqy.sjhm like '%" + sjhm.Trim() + "%'");
+
+                strBuilderCon2.Append(" and zlqy.sjhm like '%" + sjhm.Trim() + "%'");
+
+            }
+
+            if (cjsjBegin.Length > 0)
+            {
+                strBuilderCon.Append(" and to_char(zlqy.cjsj,'yyyy-MM-dd') >='" + cjsjBegin.Trim() + "'");
+
+                strBuilderCon2.Append(" and to_char(zlqy.cjsj,'yyyy-MM-dd') >='" + cjsjBegin.Trim() + "'");
+
+            }
+
+            if (cjsjEnd.Length > 0)
+            {
+                strBuilderCon.Append(" and to_char(zlqy.cjsj,'yyyy-MM-dd') <='" + cjsjEnd.Trim() + "'");
+
+                strBuilderCon2.Append(" and to_char(zlqy.cjsj,'yyyy-MM-dd') <='" + cjsjEnd.Trim() + "'");
+
+            }
+
+            String pxTj = "zlqy.zcsj";//排序条件
+
+            WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx[] zlqyResultList = tclzlZlqyjbxx.findZlqyTjInfosByZgbm(//根据查询条件分页查询条件集合
+
+            strBuilderCon.ToString(), strBuilderCon2.ToString(), Convert.ToString(pageCurrent),
+
+            Convert.ToString(pageSize), pxTj);
+
+            #endregion
+
+
+
+            //导出EXCEL
+
+            if (zlqyResultList.ToList().Count > 0)
+            {
+
+
+
+                exportExcel(zlqyResultList.ToList());
+            }
+            else
+            {
+                MessageBox.Show("没有数据！");
+
+                return;
+
+            }
+
+        }
+
+
+
+        public void exportExcel(List<WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx> tclzlZlqyjbxxList)
+        {
+            try
+            {
+                FileStream file = new FileStream("templet/ZlqyTjForm_glyh_Templet.xls", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+
+                HSSFWorkbook workbook = new HSSFWorkbook(file);
+
+                DocumentSummaryInformation dsi = PropertySetFactory.CreateDocumentSummaryInformation();
+
+                dsi.Company = "NPOI Team";
+
+                NPOI.HPSF.SummaryInformation si = PropertySetFactory.CreateSummaryInformation();
+
+                si.Subject = "NPOI SDK Example";
+
+                workbook.DocumentSummaryInformation = dsi;
+
+                workbook.SummaryInformation = si;
+
+
+                //excel样式
+                HSSFCellStyle style = (HSSFCellStyle)workbook.CreateCellStyle();
+
+                style.BorderBottom = NPOI.SS.UserModel.BorderStyle.THIN;
+
+                style.BorderLeft = NPOI.SS.UserModel.BorderStyle.THIN;
+
+                style.BorderRight = NPOI.SS.UserModel.BorderStyle.THIN;
+
+                style.BorderTop = NPOI.SS.UserModel.BorderStyle.THIN;
+
+                style.FillForegroundColor = HSSFColor.BLUE.index;
+
+                style.FillBackgroundColor = HSSFColor.RED.index;
+
+                HSSFFont font = (HSSFFont)workbook.CreateFont();
+
+                font.FontName = "宋体";
+
+                font.FontHeightInPoints = 12;
+
+                style.SetFont(font);
+
+                float count = tclzlZlqyjbxxList.Count;//要插入的数据条数
+
+                float pageRows = 500;//一页要写入的行数
+
+                int nPage = 0;//暂定
+
+                string[] countFinnalList = System.Convert.ToString(count / pageRows).Split('.');
+
+                //精确计算出数组长度，页数最大化取值
+
+                if (System.Text.RegularExpressions.Regex.IsMatch(System.Convert.ToString(count / pageRows), @"\d+.\d+"))
+                {
+                    nPage = System.Convert.ToInt32(countFinnalList[0]) + 1;
+                }
+                else
+                {
+                    nPage = System.Convert.ToInt32(System.Convert.ToString(count / pageRows));
+
+                }
+
+                if (nPage == 0)
+                {
+                    nPage = nPage + 1;
+                }
+
+
+
+                HSSFSheet sheet = null;
+
+                for (int i = 1; i <= nPage; i++)
+                {
+                    if (i == 1)
+                    {
+                        sheet = (HSSFSheet)workbook.GetSheet("租赁企业统计(第1页)");
+
+                        for (int j = 0; j < System.Convert.ToInt32(pageRows) * i; j++)
+                        {
+                            WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx tpbsDarkInfo = null;
+
+                            try { tpbsDarkInfo = tclzlZlqyjbxxList[j]; } catch (Exception e) { break; }
+
+                            HSSFRow row = (HSSFRow)sheet.CreateRow(j + 2);//行抬头两行不写，从第三行开始
+
+                            HSSFCell cell1 = (HSSFCell)row.CreateCell(0);
+
+                            cell1.CellStyle = (HSSFCellStyle)style;
+
+                            cell1.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.zgbmmc));
+
+                            HSSFCell cell2 = (HSSFCell)row.CreateCell(1);
+
+                            cell2.CellStyle = (HSSFCellStyle)style;
+
+                            cell2.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.zlqymc));
+
+                            HSSFCell cell3 = (HSSFCell)row.CreateCell(2);
+
+                            cell3.CellStyle = (HSSFCellStyle)style;
+
+                            cell3.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.frdbxm));
+
+                            HSSFCell cell4 = (HSSFCell)row.CreateCell(3);
+
+                            cell4.CellStyle = (HSSFCellStyle)style;
+
+                            cell4.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.sjhm));
+
+                            HSSFCell cell5 = (HSSFCell)row.CreateCell(4);
+
+                            cell5.CellStyle = (HSSFCellStyle)style;
+
+                            cell5.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.gsdhhm));
+
+                            HSSFCell cell6 = (HSSFCell)row.CreateCell(5);
+
+                            cell6.CellStyle = (HSSFCellStyle)style;
+
+                            cell6.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.gsjydz));
+
+                            HSSFCell cell7 = (HSSFCell)row.CreateCell(6);
+
+                            cell7.CellStyle = (HSSFCellStyle)style;
+
+                            cell7.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.yyzzbh));
+
+                            HSSFCell cell8 = (HSSFCell)row.CreateCell(7);
+
+                            cell8.CellStyle = (HSSFCellStyle)style;
+
+                            cell8.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.swdjzh));
+
+                            HSSFCell cell9 = (HSSFCell)row.CreateCell(8);
+
+                            cell9.CellStyle = (HSSFCellStyle)style;
+
+                            cell9.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.gscjrq));
+
+                            HSSFCell cell10 = (HSSFCell)row.CreateCell(9);
+
+                            cell10.CellStyle = (HSSFCellStyle)style;
+
+                            cell10.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.bz));
+
+                            HSSFCell cell11 = (HSSFCell)row.CreateCell(10);
+
+                            cell11.CellStyle = (HSSFCellStyle)style;
+
+                            cell11.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.cjsj));
+
+                            HSSFCell cell12 = (HSSFCell)row.CreateCell(11);
+
+                            cell12.CellStyle = (HSSFCellStyle)style;
+
+                            cell12.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.zhxgsj));
+
+                        }
+                    }
+                    else if (i > 1)
+                    {
+
+                        HSSFSheet sheetOne = (HSSFSheet)workbook.CreateSheet("租赁企业统计(第" + i + "页)");
+
+                        int x = System.Convert.ToInt32(pageRows) * i - System.Convert.ToInt32(pageRows);
+
+                        int xj = System.Convert.ToInt32(pageRows) * i;
+
+                        int y = 0;
+                        //初始时第二页循环出来
+
+                        for (int j = x; j < xj; j++)
+                        {
+                            WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx tpbsDarkInfo = null;
+
+                            try { tpbsDarkInfo = tclzlZlqyjbxxList[j]; } catch (Exception e) { break; }
+
+                            HSSFRow row = (HSSFRow)sheetOne.CreateRow((y = y + 1) - 1);
+
+                            HSSFCell cell1 = (HSSFCell)row.CreateCell(0);//创建第0列
+
+                            cell1.CellStyle = (HSSFCellStyle)style;
+
+                            cell1.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.zgbmmc));
+
+                            HSSFCell cell2 = (HSSFCell)row.CreateCell(1);
+
+                            cell2.CellStyle = (HSSFCellStyle)style;
+
+                            cell2.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.zlqymc));
+
+                            HSSFCell cell3 = (HSSFCell)row.CreateCell(2);
+
+                            cell3.CellStyle = (HSSFCellStyle)style;
+
+                            cell3.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.frdbxm));
+
+                            HSSFCell cell4 = (HSSFCell)row.CreateCell(3);
+
+                            cell4.CellStyle = (HSSFCellStyle)style;
+
+                            cell4.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.sjhm));
+
+                            HSSFCell cell5 = (HSSFCell)row.CreateCell(4);
+
+                            cell5.CellStyle = (HSSFCellStyle)style;
+
+                            cell5.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.gsdhhm));
+
+                            HSSFCell cell6 = (HSSFCell)row.CreateCell(5);
+
+                            cell6.CellStyle = (HSSFCellStyle)style;
+
+                            cell6.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.gsjydz));
+
+                            HSSFCell cell7 = (HSSFCell)row.CreateCell(6);
+
+                            cell7.CellStyle = (HSSFCellStyle)style;
+
+                            cell7.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.yyzzbh));
+
+                            HSSFCell cell8 = (HSSFCell)row.CreateCell(7);
+
+                            cell8.CellStyle = (HSSFCellStyle)style;
+
+                            cell8.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.swdjzh));
+
+                            HSSFCell cell9 = (HSSFCell)row.CreateCell(8);
+
+                            cell9.CellStyle = (HSSFCellStyle)style;
+
+                            cell9.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.gscjrq));
+
+                            HSSFCell cell10 = (HSSFCell)row.CreateCell(9);
+
+                            cell10.CellStyle = (HSSFCellStyle)style;
+
+                            cell10.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.bz));
+
+                            HSSFCell cell11 = (HSSFCell)row.CreateCell(10);
+
+                            cell11.CellStyle = (HSSFCellStyle)style;
+
+                            cell11.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.cjsj));
+
+                            HSSFCell cell12 = (HSSFCell)row.CreateCell(11);
+
+                            cell12.CellStyle = (HSSFCellStyle)style;
+
+                            cell12.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.zhxgsj));
+
+                        }
+
+                    }
+                }
+
+                //保存文件对话压面定义
+                SaveFileDialog sfd = new SaveFileDialog();
+
+                sfd.Title = "保存EXECL文件";
+
+                sfd.Filter = "EXECL文件(*.xls) |*.xls |所有文件(*.*) |*.*";
+
+                sfd.FilterIndex = 1;
+
+                string mxPath = "";
+
+                if (sfd.ShowDialog() == DialogResult.OK)
+                {
+                    mxPath = sfd.FileName;
+
+                    if (System.IO.File.Exists(mxPath) == true)
+                    {
+                        System.IO.File.Delete(mxPath);//判断是否有同名文件
+                    }
+                }
+
+                if (mxPath.Length == 0)
+                {
+                    file.Close();
+
+                    return;
+                }
+
+                FileStream files = new FileStream(mxPath, FileMode.Create);
+
+                workbook.Write(files);
+
+                file.Close();
+
+                files.Close();
+
+            }
+            catch (Exception e)
+            {
+
+            }
+
+
+        }
+
+
+        //查询
+        private void btnSelect_Click(object sender, EventArgs e)
+        {
+            gsjydz = txtBoxCp.Text.Trim().Replace("'", "''");
+
+            zlqymc = txtBoxZcr.Text.Trim().Replace("'", "''");
+
+            frdbxm = txtBoxSfzh.Text.Trim().Replace("'", "''");
+
+            sjhm = textBox1.Text.Trim().Replace("'", "''");
+
+            cjsjBegin = txtSelDateBegin.Text.Trim().Replace("'", "''");
+
+            cjsjEnd = textBox2.Text.Trim().Replace("'", "''");
+
+            this.LoadData();
+
+            txtBoxCp.Text = "";
+
+            txtBoxZcr.Text = "";
+
+            txtBoxSfzh.Text = "";
+
+            textBox1.Text = "";
+
+            txtSelDateBegin.Text = "";
+
+            textBox2.Text = "";
+
+            return;
+
+        }
+    }
+}

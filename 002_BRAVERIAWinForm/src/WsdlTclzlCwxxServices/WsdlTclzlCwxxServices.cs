@@ -8,7 +8,7 @@ namespace BRAVERIA.WinForm.WsdlTclzlCwxxServices {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TclzlCwxx", Namespace="http://entity.inface.records.example")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class ParkingRecord : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public class TclzlCwxx : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -112,42 +112,42 @@ namespace BRAVERIA.WinForm.WsdlTclzlCwxxServices {
 
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="bz")]
-        public string Remark {
+        public string bz {
             get {
                 return this.bzField;
             }
             set {
                 if ((object.ReferenceEquals(this.bzField, value) != true)) {
                     this.bzField = value;
-                    this.RaisePropertyChanged("Remark");
+                    this.RaisePropertyChanged("bz");
                 }
             }
         }
         
         /// <remarks/>
 		[System.Runtime.Serialization.DataMemberAttribute(Name="cjsj")]
-        public System.DateTime CreatedAt {
+        public System.DateTime cjsj {
             get {
                 return this.cjsjField;
             }
             set {
                 if ((this.cjsjField.Equals(value) != true)) {
                     this.cjsjField = value;
-                    this.RaisePropertyChanged("CreatedAt");
+                    this.RaisePropertyChanged("cjsj");
                 }
             }
         }
 
 		/// <remarks/>
 		[System.Runtime.Serialization.DataMemberAttribute(Name="cjsjBegin")]
-		public System.DateTime CreatedFrom {
+		public System.DateTime cjsjBegin {
             get {
                 return this.cjsjBeginField;
             }
             set {
                 if ((this.cjsjBeginField.Equals(value) != true)) {
                     this.cjsjBeginField = value;
-                    this.RaisePropertyChanged("CreatedFrom");
+                    this.RaisePropertyChanged("cjsjBegin");
                 }
             }
         }
@@ -168,28 +168,28 @@ namespace BRAVERIA.WinForm.WsdlTclzlCwxxServices {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="cphm")]
-        public string PlateNumber {
+        public string cphm {
             get {
                 return this.cphmField;
             }
             set {
                 if ((object.ReferenceEquals(this.cphmField, value) != true)) {
                     this.cphmField = value;
-                    this.RaisePropertyChanged("PlateNumber");
+                    this.RaisePropertyChanged("cphm");
                 }
             }
         }
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="cwxxid")]
-        public string ParkingInfoId {
+        public string cwxxid {
             get {
                 return this.cwxxidField;
             }
             set {
                 if ((object.ReferenceEquals(this.cwxxidField, value) != true)) {
                     this.cwxxidField = value;
-                    this.RaisePropertyChanged("ParkingInfoId");
+                    this.RaisePropertyChanged("cwxxid");
                 }
             }
         }
@@ -210,70 +210,70 @@ namespace BRAVERIA.WinForm.WsdlTclzlCwxxServices {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="fy")]
-        public string Fee {
+        public string fy {
             get {
                 return this.fyField;
             }
             set {
                 if ((object.ReferenceEquals(this.fyField, value) != true)) {
                     this.fyField = value;
-                    this.RaisePropertyChanged("Fee");
+                    this.RaisePropertyChanged("fy");
                 }
             }
         }
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="fylx")]
-        public string FeeType {
+        public string fylx {
             get {
                 return this.fylxField;
             }
             set {
                 if ((object.ReferenceEquals(this.fylxField, value) != true)) {
                     this.fylxField = value;
-                    this.RaisePropertyChanged("FeeType");
+                    this.RaisePropertyChanged("fylx");
                 }
             }
         }
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="fysjrq")]
-        public string FeeDate {
+        public string fysjrq {
             get {
                 return this.fysjrqField;
             }
             set {
                 if ((object.ReferenceEquals(this.fysjrqField, value) != true)) {
                     this.fysjrqField = value;
-                    this.RaisePropertyChanged("FeeDate");
+                    this.RaisePropertyChanged("fysjrq");
                 }
             }
         }
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="hcsj")]
-        public string CheckTime {
+        public string hcsj {
             get {
                 return this.hcsjField;
             }
             set {
                 if ((object.ReferenceEquals(this.hcsjField, value) != true)) {
                     this.hcsjField = value;
-                    this.RaisePropertyChanged("CheckTime");
+                    this.RaisePropertyChanged("hcsj");
                 }
             }
         }
 
 		/// <remarks/>
 		[System.Runtime.Serialization.DataMemberAttribute(Name="rzj")]
-		public System.Nullable<long> Deposit {
+		public System.Nullable<long> rzj {
             get {
                 return this.rzjField;
             }
             set {
                 if ((this.rzjField.Equals(value) != true)) {
                     this.rzjField = value;
-                    this.RaisePropertyChanged("Deposit");
+                    this.RaisePropertyChanged("rzj");
                 }
             }
         }
@@ -294,14 +294,14 @@ namespace BRAVERIA.WinForm.WsdlTclzlCwxxServices {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="sjsr")]
-        public System.Nullable<long> ActualIncome {
+        public System.Nullable<long> sjsr {
             get {
                 return this.sjsrField;
             }
             set {
                 if ((this.sjsrField.Equals(value) != true)) {
                     this.sjsrField = value;
-                    this.RaisePropertyChanged("ActualIncome");
+                    this.RaisePropertyChanged("sjsr");
                 }
             }
         }
@@ -336,140 +336,140 @@ namespace BRAVERIA.WinForm.WsdlTclzlCwxxServices {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="wzyj")]
-        public System.Nullable<long> ViolationFine {
+        public System.Nullable<long> wzyj {
             get {
                 return this.wzyjField;
             }
             set {
                 if ((this.wzyjField.Equals(value) != true)) {
                     this.wzyjField = value;
-                    this.RaisePropertyChanged("ViolationFine");
+                    this.RaisePropertyChanged("wzyj");
                 }
             }
         }
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="ybje")]
-        public System.Nullable<long> PayableAmount {
+        public System.Nullable<long> ybje {
             get {
                 return this.ybjeField;
             }
             set {
                 if ((this.ybjeField.Equals(value) != true)) {
                     this.ybjeField = value;
-                    this.RaisePropertyChanged("PayableAmount");
+                    this.RaisePropertyChanged("ybje");
                 }
             }
         }
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="ytje")]
-        public System.Nullable<long> RefundedAmount {
+        public System.Nullable<long> ytje {
             get {
                 return this.ytjeField;
             }
             set {
                 if ((this.ytjeField.Equals(value) != true)) {
                     this.ytjeField = value;
-                    this.RaisePropertyChanged("RefundedAmount");
+                    this.RaisePropertyChanged("ytje");
                 }
             }
         }
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="zcrxm")]
-        public string CollectorName {
+        public string zcrxm {
             get {
                 return this.zcrxmField;
             }
             set {
                 if ((object.ReferenceEquals(this.zcrxmField, value) != true)) {
                     this.zcrxmField = value;
-                    this.RaisePropertyChanged("CollectorName");
+                    this.RaisePropertyChanged("zcrxm");
                 }
             }
         }
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="zcsj")]
-        public string CollectionTime {
+        public string zcsj {
             get {
                 return this.zcsjField;
             }
             set {
                 if ((object.ReferenceEquals(this.zcsjField, value) != true)) {
                     this.zcsjField = value;
-                    this.RaisePropertyChanged("CollectionTime");
+                    this.RaisePropertyChanged("zcsj");
                 }
             }
         }
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="zcts")]
-        public string OverdueDays {
+        public string zcts {
             get {
                 return this.zctsField;
             }
             set {
                 if ((object.ReferenceEquals(this.zctsField, value) != true)) {
                     this.zctsField = value;
-                    this.RaisePropertyChanged("OverdueDays");
+                    this.RaisePropertyChanged("zcts");
                 }
             }
         }
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="zcyj")]
-        public System.Nullable<long> CollectionFee {
+        public System.Nullable<long> zcyj {
             get {
                 return this.zcyjField;
             }
             set {
                 if ((this.zcyjField.Equals(value) != true)) {
                     this.zcyjField = value;
-                    this.RaisePropertyChanged("CollectionFee");
+                    this.RaisePropertyChanged("zcyj");
                 }
             }
         }
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="zhxgsj")]
-        public System.DateTime ModifiedAt {
+        public System.DateTime zhxgsj {
             get {
                 return this.zhxgsjField;
             }
             set {
                 if ((this.zhxgsjField.Equals(value) != true)) {
                     this.zhxgsjField = value;
-                    this.RaisePropertyChanged("ModifiedAt");
+                    this.RaisePropertyChanged("zhxgsj");
                 }
             }
         }
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="zhxgsjBegin")]
-        public System.DateTime ModifiedFrom {
+        public System.DateTime zhxgsjBegin {
             get {
                 return this.zhxgsjBeginField;
             }
             set {
                 if ((this.zhxgsjBeginField.Equals(value) != true)) {
                     this.zhxgsjBeginField = value;
-                    this.RaisePropertyChanged("ModifiedFrom");
+                    this.RaisePropertyChanged("zhxgsjBegin");
                 }
             }
         }
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="zhxgsjEnd")]
-        public System.DateTime ModifiedTo {
+        public System.DateTime zhxgsjEnd {
             get {
                 return this.zhxgsjEndField;
             }
             set {
                 if ((this.zhxgsjEndField.Equals(value) != true)) {
                     this.zhxgsjEndField = value;
-                    this.RaisePropertyChanged("ModifiedTo");
+                    this.RaisePropertyChanged("zhxgsjEnd");
                 }
             }
         }
@@ -490,28 +490,28 @@ namespace BRAVERIA.WinForm.WsdlTclzlCwxxServices {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="zlid")]
-        public string RecordId {
+        public string zlid {
             get {
                 return this.zlidField;
             }
             set {
                 if ((object.ReferenceEquals(this.zlidField, value) != true)) {
                     this.zlidField = value;
-                    this.RaisePropertyChanged("RecordId");
+                    this.RaisePropertyChanged("zlid");
                 }
             }
         }
 
 		/// <remarks/>
 		[System.Runtime.Serialization.DataMemberAttribute(Name="zlqyid")]
-		public string AreaId {
+		public string zlqyid {
             get {
                 return this.zlqyidField;
             }
             set {
                 if ((object.ReferenceEquals(this.zlqyidField, value) != true)) {
                     this.zlqyidField = value;
-                    this.RaisePropertyChanged("AreaId");
+                    this.RaisePropertyChanged("zlqyid");
                 }
             }
         }
@@ -533,8 +533,8 @@ namespace BRAVERIA.WinForm.WsdlTclzlCwxxServices {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfAnyType))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.records.example")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ParkingRecord[]))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ParkingRecord))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlCwxx[]))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlCwxx))]
     public class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]

@@ -16,6 +16,41 @@ namespace BRAVERIA.WinForm.WsdlTclzlSrServices {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="BRAVERIA.WinForm.WsdlTclzlSrServices.ITclzlSrServicesPortType")]
+    public interface ITclzlSrServicesPortType {
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        string update(TclzlSr in0);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        Page queryPage(string in0, string in1, string in2, string in3);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        string save(TclzlSr in0);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        TclzlSr[] queryInfos(string in0, string in1, string in2, string in3);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        Page queryReportInfosByPage(string in0, string in1, string in2, string in3, string in4);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        TclzlSr[] queryReportAllInfos(string in0, string in1, string in2, string in3, string in4);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        string delete(TclzlSr in0);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        string queryInfosCount(string in0, string in1, string in2);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        TclzlSr getById(string in0);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        Page findSrInfoByPage(string in0, string in1, string in2, string in3, string in4);
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class TclzlSrServicesPortTypeClient : System.ServiceModel.ClientBase<ITclzlSrServicesPortType>, ITclzlSrServicesPortType {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]

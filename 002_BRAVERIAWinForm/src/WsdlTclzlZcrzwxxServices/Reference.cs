@@ -17,6 +17,32 @@ namespace BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices {
     public class ArrayOfAnyType : System.Collections.Generic.List<object> {
     }
 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.ITclzlZcrzwxxServicesPortType")]
+    public interface ITclzlZcrzwxxServicesPortType {
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        string update(BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.TclzlZcrzwxx in0);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.Page queryPage(string in0, string in1, string in2, string in3);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        string save(BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.TclzlZcrzwxx in0);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.TclzlZcrzwxx[] queryInfos(string in0, string in1, string in2, string in3);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        string delete(BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.TclzlZcrzwxx in0);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        string queryInfosCount(string in0, string in1, string in2);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.TclzlZcrzwxx getById(string in0);
+    }
+    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class TclzlZcrzwxxServicesPortTypeClient : System.ServiceModel.ClientBase<BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.ITclzlZcrzwxxServicesPortType>, BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.ITclzlZcrzwxxServicesPortType {

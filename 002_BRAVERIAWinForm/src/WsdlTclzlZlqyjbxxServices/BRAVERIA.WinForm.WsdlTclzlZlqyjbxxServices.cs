@@ -13,6 +13,41 @@ namespace BRAVERIA.WinForm.WsdlTclzlZlqyjbxxServices {
     public class ArrayOfAnyType : System.Collections.Generic.List<object> {}
     
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="BRAVERIA.WinForm.WsdlTclzlZlqyjbxxServices.ITclzlZlqyjbxxServicesPortType")]
+    public interface ITclzlZlqyjbxxServicesPortType {
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        string update(BRAVERIA.WinForm.WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx in0);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        BRAVERIA.WinForm.WsdlTclzlZlqyjbxxServices.Page queryPage(string in0, string in1, string in2, string in3);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        string save(BRAVERIA.WinForm.WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx in0);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        BRAVERIA.WinForm.WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx[] findZlqyTjInfosByZgbm(string in0, string in1, string in2, string in3, string in4);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        BRAVERIA.WinForm.WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx[] queryInfos(string in0, string in1, string in2, string in3);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        BRAVERIA.WinForm.WsdlTclzlZlqyjbxxServices.Page getZlqyjbxInfos(string in0, string in1, string in2, string in3, string in4);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        BRAVERIA.WinForm.WsdlTclzlZlqyjbxxServices.Page findZlqyFyInfosByZgbm(string in0, string in1, string in2, string in3, string in4);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        string delete(BRAVERIA.WinForm.WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx in0);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        string queryInfosCount(string in0, string in1, string in2);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        BRAVERIA.WinForm.WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx getById(string in0);
+    }
+    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class TclzlZlqyjbxxServicesPortTypeClient : System.ServiceModel.ClientBase<ITclzlZlqyjbxxServicesPortType>, ITclzlZlqyjbxxServicesPortType {

@@ -2,10 +2,10 @@ namespace BRAVERIA.WinForm.WsdlTclzlZlxxServices {
 
     [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.bcsvr.org")]
     [System.SerializableAttribute()]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VehicleRecord))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlZlxx))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfAnyType))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfInt))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VehicleRecord[]))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlZlxx[]))]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     public class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {

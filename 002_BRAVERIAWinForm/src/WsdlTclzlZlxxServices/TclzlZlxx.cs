@@ -3,7 +3,7 @@ namespace BRAVERIA.WinForm.WsdlTclzlZlxxServices {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TclzlZlxx", Namespace="http://entity.inface.service.example")]
     [System.SerializableAttribute()]
-    public class VehicleRecord : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public class TclzlZlxx : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -239,53 +239,53 @@ namespace BRAVERIA.WinForm.WsdlTclzlZlxxServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="bz")]
-        public string Remarks {
+        public string bz {
             get {
                 return this.bzField;
             }
             set {
                 if ((object.ReferenceEquals(this.bzField, value) != true)) {
                     this.bzField = value;
-                    this.RaisePropertyChanged("Remarks");
+                    this.RaisePropertyChanged("bz");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="cjh")]
-        public string FrameNumber {
+        public string cjh {
             get {
                 return this.cjhField;
             }
             set {
                 if ((object.ReferenceEquals(this.cjhField, value) != true)) {
                     this.cjhField = value;
-                    this.RaisePropertyChanged("FrameNumber");
+                    this.RaisePropertyChanged("cjh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="cjsj")]
-        public string CollectionTime {
+        public string cjsj {
             get {
                 return this.cjsjField;
             }
             set {
                 if ((object.ReferenceEquals(this.cjsjField, value) != true)) {
                     this.cjsjField = value;
-                    this.RaisePropertyChanged("CollectionTime");
+                    this.RaisePropertyChanged("cjsj");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="cjsjBegin")]
-        public string CollectionTimeBegin {
+        public string cjsjBegin {
             get {
                 return this.cjsjBeginField;
             }
             set {
                 if ((object.ReferenceEquals(this.cjsjBeginField, value) != true)) {
                     this.cjsjBeginField = value;
-                    this.RaisePropertyChanged("CollectionTimeBegin");
+                    this.RaisePropertyChanged("cjsjBegin");
                 }
             }
         }
@@ -304,53 +304,53 @@ namespace BRAVERIA.WinForm.WsdlTclzlZlxxServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="cllx")]
-        public string VehicleType {
+        public string cllx {
             get {
                 return this.cllxField;
             }
             set {
                 if ((object.ReferenceEquals(this.cllxField, value) != true)) {
                     this.cllxField = value;
-                    this.RaisePropertyChanged("VehicleType");
+                    this.RaisePropertyChanged("cllx");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="clpp")]
-        public string VehicleBrand {
+        public string clpp {
             get {
                 return this.clppField;
             }
             set {
                 if ((object.ReferenceEquals(this.clppField, value) != true)) {
                     this.clppField = value;
-                    this.RaisePropertyChanged("VehicleBrand");
+                    this.RaisePropertyChanged("clpp");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="clxh")]
-        public string VehicleModel {
+        public string clxh {
             get {
                 return this.clxhField;
             }
             set {
                 if ((object.ReferenceEquals(this.clxhField, value) != true)) {
                     this.clxhField = value;
-                    this.RaisePropertyChanged("VehicleModel");
+                    this.RaisePropertyChanged("clxh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="clzt")]
-        public string VehicleStatus {
+        public string clzt {
             get {
                 return this.clztField;
             }
             set {
                 if ((object.ReferenceEquals(this.clztField, value) != true)) {
                     this.clztField = value;
-                    this.RaisePropertyChanged("VehicleStatus");
+                    this.RaisePropertyChanged("clzt");
                 }
             }
         }
@@ -369,105 +369,105 @@ namespace BRAVERIA.WinForm.WsdlTclzlZlxxServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="cphm")]
-        public string PlateNumber {
+        public string cphm {
             get {
                 return this.cphmField;
             }
             set {
                 if ((object.ReferenceEquals(this.cphmField, value) != true)) {
                     this.cphmField = value;
-                    this.RaisePropertyChanged("PlateNumber");
+                    this.RaisePropertyChanged("cphm");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="csfs")]
-        public string ProcessMethod {
+        public string csfs {
             get {
                 return this.csfsField;
             }
             set {
                 if ((object.ReferenceEquals(this.csfsField, value) != true)) {
                     this.csfsField = value;
-                    this.RaisePropertyChanged("ProcessMethod");
+                    this.RaisePropertyChanged("csfs");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="csys")]
-        public string BodyColor {
+        public string csys {
             get {
                 return this.csysField;
             }
             set {
                 if ((object.ReferenceEquals(this.csysField, value) != true)) {
                     this.csysField = value;
-                    this.RaisePropertyChanged("BodyColor");
+                    this.RaisePropertyChanged("csys");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="czgls")]
-        public System.Nullable<long> Mileage {
+        public System.Nullable<long> czgls {
             get {
                 return this.czglsField;
             }
             set {
                 if ((this.czglsField.Equals(value) != true)) {
                     this.czglsField = value;
-                    this.RaisePropertyChanged("Mileage");
+                    this.RaisePropertyChanged("czgls");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="czsfzh")]
-        public string OperatorIdNumber {
+        public string czsfzh {
             get {
                 return this.czsfzhField;
             }
             set {
                 if ((object.ReferenceEquals(this.czsfzhField, value) != true)) {
                     this.czsfzhField = value;
-                    this.RaisePropertyChanged("OperatorIdNumber");
+                    this.RaisePropertyChanged("czsfzh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="czsjh")]
-        public string OperatorPhone {
+        public string czsjh {
             get {
                 return this.czsjhField;
             }
             set {
                 if ((object.ReferenceEquals(this.czsjhField, value) != true)) {
                     this.czsjhField = value;
-                    this.RaisePropertyChanged("OperatorPhone");
+                    this.RaisePropertyChanged("czsjh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="czxb")]
-        public string OperatorGender {
+        public string czxb {
             get {
                 return this.czxbField;
             }
             set {
                 if ((object.ReferenceEquals(this.czxbField, value) != true)) {
                     this.czxbField = value;
-                    this.RaisePropertyChanged("OperatorGender");
+                    this.RaisePropertyChanged("czxb");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="czxm")]
-        public string OperatorName {
+        public string czxm {
             get {
                 return this.czxmField;
             }
             set {
                 if ((object.ReferenceEquals(this.czxmField, value) != true)) {
                     this.czxmField = value;
-                    this.RaisePropertyChanged("OperatorName");
+                    this.RaisePropertyChanged("czxm");
                 }
             }
         }
@@ -486,92 +486,92 @@ namespace BRAVERIA.WinForm.WsdlTclzlZlxxServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="fdjh")]
-        public string EngineNumber {
+        public string fdjh {
             get {
                 return this.fdjhField;
             }
             set {
                 if ((object.ReferenceEquals(this.fdjhField, value) != true)) {
                     this.fdjhField = value;
-                    this.RaisePropertyChanged("EngineNumber");
+                    this.RaisePropertyChanged("fdjh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="frdbxm")]
-        public string LegalRepresentative {
+        public string frdbxm {
             get {
                 return this.frdbxmField;
             }
             set {
                 if ((object.ReferenceEquals(this.frdbxmField, value) != true)) {
                     this.frdbxmField = value;
-                    this.RaisePropertyChanged("LegalRepresentative");
+                    this.RaisePropertyChanged("frdbxm");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="frsj")]
-        public string LegalRepresentativeMobile {
+        public string frsj {
             get {
                 return this.frsjField;
             }
             set {
                 if ((object.ReferenceEquals(this.frsjField, value) != true)) {
                     this.frsjField = value;
-                    this.RaisePropertyChanged("LegalRepresentativeMobile");
+                    this.RaisePropertyChanged("frsj");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="gddhhm")]
-        public string FixedPhoneNumber {
+        public string gddhhm {
             get {
                 return this.gddhhmField;
             }
             set {
                 if ((object.ReferenceEquals(this.gddhhmField, value) != true)) {
                     this.gddhhmField = value;
-                    this.RaisePropertyChanged("FixedPhoneNumber");
+                    this.RaisePropertyChanged("gddhhm");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="gsjydz")]
-        public string BusinessAddress {
+        public string gsjydz {
             get {
                 return this.gsjydzField;
             }
             set {
                 if ((object.ReferenceEquals(this.gsjydzField, value) != true)) {
                     this.gsjydzField = value;
-                    this.RaisePropertyChanged("BusinessAddress");
+                    this.RaisePropertyChanged("gsjydz");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="hcgls")]
-        public System.Nullable<long> ReturnMileage {
+        public System.Nullable<long> hcgls {
             get {
                 return this.hcglsField;
             }
             set {
                 if ((this.hcglsField.Equals(value) != true)) {
                     this.hcglsField = value;
-                    this.RaisePropertyChanged("ReturnMileage");
+                    this.RaisePropertyChanged("hcgls");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="hcsj")]
-        public string ReturnTime {
+        public string hcsj {
             get {
                 return this.hcsjField;
             }
             set {
                 if ((object.ReferenceEquals(this.hcsjField, value) != true)) {
                     this.hcsjField = value;
-                    this.RaisePropertyChanged("ReturnTime");
+                    this.RaisePropertyChanged("hcsj");
                 }
             }
         }
@@ -603,209 +603,209 @@ namespace BRAVERIA.WinForm.WsdlTclzlZlxxServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="hjdz")]
-        public string RegisteredAddress {
+        public string hjdz {
             get {
                 return this.hjdzField;
             }
             set {
                 if ((object.ReferenceEquals(this.hjdzField, value) != true)) {
                     this.hjdzField = value;
-                    this.RaisePropertyChanged("RegisteredAddress");
+                    this.RaisePropertyChanged("hjdz");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="htbh")]
-        public string ContractNumber {
+        public string htbh {
             get {
                 return this.htbhField;
             }
             set {
                 if ((object.ReferenceEquals(this.htbhField, value) != true)) {
                     this.htbhField = value;
-                    this.RaisePropertyChanged("ContractNumber");
+                    this.RaisePropertyChanged("htbh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="jhhcsj")]
-        public string PlannedReturnTime {
+        public string jhhcsj {
             get {
                 return this.jhhcsjField;
             }
             set {
                 if ((object.ReferenceEquals(this.jhhcsjField, value) != true)) {
                     this.jhhcsjField = value;
-                    this.RaisePropertyChanged("PlannedReturnTime");
+                    this.RaisePropertyChanged("jhhcsj");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="jhhcsjBegin")]
-        public string PlannedReturnTimeBegin {
+        public string jhhcsjBegin {
             get {
                 return this.jhhcsjBeginField;
             }
             set {
                 if ((object.ReferenceEquals(this.jhhcsjBeginField, value) != true)) {
                     this.jhhcsjBeginField = value;
-                    this.RaisePropertyChanged("PlannedReturnTimeBegin");
+                    this.RaisePropertyChanged("jhhcsjBegin");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="jhhcsjEnd")]
-        public string PlannedReturnTimeEnd {
+        public string jhhcsjEnd {
             get {
                 return this.jhhcsjEndField;
             }
             set {
                 if ((object.ReferenceEquals(this.jhhcsjEndField, value) != true)) {
                     this.jhhcsjEndField = value;
-                    this.RaisePropertyChanged("PlannedReturnTimeEnd");
+                    this.RaisePropertyChanged("jhhcsjEnd");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="jhqx")]
-        public string PlannedPeriod {
+        public string jhqx {
             get {
                 return this.jhqxField;
             }
             set {
                 if ((object.ReferenceEquals(this.jhqxField, value) != true)) {
                     this.jhqxField = value;
-                    this.RaisePropertyChanged("PlannedPeriod");
+                    this.RaisePropertyChanged("jhqx");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="jjlxdh")]
-        public string ContactPhone {
+        public string jjlxdh {
             get {
                 return this.jjlxdhField;
             }
             set {
                 if ((object.ReferenceEquals(this.jjlxdhField, value) != true)) {
                     this.jjlxdhField = value;
-                    this.RaisePropertyChanged("ContactPhone");
+                    this.RaisePropertyChanged("jjlxdh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="jjlxr")]
-        public string ContactPerson {
+        public string jjlxr {
             get {
                 return this.jjlxrField;
             }
             set {
                 if ((object.ReferenceEquals(this.jjlxrField, value) != true)) {
                     this.jjlxrField = value;
-                    this.RaisePropertyChanged("ContactPerson");
+                    this.RaisePropertyChanged("jjlxr");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="jszh")]
-        public string DriverLicenseNumber {
+        public string jszh {
             get {
                 return this.jszhField;
             }
             set {
                 if ((object.ReferenceEquals(this.jszhField, value) != true)) {
                     this.jszhField = value;
-                    this.RaisePropertyChanged("DriverLicenseNumber");
+                    this.RaisePropertyChanged("jszh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="lxdh")]
-        public string PhoneNumber {
+        public string lxdh {
             get {
                 return this.lxdhField;
             }
             set {
                 if ((object.ReferenceEquals(this.lxdhField, value) != true)) {
                     this.lxdhField = value;
-                    this.RaisePropertyChanged("PhoneNumber");
+                    this.RaisePropertyChanged("lxdh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="qdrq")]
-        public string SigningDate {
+        public string qdrq {
             get {
                 return this.qdrqField;
             }
             set {
                 if ((object.ReferenceEquals(this.qdrqField, value) != true)) {
                     this.qdrqField = value;
-                    this.RaisePropertyChanged("SigningDate");
+                    this.RaisePropertyChanged("qdrq");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="rzj")]
-        public System.Nullable<long> Deposit {
+        public System.Nullable<long> rzj {
             get {
                 return this.rzjField;
             }
             set {
                 if ((this.rzjField.Equals(value) != true)) {
                     this.rzjField = value;
-                    this.RaisePropertyChanged("Deposit");
+                    this.RaisePropertyChanged("rzj");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="sfzh")]
-        public string IdNumber {
+        public string sfzh {
             get {
                 return this.sfzhField;
             }
             set {
                 if ((object.ReferenceEquals(this.sfzhField, value) != true)) {
                     this.sfzhField = value;
-                    this.RaisePropertyChanged("IdNumber");
+                    this.RaisePropertyChanged("sfzh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="sjhm")]
-        public string MobileNumber {
+        public string sjhm {
             get {
                 return this.sjhmField;
             }
             set {
                 if ((object.ReferenceEquals(this.sjhmField, value) != true)) {
                     this.sjhmField = value;
-                    this.RaisePropertyChanged("MobileNumber");
+                    this.RaisePropertyChanged("sjhm");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="slrxm")]
-        public string HandlerName {
+        public string slrxm {
             get {
                 return this.slrxmField;
             }
             set {
                 if ((object.ReferenceEquals(this.slrxmField, value) != true)) {
                     this.slrxmField = value;
-                    this.RaisePropertyChanged("HandlerName");
+                    this.RaisePropertyChanged("slrxm");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="slsj")]
-        public string AcceptTime {
+        public string slsj {
             get {
                 return this.slsjField;
             }
             set {
                 if ((object.ReferenceEquals(this.slsjField, value) != true)) {
                     this.slsjField = value;
-                    this.RaisePropertyChanged("AcceptTime");
+                    this.RaisePropertyChanged("slsj");
                 }
             }
         }
@@ -863,40 +863,40 @@ namespace BRAVERIA.WinForm.WsdlTclzlZlxxServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="xb")]
-        public string Gender {
+        public string xb {
             get {
                 return this.xbField;
             }
             set {
                 if ((object.ReferenceEquals(this.xbField, value) != true)) {
                     this.xbField = value;
-                    this.RaisePropertyChanged("Gender");
+                    this.RaisePropertyChanged("xb");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="xjzdz")]
-        public string CurrentAddress {
+        public string xjzdz {
             get {
                 return this.xjzdzField;
             }
             set {
                 if ((object.ReferenceEquals(this.xjzdzField, value) != true)) {
                     this.xjzdzField = value;
-                    this.RaisePropertyChanged("CurrentAddress");
+                    this.RaisePropertyChanged("xjzdz");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="xm")]
-        public string Name {
+        public string xm {
             get {
                 return this.xmField;
             }
             set {
                 if ((object.ReferenceEquals(this.xmField, value) != true)) {
                     this.xmField = value;
-                    this.RaisePropertyChanged("Name");
+                    this.RaisePropertyChanged("xm");
                 }
             }
         }
@@ -915,27 +915,27 @@ namespace BRAVERIA.WinForm.WsdlTclzlZlxxServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zcsj")]
-        public string RegisterTime {
+        public string zcsj {
             get {
                 return this.zcsjField;
             }
             set {
                 if ((object.ReferenceEquals(this.zcsjField, value) != true)) {
                     this.zcsjField = value;
-                    this.RaisePropertyChanged("RegisterTime");
+                    this.RaisePropertyChanged("zcsj");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zcsjBegin")]
-        public string RegisterTimeBegin {
+        public string zcsjBegin {
             get {
                 return this.zcsjBeginField;
             }
             set {
                 if ((object.ReferenceEquals(this.zcsjBeginField, value) != true)) {
                     this.zcsjBeginField = value;
-                    this.RaisePropertyChanged("RegisterTimeBegin");
+                    this.RaisePropertyChanged("zcsjBegin");
                 }
             }
         }
@@ -954,92 +954,92 @@ namespace BRAVERIA.WinForm.WsdlTclzlZlxxServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zcyj")]
-        public System.Nullable<long> RegisterDeposit {
+        public System.Nullable<long> zcyj {
             get {
                 return this.zcyjField;
             }
             set {
                 if ((this.zcyjField.Equals(value) != true)) {
                     this.zcyjField = value;
-                    this.RaisePropertyChanged("RegisterDeposit");
+                    this.RaisePropertyChanged("zcyj");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zgbmmc")]
-        public string SupervisorDepartment {
+        public string zgbmmc {
             get {
                 return this.zgbmmcField;
             }
             set {
                 if ((object.ReferenceEquals(this.zgbmmcField, value) != true)) {
                     this.zgbmmcField = value;
-                    this.RaisePropertyChanged("SupervisorDepartment");
+                    this.RaisePropertyChanged("zgbmmc");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zhxgsj")]
-        public string ModifiedTime {
+        public string zhxgsj {
             get {
                 return this.zhxgsjField;
             }
             set {
                 if ((object.ReferenceEquals(this.zhxgsjField, value) != true)) {
                     this.zhxgsjField = value;
-                    this.RaisePropertyChanged("ModifiedTime");
+                    this.RaisePropertyChanged("zhxgsj");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zhxgsjBegin")]
-        public string ModifiedTimeBegin {
+        public string zhxgsjBegin {
             get {
                 return this.zhxgsjBeginField;
             }
             set {
                 if ((object.ReferenceEquals(this.zhxgsjBeginField, value) != true)) {
                     this.zhxgsjBeginField = value;
-                    this.RaisePropertyChanged("ModifiedTimeBegin");
+                    this.RaisePropertyChanged("zhxgsjBegin");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zhxgsjEnd")]
-        public string ModifiedTimeEnd {
+        public string zhxgsjEnd {
             get {
                 return this.zhxgsjEndField;
             }
             set {
                 if ((object.ReferenceEquals(this.zhxgsjEndField, value) != true)) {
                     this.zhxgsjEndField = value;
-                    this.RaisePropertyChanged("ModifiedTimeEnd");
+                    this.RaisePropertyChanged("zhxgsjEnd");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zjcx")]
-        public string LicenseClass {
+        public string zjcx {
             get {
                 return this.zjcxField;
             }
             set {
                 if ((object.ReferenceEquals(this.zjcxField, value) != true)) {
                     this.zjcxField = value;
-                    this.RaisePropertyChanged("LicenseClass");
+                    this.RaisePropertyChanged("zjcx");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zjzp")]
-        public byte[] IdPhoto {
+        public byte[] zjzp {
             get {
                 return this.zjzpField;
             }
             set {
                 if ((object.ReferenceEquals(this.zjzpField, value) != true)) {
                     this.zjzpField = value;
-                    this.RaisePropertyChanged("IdPhoto");
+                    this.RaisePropertyChanged("zjzp");
                 }
             }
         }
@@ -1058,66 +1058,66 @@ namespace BRAVERIA.WinForm.WsdlTclzlZlxxServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zlid")]
-        public string ItemId {
+        public string zlid {
             get {
                 return this.zlidField;
             }
             set {
                 if ((object.ReferenceEquals(this.zlidField, value) != true)) {
                     this.zlidField = value;
-                    this.RaisePropertyChanged("ItemId");
+                    this.RaisePropertyChanged("zlid");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zlqyid")]
-        public string CompanyId {
+        public string zlqyid {
             get {
                 return this.zlqyidField;
             }
             set {
                 if ((object.ReferenceEquals(this.zlqyidField, value) != true)) {
                     this.zlqyidField = value;
-                    this.RaisePropertyChanged("CompanyId");
+                    this.RaisePropertyChanged("zlqyid");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zlqymc")]
-        public string CompanyName {
+        public string zlqymc {
             get {
                 return this.zlqymcField;
             }
             set {
                 if ((object.ReferenceEquals(this.zlqymcField, value) != true)) {
                     this.zlqymcField = value;
-                    this.RaisePropertyChanged("CompanyName");
+                    this.RaisePropertyChanged("zlqymc");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zp")]
-        public byte[] Photo {
+        public byte[] zp {
             get {
                 return this.zpField;
             }
             set {
                 if ((object.ReferenceEquals(this.zpField, value) != true)) {
                     this.zpField = value;
-                    this.RaisePropertyChanged("Photo");
+                    this.RaisePropertyChanged("zp");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zw")]
-        public byte[] Fingerprint {
+        public byte[] zw {
             get {
                 return this.zwField;
             }
             set {
                 if ((object.ReferenceEquals(this.zwField, value) != true)) {
                     this.zwField = value;
-                    this.RaisePropertyChanged("Fingerprint");
+                    this.RaisePropertyChanged("zw");
                 }
             }
         }

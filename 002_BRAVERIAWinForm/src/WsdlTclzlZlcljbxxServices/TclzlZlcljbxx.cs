@@ -1,4 +1,4 @@
-namespace BRAVERIA.WinForm.WsdlPageServices2
+namespace BRAVERIA.WinForm.WsdlTclzlZlcljbxxServices
 {
     using System;
     using System.Runtime.Serialization;
@@ -11,7 +11,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
     [DebuggerStepThrough()]
     [GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [DataContractAttribute(Name="TclzlZlcljbxx", Namespace="http://entity.inface.bcsvr.com")]
-    public class VehicleRecord : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged
+    public class TclzlZlcljbxx : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged
     {
         
         [System.NonSerializedAttribute()]
@@ -135,7 +135,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="bxdh")]
-        public string InsuranceNumber
+        public string bxdh
         {
             get
             {
@@ -146,13 +146,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.bxdhField, value) != true))
                 {
                     this.bxdhField = value;
-                    this.RaisePropertyChanged("InsuranceNumber");
+                    this.RaisePropertyChanged("bxdh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="bz")]
-        public string Remark
+        public string bz
         {
             get
             {
@@ -163,13 +163,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.bzField, value) != true))
                 {
                     this.bzField = value;
-                    this.RaisePropertyChanged("Remark");
+                    this.RaisePropertyChanged("bz");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="cjh")]
-        public string ChassisNumber
+        public string cjh
         {
             get
             {
@@ -180,13 +180,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.cjhField, value) != true))
                 {
                     this.cjhField = value;
-                    this.RaisePropertyChanged("ChassisNumber");
+                    this.RaisePropertyChanged("cjh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="cjsj")]
-        public string CollectTime
+        public string cjsj
         {
             get
             {
@@ -197,13 +197,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.cjsjField, value) != true))
                 {
                     this.cjsjField = value;
-                    this.RaisePropertyChanged("CollectTime");
+                    this.RaisePropertyChanged("cjsj");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="cjsjBegin")]
-        public string CollectTimeBegin
+        public string cjsjBegin
         {
             get
             {
@@ -214,7 +214,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.cjsjBeginField, value) != true))
                 {
                     this.cjsjBeginField = value;
-                    this.RaisePropertyChanged("CollectTimeBegin");
+                    this.RaisePropertyChanged("cjsjBegin");
                 }
             }
         }
@@ -237,7 +237,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="cllx")]
-        public string VehicleType
+        public string cllx
         {
             get
             {
@@ -248,13 +248,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.cllxField, value) != true))
                 {
                     this.cllxField = value;
-                    this.RaisePropertyChanged("VehicleType");
+                    this.RaisePropertyChanged("cllx");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="clpp")]
-        public string VehicleBrand
+        public string clpp
         {
             get
             {
@@ -265,13 +265,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.clppField, value) != true))
                 {
                     this.clppField = value;
-                    this.RaisePropertyChanged("VehicleBrand");
+                    this.RaisePropertyChanged("clpp");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="clxh")]
-        public string VehicleModel
+        public string clxh
         {
             get
             {
@@ -282,13 +282,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.clxhField, value) != true))
                 {
                     this.clxhField = value;
-                    this.RaisePropertyChanged("VehicleModel");
+                    this.RaisePropertyChanged("clxh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="cphm")]
-        public string PlateNumber
+        public string cphm
         {
             get
             {
@@ -299,13 +299,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.cphmField, value) != true))
                 {
                     this.cphmField = value;
-                    this.RaisePropertyChanged("PlateNumber");
+                    this.RaisePropertyChanged("cphm");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="csfs")]
-        public string BodyStyle
+        public string csfs
         {
             get
             {
@@ -316,13 +316,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.csfsField, value) != true))
                 {
                     this.csfsField = value;
-                    this.RaisePropertyChanged("BodyStyle");
+                    this.RaisePropertyChanged("csfs");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="csys")]
-        public string BodyColor
+        public string csys
         {
             get
             {
@@ -333,13 +333,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.csysField, value) != true))
                 {
                     this.csysField = value;
-                    this.RaisePropertyChanged("BodyColor");
+                    this.RaisePropertyChanged("csys");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="czlxdh")]
-        public string OwnerPhone
+        public string czlxdh
         {
             get
             {
@@ -350,13 +350,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.czlxdhField, value) != true))
                 {
                     this.czlxdhField = value;
-                    this.RaisePropertyChanged("OwnerPhone");
+                    this.RaisePropertyChanged("czlxdh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="czsfzh")]
-        public string OwnerIdNumber
+        public string czsfzh
         {
             get
             {
@@ -367,13 +367,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.czsfzhField, value) != true))
                 {
                     this.czsfzhField = value;
-                    this.RaisePropertyChanged("OwnerIdNumber");
+                    this.RaisePropertyChanged("czsfzh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="czsjh")]
-        public string OwnerMobile
+        public string czsjh
         {
             get
             {
@@ -384,13 +384,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.czsjhField, value) != true))
                 {
                     this.czsjhField = value;
-                    this.RaisePropertyChanged("OwnerMobile");
+                    this.RaisePropertyChanged("czsjh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="czxb")]
-        public string OwnerGender
+        public string czxb
         {
             get
             {
@@ -401,13 +401,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.czxbField, value) != true))
                 {
                     this.czxbField = value;
-                    this.RaisePropertyChanged("OwnerGender");
+                    this.RaisePropertyChanged("czxb");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="czxm")]
-        public string OwnerName
+        public string czxm
         {
             get
             {
@@ -418,13 +418,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.czxmField, value) != true))
                 {
                     this.czxmField = value;
-                    this.RaisePropertyChanged("OwnerName");
+                    this.RaisePropertyChanged("czxm");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="fdjh")]
-        public string EngineNumber
+        public string fdjh
         {
             get
             {
@@ -435,13 +435,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.fdjhField, value) != true))
                 {
                     this.fdjhField = value;
-                    this.RaisePropertyChanged("EngineNumber");
+                    this.RaisePropertyChanged("fdjh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="gps1")]
-        public string GpsLocation1
+        public string gps1
         {
             get
             {
@@ -452,13 +452,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.gps1Field, value) != true))
                 {
                     this.gps1Field = value;
-                    this.RaisePropertyChanged("GpsLocation1");
+                    this.RaisePropertyChanged("gps1");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="gps2")]
-        public string GpsLocation2
+        public string gps2
         {
             get
             {
@@ -469,13 +469,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.gps2Field, value) != true))
                 {
                     this.gps2Field = value;
-                    this.RaisePropertyChanged("GpsLocation2");
+                    this.RaisePropertyChanged("gps2");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="gpsbh1")]
-        public string GpsNumber1
+        public string gpsbh1
         {
             get
             {
@@ -486,13 +486,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.gpsbh1Field, value) != true))
                 {
                     this.gpsbh1Field = value;
-                    this.RaisePropertyChanged("GpsNumber1");
+                    this.RaisePropertyChanged("gpsbh1");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="gpsbh2")]
-        public string GpsNumber2
+        public string gpsbh2
         {
             get
             {
@@ -503,13 +503,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.gpsbh2Field, value) != true))
                 {
                     this.gpsbh2Field = value;
-                    this.RaisePropertyChanged("GpsNumber2");
+                    this.RaisePropertyChanged("gpsbh2");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="rzj")]
-        public System.Nullable<long> RecordTimestamp
+        public System.Nullable<long> rzj
         {
             get
             {
@@ -520,13 +520,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((this.rzjField.Equals(value) != true))
                 {
                     this.rzjField = value;
-                    this.RaisePropertyChanged("RecordTimestamp");
+                    this.RaisePropertyChanged("rzj");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="sfzt")]
-        public string ProcessingState
+        public string sfzt
         {
             get
             {
@@ -537,7 +537,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.sfztField, value) != true))
                 {
                     this.sfztField = value;
-                    this.RaisePropertyChanged("ProcessingState");
+                    this.RaisePropertyChanged("sfzt");
                 }
             }
         }
@@ -577,7 +577,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zgbmdm")]
-        public string AuthorityCode
+        public string zgbmdm
         {
             get
             {
@@ -588,13 +588,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.zgbmdmField, value) != true))
                 {
                     this.zgbmdmField = value;
-                    this.RaisePropertyChanged("AuthorityCode");
+                    this.RaisePropertyChanged("zgbmdm");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zhxgsj")]
-        public string ModifyTime
+        public string zhxgsj
         {
             get
             {
@@ -605,13 +605,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.zhxgsjField, value) != true))
                 {
                     this.zhxgsjField = value;
-                    this.RaisePropertyChanged("ModifyTime");
+                    this.RaisePropertyChanged("zhxgsj");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zhxgsjBegin")]
-        public string ModifyTimeBegin
+        public string zhxgsjBegin
         {
             get
             {
@@ -622,13 +622,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.zhxgsjBeginField, value) != true))
                 {
                     this.zhxgsjBeginField = value;
-                    this.RaisePropertyChanged("ModifyTimeBegin");
+                    this.RaisePropertyChanged("zhxgsjBegin");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zhxgsjEnd")]
-        public string ModifyTimeEnd
+        public string zhxgsjEnd
         {
             get
             {
@@ -639,7 +639,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.zhxgsjEndField, value) != true))
                 {
                     this.zhxgsjEndField = value;
-                    this.RaisePropertyChanged("ModifyTimeEnd");
+                    this.RaisePropertyChanged("zhxgsjEnd");
                 }
             }
         }
@@ -662,7 +662,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zlqyid")]
-        public string MaterialCompanyId
+        public string zlqyid
         {
             get
             {
@@ -673,13 +673,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.zlqyidField, value) != true))
                 {
                     this.zlqyidField = value;
-                    this.RaisePropertyChanged("MaterialCompanyId");
+                    this.RaisePropertyChanged("zlqyid");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zlqymc")]
-        public string MaterialCompanyName
+        public string zlqymc
         {
             get
             {
@@ -690,13 +690,13 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.zlqymcField, value) != true))
                 {
                     this.zlqymcField = value;
-                    this.RaisePropertyChanged("MaterialCompanyName");
+                    this.RaisePropertyChanged("zlqymc");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zlzt")]
-        public string MaterialStatus
+        public string zlzt
         {
             get
             {
@@ -707,7 +707,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices2
                 if ((object.ReferenceEquals(this.zlztField, value) != true))
                 {
                     this.zlztField = value;
-                    this.RaisePropertyChanged("MaterialStatus");
+                    this.RaisePropertyChanged("zlzt");
                 }
             }
         }

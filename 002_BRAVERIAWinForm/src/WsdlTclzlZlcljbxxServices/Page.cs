@@ -1,16 +1,18 @@
-namespace BRAVERIA.WinForm.WsdlPageServices {
-    using System.Runtime.Serialization;
+#pragma warning disable 1591
+
+namespace BRAVERIA.WinForm.WsdlTclzlZlcljbxxServices {
     using System;
     
     
+    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.obtenor.org")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlPageServices.PageItem))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlPageServices.ArrayOfInt))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlPageServices.ArrayOfAnyType))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlPageServices.PageItem[]))]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.bcsvr.org")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfAnyType))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlZlcljbxx[]))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfInt))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlZlcljbxx))]
     public class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
@@ -35,7 +37,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
         private int lastPageNumberField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BRAVERIA.WinForm.WsdlPageServices.ArrayOfInt linkPageNumbersField;
+        private ArrayOfInt linkPageNumbersField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int nextPageNumberField;
@@ -47,7 +49,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
         private int previousPageNumberField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BRAVERIA.WinForm.WsdlPageServices.ArrayOfAnyType resultField;
+        private ArrayOfAnyType resultField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int thisPageFirstElementNumberField;
@@ -60,9 +62,8 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int totalCountField;
-
-		private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
+        /// <remarks/>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -73,6 +74,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
             }
         }
         
+        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool firstPage {
             get {
@@ -86,6 +88,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
             }
         }
         
+        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int firstResult {
             get {
@@ -99,6 +102,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
             }
         }
         
+        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool hasNextPage {
             get {
@@ -112,6 +116,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
             }
         }
         
+        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool hasPreviousPage {
             get {
@@ -125,6 +130,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
             }
         }
         
+        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool lastPage {
             get {
@@ -138,6 +144,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
             }
         }
         
+        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int lastPageNumber {
             get {
@@ -151,8 +158,9 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
             }
         }
         
+        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public BRAVERIA.WinForm.WsdlPageServices.ArrayOfInt linkPageNumbers {
+        public ArrayOfInt linkPageNumbers {
             get {
                 return this.linkPageNumbersField;
             }
@@ -164,6 +172,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
             }
         }
         
+        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int nextPageNumber {
             get {
@@ -177,6 +186,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
             }
         }
         
+        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int pageSize {
             get {
@@ -190,6 +200,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
             }
         }
         
+        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int previousPageNumber {
             get {
@@ -203,8 +214,9 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
             }
         }
         
+        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public BRAVERIA.WinForm.WsdlPageServices.ArrayOfAnyType result {
+        public ArrayOfAnyType result {
             get {
                 return this.resultField;
             }
@@ -216,6 +228,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
             }
         }
         
+        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int thisPageFirstElementNumber {
             get {
@@ -229,6 +242,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
             }
         }
         
+        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int thisPageLastElementNumber {
             get {
@@ -242,6 +256,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
             }
         }
         
+        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int thisPageNumber {
             get {
@@ -255,6 +270,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
             }
         }
         
+        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int totalCount {
             get {
@@ -268,32 +284,17 @@ namespace BRAVERIA.WinForm.WsdlPageServices {
             }
         }
         
-		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-			add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-				System.ComponentModel.PropertyChangedEventHandler prev;
-	            do {
-	                prev = propertyChanged;
-	                System.ComponentModel.PropertyChangedEventHandler next = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(prev, value);
-	                propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, next, prev);
-				} while ((object)propertyChanged != (object)prev);
-			}
-			remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
-				System.ComponentModel.PropertyChangedEventHandler prev;
-	            do {
-	                prev = propertyChanged;
-	                System.ComponentModel.PropertyChangedEventHandler next = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(prev, value);
-	                propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, next, prev);
-				} while ((object)propertyChanged != (object)prev);
-			}
-		}
-		
-		protected void RaisePropertyChanged(string propertyName) {
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent; 
-                    if ((propertyChanged != null)) {
-                        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-                    }
-		}
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 }
+
+#pragma warning restore 1591

@@ -1,18 +1,16 @@
-#pragma warning disable 1591
-
-namespace BRAVERIA.WinForm.WsdlPageServices2 {
+namespace BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices {
+    using System.Runtime.Serialization;
     using System;
     
     
-    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.bcsvr.org")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfAnyType))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VehicleRecord[]))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfInt))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VehicleRecord))]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.obtenor.org")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.TclzlZcrzwxx))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.ArrayOfInt))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.ArrayOfAnyType))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.TclzlZcrzwxx[]))]
     public class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
@@ -37,7 +35,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
         private int lastPageNumberField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ArrayOfInt linkPageNumbersField;
+        private BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.ArrayOfInt linkPageNumbersField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int nextPageNumberField;
@@ -49,7 +47,7 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
         private int previousPageNumberField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ArrayOfAnyType resultField;
+        private BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.ArrayOfAnyType resultField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int thisPageFirstElementNumberField;
@@ -62,8 +60,9 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int totalCountField;
+
+		private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
-        /// <remarks/>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -74,7 +73,6 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
             }
         }
         
-        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool firstPage {
             get {
@@ -88,7 +86,6 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
             }
         }
         
-        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int firstResult {
             get {
@@ -102,7 +99,6 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
             }
         }
         
-        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool hasNextPage {
             get {
@@ -116,7 +112,6 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
             }
         }
         
-        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool hasPreviousPage {
             get {
@@ -130,7 +125,6 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
             }
         }
         
-        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool lastPage {
             get {
@@ -144,7 +138,6 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
             }
         }
         
-        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int lastPageNumber {
             get {
@@ -158,9 +151,8 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
             }
         }
         
-        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ArrayOfInt linkPageNumbers {
+        public BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.ArrayOfInt linkPageNumbers {
             get {
                 return this.linkPageNumbersField;
             }
@@ -172,7 +164,6 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
             }
         }
         
-        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int nextPageNumber {
             get {
@@ -186,7 +177,6 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
             }
         }
         
-        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int pageSize {
             get {
@@ -200,7 +190,6 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
             }
         }
         
-        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int previousPageNumber {
             get {
@@ -214,9 +203,8 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
             }
         }
         
-        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ArrayOfAnyType result {
+        public BRAVERIA.WinForm.WsdlTclzlZcrzwxxServices.ArrayOfAnyType result {
             get {
                 return this.resultField;
             }
@@ -228,7 +216,6 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
             }
         }
         
-        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int thisPageFirstElementNumber {
             get {
@@ -242,7 +229,6 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
             }
         }
         
-        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int thisPageLastElementNumber {
             get {
@@ -256,7 +242,6 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
             }
         }
         
-        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int thisPageNumber {
             get {
@@ -270,7 +255,6 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
             }
         }
         
-        /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int totalCount {
             get {
@@ -284,17 +268,32 @@ namespace BRAVERIA.WinForm.WsdlPageServices2 {
             }
         }
         
-        /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        /// <remarks/>
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
+		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+			add {
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+				System.ComponentModel.PropertyChangedEventHandler prev;
+	            do {
+	                prev = propertyChanged;
+	                System.ComponentModel.PropertyChangedEventHandler next = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(prev, value);
+	                propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, next, prev);
+				} while ((object)propertyChanged != (object)prev);
+			}
+			remove {
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+				System.ComponentModel.PropertyChangedEventHandler prev;
+	            do {
+	                prev = propertyChanged;
+	                System.ComponentModel.PropertyChangedEventHandler next = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(prev, value);
+	                propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, next, prev);
+				} while ((object)propertyChanged != (object)prev);
+			}
+		}
+		
+		protected void RaisePropertyChanged(string propertyName) {
+                    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent; 
+                    if ((propertyChanged != null)) {
+                        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                    }
+		}
     }
 }
-
-#pragma warning restore 1591

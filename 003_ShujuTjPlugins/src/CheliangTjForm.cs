@@ -146,6 +146,10 @@ namespace ShujuTjPlugins
 
         private void txtBoxPageNum_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode != Keys.Enter)
+            {
+                return;
+            }
             int temp = this.pageCurrent;
             try
             {
@@ -173,6 +177,7 @@ namespace ShujuTjPlugins
             clxh = txtBoxCllx.Text.Trim();
             csys = cmbCsys.Text.Trim();
             cllx = cmbFl.Text.Trim();
+            this.pageCurrent = 1;
             this.LoadData();
             txtBoxCphm.Text = "";
             txtBoxPp.Text = "";
@@ -240,12 +245,12 @@ namespace ShujuTjPlugins
                 NPOI.HPSF.SummaryInformation si = NPOI.HPSF.PropertySetFactory.CreateSummaryInformation();
                 si.Subject = "NPOI SDK Example"; workbook.DocumentSummaryInformation = dsi; workbook.SummaryInformation = si;
                 NPOI.HSSF.UserModel.HSSFCellStyle cs = (NPOI.HSSF.UserModel.HSSFCellStyle)workbook.CreateCellStyle();
-                cs.BorderBottom = NPOI.SS.UserModel.BorderStyle.THIN;//下边框 
-                cs.BorderLeft = NPOI.SS.UserModel.BorderStyle.THIN;//左边框 
-                cs.BorderRight = NPOI.SS.UserModel.BorderStyle.THIN;//右边框 
-                cs.BorderTop = NPOI.SS.UserModel.BorderStyle.THIN;//上边框 
-                cs.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.BLUE.index;
-                cs.FillBackgroundColor = NPOI.HSSF.Util.HSSFColor.RED.index;
+                cs.BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;//下边框 
+                cs.BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin;//左边框 
+                cs.BorderRight = NPOI.SS.UserModel.BorderStyle.Thin;//右边框 
+                cs.BorderTop = NPOI.SS.UserModel.BorderStyle.Thin;//上边框 
+                cs.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.Blue.Index;
+                cs.FillBackgroundColor = NPOI.HSSF.Util.HSSFColor.Red.Index;
                 NPOI.HSSF.UserModel.HSSFFont fontH0 = (NPOI.HSSF.UserModel.HSSFFont)workbook.CreateFont();
                 fontH0.FontName = "宋体";//标题 
                 fontH0.FontHeightInPoints = 12;//标题大小 

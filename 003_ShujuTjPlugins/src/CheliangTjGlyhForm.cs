@@ -227,6 +227,7 @@ namespace ShujuTjPlugins
             clxh = this.txtBoxCllx.Text.Trim();
             csys = this.cmbCsys.Text.Trim() == "请选择" ? "" : this.cmbCsys.Text.Trim();
             cllx = this.cmbFl.Text.Trim()=="请选择"?"":this.cmbFl.Text.Trim();
+            pageCurrent = 1;
 
             LoadData();
             //清空输入选项
@@ -320,12 +321,12 @@ namespace ShujuTjPlugins
 
                 //创建单元格样式
                 HSSFCellStyle cellStyle = (HSSFCellStyle)workbook.CreateCellStyle();
-                cellStyle.BorderBottom = NPOI.SS.UserModel.BorderStyle.THIN;
-                cellStyle.BorderLeft = NPOI.SS.UserModel.BorderStyle.THIN;
-                cellStyle.BorderRight = NPOI.SS.UserModel.BorderStyle.THIN;
-                cellStyle.BorderTop = NPOI.SS.UserModel.BorderStyle.THIN;
-                cellStyle.FillForegroundColor = HSSFColor.BLUE.index;
-                cellStyle.FillBackgroundColor = HSSFColor.RED.index;
+                cellStyle.BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
+                cellStyle.BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin;
+                cellStyle.BorderRight = NPOI.SS.UserModel.BorderStyle.Thin;
+                cellStyle.BorderTop = NPOI.SS.UserModel.BorderStyle.Thin;
+                cellStyle.FillForegroundColor = HSSFColor.Blue.Index;
+                cellStyle.FillBackgroundColor = HSSFColor.Red.Index;
 
                 //创建单元格字体样式
                 HSSFFont font = (HSSFFont)workbook.CreateFont();

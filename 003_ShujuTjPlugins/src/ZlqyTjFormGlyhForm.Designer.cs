@@ -346,6 +346,7 @@ namespace ShujuTjPlugins
             this.dateTimePickerEnd.Name = "dateTimePickerEnd";
             this.dateTimePickerEnd.Size = new System.Drawing.Size(21, 30);
             this.dateTimePickerEnd.TabIndex = 18;
+            this.dateTimePickerEnd.CloseUp += new System.EventHandler(this.dateTimePickerEnd_CloseUp);
             // 
             // textBox1
             // 
@@ -384,6 +385,7 @@ namespace ShujuTjPlugins
             this.dateTimePickerBegin.Name = "dateTimePickerBegin";
             this.dateTimePickerBegin.Size = new System.Drawing.Size(21, 30);
             this.dateTimePickerBegin.TabIndex = 14;
+            this.dateTimePickerBegin.CloseUp += new System.EventHandler(this.dateTimePickerBegin_CloseUp);
             // 
             // btnSelect
             // 

@@ -12,6 +12,7 @@ using NPOI.HSSF.Util;
 using System.IO;
 using BRAVERIA;
 using BRAVERIA.WinForm;
+using WsdlTclzlZlqyjbxxServices = BRAVERIA.WinForm.WsdlTclzlZlqyjbxxServices;
 
 
 
@@ -244,6 +245,10 @@ namespace ShujuTjPlugins
         //绑定输入页标事件
         private void txtBoxPage_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode != Keys.Enter)
+            {
+                return;
+            }
             int curPage = this.pageCurrent;
             try
             {
@@ -393,17 +398,17 @@ namespace ShujuTjPlugins
                 //excel样式
                 HSSFCellStyle style = (HSSFCellStyle)workbook.CreateCellStyle();
 
-                style.BorderBottom = NPOI.SS.UserModel.BorderStyle.THIN;
+                style.BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
 
-                style.BorderLeft = NPOI.SS.UserModel.BorderStyle.THIN;
+                style.BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin;
 
-                style.BorderRight = NPOI.SS.UserModel.BorderStyle.THIN;
+                style.BorderRight = NPOI.SS.UserModel.BorderStyle.Thin;
 
-                style.BorderTop = NPOI.SS.UserModel.BorderStyle.THIN;
+                style.BorderTop = NPOI.SS.UserModel.BorderStyle.Thin;
 
-                style.FillForegroundColor = HSSFColor.BLUE.index;
+                style.FillForegroundColor = HSSFColor.Blue.Index;
 
-                style.FillBackgroundColor = HSSFColor.RED.index;
+                style.FillBackgroundColor = HSSFColor.Red.Index;
 
                 HSSFFont font = (HSSFFont)workbook.CreateFont();
 
@@ -673,9 +678,21 @@ namespace ShujuTjPlugins
         }
 
 
+        private void dateTimePickerBegin_CloseUp(object sender, EventArgs e)
+        {
+            txtSelDateBegin.Text = this.dateTimePickerBegin.Value.ToString("yyyy-MM-dd");
+        }
+
+        private void dateTimePickerEnd_CloseUp(object sender, EventArgs e)
+        {
+            textBox2.Text = this.dateTimePickerEnd.Value.ToString("yyyy-MM-dd");
+        }
+
         //查询
         private void btnSelect_Click(object sender, EventArgs e)
         {
+            pageCurrent = 1;
+
             gsjydz = txtBoxCp.Text.Trim().Replace("'", "''");
 
             zlqymc = txtBoxZcr.Text.Trim().Replace("'", "''");

@@ -1,0 +1,178 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BRAVERIA.WinForm;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using ShujuTjPlugins;
+using Tests.Support;
+using Xunit;
+
+namespace Tests.ShujuTj
+{
+    /// <summary>
+    /// Once per class: the seeded data back (other classes' writes change the rows read here), and the base
+    /// directory as the program has it, ending in '/' (xunit's AppDomain lacks it; CheliangTjForm appends "templet/...").
+    /// </summary>
+    public class ShujuTjSetup
+    {
+        public ShujuTjSetup()
+        {
+            TestDb.Reseed();
+            AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AppDomain.CurrentDomain);
+            setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/";
+        }
+    }
+
+    /// <summary>The statistics screens against the seeded data (stubs/DataServer/seed.sql).</summary>
+    public class ShujuTjTests : IClassFixture<ShujuTjSetup>
+    {
+        private const string Shunda = "济南顺达汽车租赁有限公司", Tongda = "济南通达汽车租赁有限公司";
+
+        public ShujuTjTests()
+        {
+            Runtime.Start();
+            // Mono hands the WCF client's completions to this thread's WinForms context while the thread waits
+            // for them: a call then hangs until sendTimeout. Without the context they run on the thread pool.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+        }
+
+        private static object Get(object o, string field)
+        {
+            return o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        private static void Call(object o, string method, EventArgs e)
+        {
+            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, e });
+        }
+
+        /// <summary>One column of the rows bound to the grid, sorted.</summary>
+        private static string[] Column(Form form, string bindingSource, string column)
+        {
+            DataTable table = (DataTable)((BindingSource)Get(form, bindingSource)).DataSource;
+            return table.Rows.Cast<DataRow>().Select(r => r[column].ToString()).OrderBy(s => s, StringComparer.Ordinal).ToArray();
+        }
+
+        /// <summary>Answers Mono's SaveFileDialog with path, and the message boxes with OK.</summary>
+        private static void SaveAs(string path, Action export)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                ((Button)dialog.AcceptButton).PerformClick();
+            };
+            timer.Start();
+            try
+            {
+                Ui.Answer(export);
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CheliangTjShowsTheCompanysVehiclesExceptCancelledOnesAndFiltersByPlate()
+        {
+            RecordLoginInfo.zlqyid = "QY001";
+            using (CheliangTjForm form = new CheliangTjForm())
+            {
+                form.Show();
+                Assert.Equal(new[] { "鲁A10001", "鲁A10002", "鲁A10003", "鲁A10004", "鲁A10006" }, Column(form, "bdsPersonInfoManager", "cphm"));
+                Assert.Equal(new[] { "业主取回", "可租", "可租", "在租", "维修" }, Column(form, "bdsPersonInfoManager", "zlzt"));
+
+                ToolStripTextBox pageBox = (ToolStripTextBox)Get(form, "txtBoxPageNum");
+                form.GetType().GetField("pageCurrent", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, 2);
+                pageBox.Text = "1";
+                Call(form, "txtBoxPageNum_KeyDown", new KeyEventArgs(Keys.D1));
+                Assert.Equal(2, Get(form, "pageCurrent"));
+
+                ((TextBox)Get(form, "txtBoxCphm")).Text = "A10003";
+                ((Button)Get(form, "button2")).PerformClick();
+                Assert.Equal(new[] { "鲁A10003" }, Column(form, "bdsPersonInfoManager", "cphm"));
+                Assert.Equal("1", pageBox.Text);
+            }
+        }
+
+        [Fact]
+        public void CheliangTjGlyhShowsTheVehiclesOfTheDepartmentsCompaniesAndFiltersByPlate()
+        {
+            RecordLoginInfo.zlqyid = "370100";
+            using (CheliangTjGlyhForm form = new CheliangTjGlyhForm())
+            {
+                form.Show();
+                Assert.Equal(new[] { Tongda, Shunda }, Column(form, "bdsPersonInfoManager", "zlqymc").Distinct());
+                Assert.Equal(8, Column(form, "bdsPersonInfoManager", "cphm").Length);
+                Assert.Equal(new[] { "济南市公安局治安警察支队" }, Column(form, "bdsPersonInfoManager", "zgbmdm").Distinct());
+
+                form.GetType().GetField("pageCurrent", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, 2);
+                ((TextBox)Get(form, "txtBoxCphm")).Text = "A2000";
+                ((Button)Get(form, "button2")).PerformClick();
+                Assert.Equal(new[] { "鲁A20001", "鲁A20002" }, Column(form, "bdsPersonInfoManager", "cphm"));
+            }
+        }
+
+        [Fact]
+        public void ZlqyTjShowsTheDepartmentsCompaniesAndFiltersByNameAndEntryDate()
+        {
+            RecordLoginInfo.zlqyid = "370100";
+            using (ZlqyTjFormGlyhForm form = new ZlqyTjFormGlyhForm())
+            {
+                form.Show();
+                Assert.Equal(new[] { Tongda, Shunda }, Column(form, "bdsZlqyjbxx", "zlqymc"));
+
+                form.GetType().GetField("pageCurrent", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, 2);
+                Call(form, "txtBoxPage_KeyDown", new KeyEventArgs(Keys.A));
+                Assert.Equal(2, Get(form, "pageCurrent"));
+                ((TextBox)Get(form, "txtBoxZcr")).Text = "顺达";
+                ((Button)Get(form, "btnSelect")).PerformClick();
+                Assert.Equal(new[] { Shunda }, Column(form, "bdsZlqyjbxx", "zlqymc"));
+
+                // 录入日期: the last 30 days hold 通达 (entered 20 days ago), not 顺达 (1500 days ago).
+                foreach (string name in new[] { "dateTimePickerBegin", "dateTimePickerEnd" })
+                {
+                    DateTimePicker picker = (DateTimePicker)Get(form, name);
+                    picker.Value = name.EndsWith("Begin") ? DateTime.Today.AddDays(-30) : DateTime.Today;
+                    typeof(DateTimePicker).GetMethod("OnCloseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picker, new object[] { EventArgs.Empty });
+                }
+                Assert.Equal(DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd"), ((TextBox)Get(form, "txtSelDateBegin")).Text);
+                ((Button)Get(form, "btnSelect")).PerformClick();
+                Assert.Equal(new[] { Tongda }, Column(form, "bdsZlqyjbxx", "zlqymc"));
+            }
+        }
+
+        [Theory]
+        [InlineData("CheliangTjForm", "QY001", "tsbDelete", "车辆统计(第1页)", 0, "bdsPersonInfoManager", "cphm")]
+        [InlineData("CheliangTjGlyhForm", "370100", "tsbDelete", "租赁车辆统计(第1页)", 2, "bdsPersonInfoManager", "cphm")]
+        [InlineData("ZlqyTjFormGlyhForm", "370100", "tsbQx", "租赁企业统计(第1页)", 1, "bdsZlqyjbxx", "zlqymc")]
+        public void ExportWritesEveryRowIntoTheTemplatesFirstSheet(string screen, string login, string button, string sheetName, int cell, string bindingSource, string column)
+        {
+            RecordLoginInfo.zlqyid = login;
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xls");
+            using (Form form = (Form)System.Activator.CreateInstance(typeof(CheliangTjForm).Assembly.GetType("ShujuTjPlugins." + screen)))
+            {
+                form.Show();
+                SaveAs(path, ((ToolStripButton)Get(form, button)).PerformClick);
+                using (FileStream file = File.OpenRead(path))
+                {
+                    ISheet sheet = new HSSFWorkbook(file).GetSheetAt(0);
+                    Assert.Equal(sheetName, sheet.SheetName);
+                    string[] rows = Enumerable.Range(2, sheet.LastRowNum - 1).Select(i => sheet.GetRow(i).GetCell(cell).StringCellValue).ToArray();
+                    Assert.Equal(Column(form, bindingSource, column), rows.OrderBy(s => s, StringComparer.Ordinal));
+                }
+                File.Delete(path);
+            }
+        }
+    }
+}

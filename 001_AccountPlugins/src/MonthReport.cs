@@ -327,6 +327,10 @@ namespace AccountPlugins
         /// <param name="e"></param>
         private void txtBoxPage_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
+            if (e.KeyCode != Keys.Enter)
+            {
+                return;
+            }
             //按页显示
 
             dataGridView.Columns.Clear();
@@ -733,8 +737,8 @@ namespace AccountPlugins
                 cellstyle.BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin; //cell's border style
                 cellstyle.BorderRight = NPOI.SS.UserModel.BorderStyle.Thin; //cell's border style
                 cellstyle.BorderTop = NPOI.SS.UserModel.BorderStyle.Thin; //cell's border style
-                cellstyle.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.BLUE.index;//foregroud color,it's combination of cellstyle properties FillforegroundColor and FillPattern.
-                cellstyle.FillBackgroundColor = NPOI.HSSF.Util.HSSFColor.RED.index;//backgroud color
+                cellstyle.FillForegroundColor = NPOI.HSSF.Util.HSSFColor.Blue.Index;//foregroud color,it's combination of cellstyle properties FillforegroundColor and FillPattern.
+                cellstyle.FillBackgroundColor = NPOI.HSSF.Util.HSSFColor.Red.Index;//backgroud color
                 NPOI.HSSF.UserModel.HSSFFont font = (NPOI.HSSF.UserModel.HSSFFont)hssfworkbook.CreateFont();//create a font
                 font.FontName = "宋体"; //Font name(can't all font)
                 font.FontHeightInPoints = 12; //font size(watch out overflow)

@@ -256,6 +256,10 @@ namespace AccountPlugins
 
         private void txtBoxPage_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode != Keys.Enter)
+            {
+                return;
+            }
             dataGridView.Columns.Clear();
             int num = pageCurrent;
             try
@@ -346,6 +350,7 @@ namespace AccountPlugins
         //查询
         private void btnSelect_Click(object sender, EventArgs e)
         {
+            pageCurrent = 1;
             dataGridView.Columns.Clear();
 
             htbh = textBox1.Text.Trim().Replace("'", "''");
@@ -555,8 +560,8 @@ namespace AccountPlugins
                 boderStyle.BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin;
                 boderStyle.BorderRight = NPOI.SS.UserModel.BorderStyle.Thin;
                 boderStyle.BorderTop = NPOI.SS.UserModel.BorderStyle.Thin;
-                boderStyle.FillForegroundColor = HSSFColor.BLUE.index;
-                boderStyle.FillBackgroundColor = HSSFColor.RED.index;//设置前景颜色时需要用到
+                boderStyle.FillForegroundColor = HSSFColor.Blue.Index;
+                boderStyle.FillBackgroundColor = HSSFColor.Red.Index;//设置前景颜色时需要用到
                 HSSFFont hSSFFont = (HSSFFont)workbook.CreateFont();
                 hSSFFont.FontName = "宋体";
                 hSSFFont.FontHeightInPoints = (short)12;

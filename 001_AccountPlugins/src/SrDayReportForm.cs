@@ -155,6 +155,9 @@ namespace AccountPlugins
                         }
                         this.bdsTclzlCwxx.DataSource = dtInfo; //与dataGridView绑定
                         this.bdnTclzlCwxx.BindingSource = this.bdsTclzlCwxx; //与dataGridView绑定
+                        //Mono 不为已有的列映射新数据表的字段：重新绑定列表
+                        this.dgvTclzlzlxx.DataSource = null;
+                        this.dgvTclzlzlxx.DataSource = this.bdsTclzlCwxx;
                                                                              //填充下面的page
                         txtBoxPageNum.Text = Convert.ToString(pageCurrent);
                         lblPageCount.Text = Convert.ToString(pageCount);
@@ -237,6 +240,10 @@ namespace AccountPlugins
         /// <param name="e"></param>
         private void txtBoxPage_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
+            if (e.KeyCode != Keys.Enter)
+            {
+                return;
+            }
             int m = pageCurrent;//更改页数的时候临时保存当前页数
             try
             {
@@ -275,6 +282,7 @@ namespace AccountPlugins
         /// <param name="e"></param>
         private void btnSelect_Click(System.Object sender, System.EventArgs e)
         {
+            pageCurrent = 1;
             dateBegin = txtSelDateBegin.Text.Trim().ToString();
             dateEnd = txtSelDateEnd.Text.Trim().ToString();
             LoadData();

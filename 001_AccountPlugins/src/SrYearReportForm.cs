@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using UIShell.WinFormShellPlugin;
-using BRAVERIA.Data;
 using BRAVERIA.WinForm;
 using ZedGraph;
 
@@ -131,6 +130,9 @@ namespace AccountPlugins
                     }
                     bdsTclzlCwxx.DataSource = dtInfo;
                     this.bdnTclzlCwxx.BindingSource = bdsTclzlCwxx;
+                    //Mono 不为已有的列映射新数据表的字段：重新绑定列表
+                    this.dgvTclzlzlxx.DataSource = null;
+                    this.dgvTclzlzlxx.DataSource = this.bdsTclzlCwxx;
                     txtBoxPageNum.Text = Convert.ToString(pageCurrent);
                     lblPageCount.Text = Convert.ToString(pageCount);
                     this.viewBarGraph(dtInfo);
@@ -179,6 +181,10 @@ namespace AccountPlugins
 
         private void txtBoxPage_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode != Keys.Enter)
+            {
+                return;
+            }
             int tempPageCurrent = pageCurrent;
             try
             {
@@ -202,6 +208,7 @@ namespace AccountPlugins
 
         private void btnSelect_Click(object sender, EventArgs e)
         {
+            pageCurrent = 1;
             this.yearBegin = SqlText(cmbYearBegin.Text);
             this.yearEnd = SqlText(cmbYearEnd.Text);
             this.LoadData();

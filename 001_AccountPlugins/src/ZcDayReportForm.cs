@@ -61,6 +61,7 @@ namespace AccountPlugins
 
         private void btnSelect_Click(object sender, EventArgs e)
         {
+            this.pageCurrent = 1;
             this.dateBegin = this.txtSelDateBegin.Text.Trim();
             this.dateEnd = this.txtSelDateEnd.Text.Trim();
             this.LoadData();
@@ -369,6 +370,9 @@ namespace AccountPlugins
                         }
                         this.bdsTclzlCwxx.DataSource = this.dtInfo;
                         this.bdnTclzlCwxx.BindingSource = this.bdsTclzlCwxx;
+                        //Mono 不为已有的列映射新数据表的字段：重新绑定列表
+                        this.dgvTclzlzlxx.DataSource = null;
+                        this.dgvTclzlzlxx.DataSource = this.bdsTclzlCwxx;
                         this.txtBoxPageNum.Text = Convert.ToString(this.pageCurrent);
                         this.lblPageCount.Text = Convert.ToString(this.pageCount);
                         this.viewBarGraph(this.dtInfo);
@@ -419,6 +423,10 @@ namespace AccountPlugins
 
         private void txtBoxPage_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode != Keys.Enter)
+            {
+                return;
+            }
             int a = this.pageCurrent;
             try
             {

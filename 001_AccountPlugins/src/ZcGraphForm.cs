@@ -87,6 +87,9 @@ namespace AccountPlugins
                     //数据绑定（控件BINDDING)网格控件
                     this.bdsTclzlCwxx.DataSource = this.dtInfo;
                     this.bdnTclzlCwxx.BindingSource = bdsTclzlCwxx;
+                    //Mono 不为已有的列映射新数据表的字段：重新绑定列表
+                    this.dgvTclzlzlxx.DataSource = null;
+                    this.dgvTclzlzlxx.DataSource = this.bdsTclzlCwxx;
                     this.txtBoxPageNum.Text = System.Convert.ToString(pageCurrent);
                     this.lblPageCount.Text = System.Convert.ToString(pageCount);
                     //加载图形报表
@@ -133,6 +136,10 @@ namespace AccountPlugins
 
         private void txtBoxPage_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode != Keys.Enter)
+            {
+                return;
+            }
             int tmpPageCurrent = this.pageCurrent;
             try
             {
@@ -180,6 +187,7 @@ namespace AccountPlugins
 
         private void btnSelect_Click(object sender, EventArgs e)
         {
+            pageCurrent = 1;
             cjsjBegin = txtSelDateBegin.Text.Trim();
             cjsjEnd = txtSelDateEnd.Text.Trim();
             LoadData();
@@ -202,6 +210,8 @@ namespace AccountPlugins
                 zedGraphControl1.SuspendLayout();
                 zedGraphControl1.Controls.Clear();
                 GraphPane pane = zedGraphControl1.GraphPane; //图形对象 
+                pane.CurveList.Clear();
+                pane.GraphObjList.Clear();
                 pane.Title.Text = "总支出统计报表";//克再次进行修改
                 pane.XAxis.Title.Text = "费用";//横坐标维度的名称
                 pane.YAxis.Title.Text = "";//纵坐标维度的名称
@@ -237,6 +247,7 @@ namespace AccountPlugins
                 zedGraphControl1.PanModifierKeys = Keys.None;
                 zedGraphControl1.ResumeLayout();
                 zedGraphControl1.AxisChange();
+                zedGraphControl1.Refresh();
             }
             catch (System.Exception)
             {
@@ -332,6 +343,15 @@ namespace AccountPlugins
             {
             }
 
+        }
+
+        /// <summary>
+        /// 鼠标所指的点显示的文字：费用类型、年月和总费用
+        /// </summary>
+        private string MyPointValueHandler(ZedGraphControl control, GraphPane pane, CurveItem curve, int iPt)
+        {
+            PointPair point = curve[iPt];
+            return curve.Label.Text + "\n" + XDate.ToString(point.X, "yyyy-MM") + "\n总费用：" + point.Y;
         }
     }
 }

@@ -161,6 +161,9 @@ namespace AccountPlugins
                     //查询数据
                     this.bdsTclzlCwxx.DataSource = dtInfo;
                     this.bdnTclzlCwxx.BindingSource = bdsTclzlCwxx;
+                    //Mono 不为已有的列映射新数据表的字段：重新绑定列表
+                    this.dgvTclzlzlxx.DataSource = null;
+                    this.dgvTclzlzlxx.DataSource = this.bdsTclzlCwxx;
                     //给文本框赋值
                     this.txtBoxPageNum.Text = Convert.ToString(pageCurrent);
                     this.lblPageCount.Text = Convert.ToString(pageCount);
@@ -251,6 +254,10 @@ namespace AccountPlugins
         /// <param name="e"></param>
         private void txtBoxPage_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode != Keys.Enter)
+            {
+                return;
+            }
 
             int temp = this.pageCurrent;//记录当前页
             try
@@ -283,6 +290,7 @@ namespace AccountPlugins
 
         private void btnSelect_Click(object sender, EventArgs e)
         {
+            pageCurrent = 1;
             //把文本框中的时间 赋到 中间变量 dateBegin , dateEnd 中
             this.dateBegin = this.cmbYearBegin.Text.Trim();
             this.dateEnd = this.cmbYearEnd.Text.Trim();

@@ -12,6 +12,9 @@ namespace UIShell.WinFormShellPlugin
         public void Start(IBundleContext context)
         {
             Context = context;
+            // Under Mono a data-service call made on the UI thread waits for its completion to be posted to
+            // that thread's WinForms context, which it blocks: the screens' calls then hang. Forms go without one.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
         }
 
         public void Stop(IBundleContext context)

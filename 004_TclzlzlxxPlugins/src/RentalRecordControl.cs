@@ -9,6 +9,8 @@ using BRAVERIA.WinForm.WsdlTclzlZlxxServices;
 using BRAVERIA.WinForm;
 using BRAVERIA.WinForm.WsdlTclzlCwxxServices;
 using BRAVERIA.WinForm.WsdlTclzlZlcljbxxServices;
+using Page = BRAVERIA.WinForm.WsdlTclzlZlxxServices.Page;
+using ArrayOfAnyType = BRAVERIA.WinForm.WsdlTclzlZlxxServices.ArrayOfAnyType;
 namespace TclzlzlxxPlugins
 {
     public partial class RentalRecordControl : UserControl
@@ -111,6 +113,9 @@ namespace TclzlzlxxPlugins
                         this.pageCount++;
                     }
                     this.bdsTclzlzlxx.DataSource = this.dtInfo;
+                    //Mono maps the grid's bound columns (Cells[1] zlid) only when the grid's DataSource is set
+                    this.dgvTclzlzlxx.DataSource = null;
+                    this.dgvTclzlzlxx.DataSource = this.bdsTclzlzlxx;
                     this.bdnTclzlzlxx.BindingSource = this.bdsTclzlzlxx;
                     //设置当前页和共页数
                     this.txtBoxPageNum.Text = Convert.ToString(this.pageCurrent);

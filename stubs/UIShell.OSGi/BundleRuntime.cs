@@ -16,12 +16,9 @@ namespace UIShell.OSGi
         private readonly List<Bundle> bundles = new List<Bundle>();
         private readonly List<object> services = new List<object>();
 
-        public BundleRuntime() : this(AppDomain.CurrentDomain.BaseDirectory) { }
-
-        /// <summary>A runtime whose Plugins folder lies under startPath (the tests start it from out/).</summary>
-        public BundleRuntime(string startPath)
+        public BundleRuntime()
         {
-            root = Path.GetFullPath(startPath);
+            root = Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory);
             FileLogUtility.Folder = Path.Combine(root, "Logs");
         }
 

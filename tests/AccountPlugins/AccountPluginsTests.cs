@@ -25,12 +25,6 @@ namespace Tests.Account
             Runtime.Start();
             TestDb.Reseed();
             RecordLoginInfo.zlqyid = "QY001";
-            // As in ShujuTjTests: the program's base directory ends in '/' (exportExcel appends "templet/..."), and
-            // the WCF client's completions must not wait for this thread's WinForms context.
-            AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AppDomain.CurrentDomain);
-            setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/";
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
         }
 
         private static object Get(object o, string field)

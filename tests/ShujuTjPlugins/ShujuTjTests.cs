@@ -14,16 +14,13 @@ using Xunit;
 namespace Tests.ShujuTj
 {
     /// <summary>
-    /// Once per class: the seeded data back (other classes' writes change the rows read here), and the base
-    /// directory as the program has it, ending in '/' (xunit's AppDomain lacks it; CheliangTjForm appends "templet/...").
+    /// Once per class: the seeded data back (other classes' writes change the rows read here).
     /// </summary>
     public class ShujuTjSetup
     {
         public ShujuTjSetup()
         {
             TestDb.Reseed();
-            AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AppDomain.CurrentDomain);
-            setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/";
         }
     }
 
@@ -35,10 +32,6 @@ namespace Tests.ShujuTj
         public ShujuTjTests()
         {
             Runtime.Start();
-            // Mono hands the WCF client's completions to this thread's WinForms context while the thread waits
-            // for them: a call then hangs until sendTimeout. Without the context they run on the thread pool.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
         }
 
         private static object Get(object o, string field)

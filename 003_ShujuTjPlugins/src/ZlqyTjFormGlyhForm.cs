@@ -178,6 +178,10 @@ namespace ShujuTjPlugins
 
                     this.bdnZlqyjbxx.BindingSource = bdsZlqyjbxx;
 
+                    //Mono 不为已有的列映射新数据表的字段：重新绑定列表
+                    this.dgvZlqyjbxx.DataSource = null;
+                    this.dgvZlqyjbxx.DataSource = this.bdsZlqyjbxx;
+
                     this.txtBoxPageNum.Text = Convert.ToString(pageCurrent);
 
                     this.lblPageCount.Text = Convert.ToString(pageCount);//末页为总页数	

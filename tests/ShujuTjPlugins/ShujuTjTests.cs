@@ -44,11 +44,15 @@ namespace Tests.ShujuTj
             o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, e });
         }
 
-        /// <summary>One column of the rows bound to the grid, sorted.</summary>
+        /// <summary>One column of the rows bound to the grid, sorted: as the grid shows it where it has the column.</summary>
         private static string[] Column(Form form, string bindingSource, string column)
         {
-            DataTable table = (DataTable)((BindingSource)Get(form, bindingSource)).DataSource;
-            return table.Rows.Cast<DataRow>().Select(r => r[column].ToString()).OrderBy(s => s, StringComparer.Ordinal).ToArray();
+            BindingSource source = (BindingSource)Get(form, bindingSource);
+            DataGridView grid = form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(f => f.GetValue(form)).OfType<DataGridView>().First(g => g.DataSource == source);
+            DataGridViewColumn shown = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.DataPropertyName == column);
+            return (shown == null ? ((DataTable)source.DataSource).Rows.Cast<DataRow>().Select(r => r[column].ToString())
+                : grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[shown.Index].Value)))
+                .OrderBy(s => s, StringComparer.Ordinal).ToArray();
         }
 
         /// <summary>Answers Mono's SaveFileDialog with path, and the message boxes with OK.</summary>

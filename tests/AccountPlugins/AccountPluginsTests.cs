@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AccountPlugins;
 using BRAVERIA.WinForm;
@@ -27,39 +25,6 @@ namespace Tests.Account
             RecordLoginInfo.zlqyid = "QY001";
         }
 
-        private static object Get(object o, string field)
-        {
-            return o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        private static void Call(object o, string method, EventArgs e = null)
-        {
-            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, e ?? EventArgs.Empty });
-        }
-
-        /// <summary>Runs action, answering the first form of class formClass with answer and the message boxes with OK.</summary>
-        private static List<string> Answer(string formClass, Action<Form> answer, Action action)
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == formClass);
-                if (form == null)
-                    return;
-                timer.Stop();
-                answer(form);
-            };
-            timer.Start();
-            try
-            {
-                return Ui.Answer(action);
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-        }
-
         /// <summary>交易流水 docked in a window, as the main window shows it (bundle types stay out of signatures: Runtime.cs).</summary>
         private static UserControl OpenMonthReport(Form host)
         {
@@ -71,7 +36,7 @@ namespace Tests.Account
 
         private static DataGridView Grid(UserControl report)
         {
-            return (DataGridView)Get(report, "dataGridView");
+            return (DataGridView)Ui.Get(report, "dataGridView");
         }
 
         private static string[] Zlids(UserControl report)
@@ -83,7 +48,7 @@ namespace Tests.Account
         private static void Tick(UserControl report, string cwxxid)
         {
             int row = Grid(report).Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == cwxxid).Index;
-            Call(report, "dgvTclzlzlxx_CellClick", new DataGridViewCellEventArgs(2, row));
+            Ui.Call(report, "dgvTclzlzlxx_CellClick", new DataGridViewCellEventArgs(2, row));
         }
 
         [Fact]
@@ -116,9 +81,9 @@ namespace Tests.Account
                 Assert.Equal("14000", sums.Controls["zcyj"].Text);
                 Assert.Equal("860", sums.Controls["sjsr"].Text);
 
-                ((ComboBox)Get(report, "comboBox1")).Text = "自定义时间";
-                ((TextBox)Get(report, "textBox2")).Text = "A10003";
-                Call(report, "btnSelect_Click");
+                ((ComboBox)Ui.Get(report, "comboBox1")).Text = "自定义时间";
+                ((TextBox)Ui.Get(report, "textBox2")).Text = "A10003";
+                Ui.Call(report, "btnSelect_Click");
                 Assert.Equal(new[] { "ZL003" }, Zlids(report));
                 Assert.Equal("未结算", Grid(report).Rows[0].Cells[12].Value);
                 Assert.Equal("5000", sums.Controls["zcyj"].Text);
@@ -131,15 +96,15 @@ namespace Tests.Account
             using (MonthReportHeji form = new MonthReportHeji())
             {
                 form.Show();
-                DataGridView grid = (DataGridView)Get(form, "dataGridView");
+                DataGridView grid = (DataGridView)Ui.Get(form, "dataGridView");
                 Func<string[]> zlids = () => grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (string)r.Cells[2].Value).ToArray();
                 Assert.Equal(6, zlids().Length);
 
-                form.GetType().GetField("pageCurrent", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, 3);
-                ((TextBox)Get(form, "txtBoxMonth")).Text = DateTime.Today.AddDays(-45).ToString("yyyy-MM");
-                Call(form, "btnSelect_Click");
+                Ui.Set(form, "pageCurrent", 3);
+                ((TextBox)Ui.Get(form, "txtBoxMonth")).Text = DateTime.Today.AddDays(-45).ToString("yyyy-MM");
+                Ui.Call(form, "btnSelect_Click");
                 Assert.Equal(new[] { "ZL004" }, zlids());
-                Assert.Equal("1", ((ToolStripTextBox)Get(form, "txtBoxPageNum")).Text);
+                Assert.Equal("1", ((ToolStripTextBox)Ui.Get(form, "txtBoxPageNum")).Text);
             }
         }
 
@@ -155,15 +120,15 @@ namespace Tests.Account
             using (Form form = (Form)System.Activator.CreateInstance(typeof(MonthReport).Assembly.GetType("AccountPlugins." + screen)))
             {
                 form.Show();
-                form.GetType().GetField("pageCurrent", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, 3);
-                Call(form, "txtBoxPage_KeyDown", new KeyEventArgs(Keys.D1));
-                Assert.Equal(3, Get(form, "pageCurrent"));
-                ((Button)Get(form, "button2")).PerformClick();
-                double[] fy = ((DataGridView)Get(form, "dgvTclzlzlxx")).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                Ui.Set(form, "pageCurrent", 3);
+                Ui.Call(form, "txtBoxPage_KeyDown", new KeyEventArgs(Keys.D1));
+                Assert.Equal(3, Ui.Get(form, "pageCurrent"));
+                ((Button)Ui.Get(form, "button2")).PerformClick();
+                double[] fy = ((DataGridView)Ui.Get(form, "dgvTclzlzlxx")).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
                     .Select(r => Convert.ToDouble(r.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "fy").Value)).ToArray();
                 Assert.Equal(first, fy[0]);
                 Assert.Equal(total, fy.Sum());
-                GraphPane pane = ((ZedGraphControl)Get(form, "zedGraphControl1")).GraphPane;
+                GraphPane pane = ((ZedGraphControl)Ui.Get(form, "zedGraphControl1")).GraphPane;
                 double[] bars = pane.CurveList.SelectMany(c => Enumerable.Range(0, c.Points.Count).Select(i => c.Points[i].Y)).ToArray();
                 Assert.Equal(fy.Length, bars.Length);
                 Assert.Equal(total, bars.Sum());
@@ -177,7 +142,7 @@ namespace Tests.Account
             {
                 UserControl report = OpenMonthReport(host);
                 Tick(report, "CW006");
-                Assert.Equal(new[] { "是否要删除该数据", "删除成功!" }, Ui.Answer(() => Call(report, "toolStripButton1_Click")));
+                Assert.Equal(new[] { "是否要删除该数据", "删除成功!" }, Ui.Answer(() => Ui.Call(report, "toolStripButton1_Click")));
                 Assert.Equal("1", new TclzlCwxxServicesPortTypeClient().getById("CW006").deleflag);
                 Assert.Equal(new[] { "ZL001", "ZL002", "ZL003" }, Zlids(report));
             }
@@ -191,11 +156,11 @@ namespace Tests.Account
                 UserControl report = OpenMonthReport(host);
                 Tick(report, "CW003");
                 string[] shown = null;
-                Answer("TuiHuanYaJin", dialog =>
+                Ui.OnForm("TuiHuanYaJin", dialog =>
                 {
                     shown = new[] { "txtZcyj", "txtRzj", "txtWzyj", "txtZcts", "txtSjsr", "txtYtje", "txtYbje" }.Select(n => dialog.Controls[n].Text).ToArray();
                     ((Button)dialog.Controls["btnOk"]).PerformClick();
-                }, () => Call(report, "tsbSelect_Click"));
+                }, () => Ui.Call(report, "tsbSelect_Click"));
                 // 1 day of 300 from 5000 deposit + 2000 violation deposit.
                 Assert.Equal(new[] { "5000", "300", "2000", "1", "300", "6700", "0" }, shown);
                 TclzlCwxx saved = new TclzlCwxxServicesPortTypeClient().getById("CW003");
@@ -213,7 +178,7 @@ namespace Tests.Account
             {
                 UserControl report = OpenMonthReport(host);
                 Tick(report, cwxxid);
-                Assert.Equal(new[] { message }, Answer("TuiHuanYaJin", dialog => dialog.Close(), () => Call(report, "tsbSelect_Click")));
+                Assert.Equal(new[] { message }, Ui.OnForm("TuiHuanYaJin", dialog => dialog.Close(), () => Ui.Call(report, "tsbSelect_Click")));
             }
         }
 
@@ -224,11 +189,7 @@ namespace Tests.Account
             using (Form host = new Form())
             {
                 UserControl report = OpenMonthReport(host);
-                Assert.Equal(new[] { "导出Exce成功！" }, Answer("DialogForm", dialog =>
-                {
-                    dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                    ((Button)dialog.AcceptButton).PerformClick();
-                }, () => Call(report, "toolStripButton2_Click")));
+                Assert.Equal(new[] { "导出Exce成功！" }, Ui.SaveAs(path, () => Ui.Call(report, "toolStripButton2_Click")));
                 using (FileStream file = File.OpenRead(path))
                 {
                     ISheet sheet = new HSSFWorkbook(file).GetSheetAt(0);

@@ -34,49 +34,15 @@ namespace Tests.ShujuTj
             Runtime.Start();
         }
 
-        private static object Get(object o, string field)
-        {
-            return o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        private static void Call(object o, string method, EventArgs e)
-        {
-            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, e });
-        }
-
         /// <summary>One column of the rows bound to the grid, sorted: as the grid shows it where it has the column.</summary>
         private static string[] Column(Form form, string bindingSource, string column)
         {
-            BindingSource source = (BindingSource)Get(form, bindingSource);
+            BindingSource source = (BindingSource)Ui.Get(form, bindingSource);
             DataGridView grid = form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(f => f.GetValue(form)).OfType<DataGridView>().First(g => g.DataSource == source);
             DataGridViewColumn shown = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.DataPropertyName == column);
             return (shown == null ? ((DataTable)source.DataSource).Rows.Cast<DataRow>().Select(r => r[column].ToString())
                 : grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[shown.Index].Value)))
                 .OrderBy(s => s, StringComparer.Ordinal).ToArray();
-        }
-
-        /// <summary>Answers Mono's SaveFileDialog with path, and the message boxes with OK.</summary>
-        private static void SaveAs(string path, Action export)
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
-                if (dialog == null)
-                    return;
-                timer.Stop();
-                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                ((Button)dialog.AcceptButton).PerformClick();
-            };
-            timer.Start();
-            try
-            {
-                Ui.Answer(export);
-            }
-            finally
-            {
-                timer.Dispose();
-            }
         }
 
         [Fact]
@@ -89,14 +55,14 @@ namespace Tests.ShujuTj
                 Assert.Equal(new[] { "鲁A10001", "鲁A10002", "鲁A10003", "鲁A10004", "鲁A10006" }, Column(form, "bdsPersonInfoManager", "cphm"));
                 Assert.Equal(new[] { "业主取回", "可租", "可租", "在租", "维修" }, Column(form, "bdsPersonInfoManager", "zlzt"));
 
-                ToolStripTextBox pageBox = (ToolStripTextBox)Get(form, "txtBoxPageNum");
-                form.GetType().GetField("pageCurrent", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, 2);
+                ToolStripTextBox pageBox = (ToolStripTextBox)Ui.Get(form, "txtBoxPageNum");
+                Ui.Set(form, "pageCurrent", 2);
                 pageBox.Text = "1";
-                Call(form, "txtBoxPageNum_KeyDown", new KeyEventArgs(Keys.D1));
-                Assert.Equal(2, Get(form, "pageCurrent"));
+                Ui.Call(form, "txtBoxPageNum_KeyDown", new KeyEventArgs(Keys.D1));
+                Assert.Equal(2, Ui.Get(form, "pageCurrent"));
 
-                ((TextBox)Get(form, "txtBoxCphm")).Text = "A10003";
-                ((Button)Get(form, "button2")).PerformClick();
+                ((TextBox)Ui.Get(form, "txtBoxCphm")).Text = "A10003";
+                ((Button)Ui.Get(form, "button2")).PerformClick();
                 Assert.Equal(new[] { "鲁A10003" }, Column(form, "bdsPersonInfoManager", "cphm"));
                 Assert.Equal("1", pageBox.Text);
             }
@@ -113,9 +79,9 @@ namespace Tests.ShujuTj
                 Assert.Equal(8, Column(form, "bdsPersonInfoManager", "cphm").Length);
                 Assert.Equal(new[] { "济南市公安局治安警察支队" }, Column(form, "bdsPersonInfoManager", "zgbmdm").Distinct());
 
-                form.GetType().GetField("pageCurrent", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, 2);
-                ((TextBox)Get(form, "txtBoxCphm")).Text = "A2000";
-                ((Button)Get(form, "button2")).PerformClick();
+                Ui.Set(form, "pageCurrent", 2);
+                ((TextBox)Ui.Get(form, "txtBoxCphm")).Text = "A2000";
+                ((Button)Ui.Get(form, "button2")).PerformClick();
                 Assert.Equal(new[] { "鲁A20001", "鲁A20002" }, Column(form, "bdsPersonInfoManager", "cphm"));
             }
         }
@@ -129,22 +95,22 @@ namespace Tests.ShujuTj
                 form.Show();
                 Assert.Equal(new[] { Tongda, Shunda }, Column(form, "bdsZlqyjbxx", "zlqymc"));
 
-                form.GetType().GetField("pageCurrent", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, 2);
-                Call(form, "txtBoxPage_KeyDown", new KeyEventArgs(Keys.A));
-                Assert.Equal(2, Get(form, "pageCurrent"));
-                ((TextBox)Get(form, "txtBoxZcr")).Text = "顺达";
-                ((Button)Get(form, "btnSelect")).PerformClick();
+                Ui.Set(form, "pageCurrent", 2);
+                Ui.Call(form, "txtBoxPage_KeyDown", new KeyEventArgs(Keys.A));
+                Assert.Equal(2, Ui.Get(form, "pageCurrent"));
+                ((TextBox)Ui.Get(form, "txtBoxZcr")).Text = "顺达";
+                ((Button)Ui.Get(form, "btnSelect")).PerformClick();
                 Assert.Equal(new[] { Shunda }, Column(form, "bdsZlqyjbxx", "zlqymc"));
 
                 // 录入日期: the last 30 days hold 通达 (entered 20 days ago), not 顺达 (1500 days ago).
                 foreach (string name in new[] { "dateTimePickerBegin", "dateTimePickerEnd" })
                 {
-                    DateTimePicker picker = (DateTimePicker)Get(form, name);
+                    DateTimePicker picker = (DateTimePicker)Ui.Get(form, name);
                     picker.Value = name.EndsWith("Begin") ? DateTime.Today.AddDays(-30) : DateTime.Today;
                     typeof(DateTimePicker).GetMethod("OnCloseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picker, new object[] { EventArgs.Empty });
                 }
-                Assert.Equal(DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd"), ((TextBox)Get(form, "txtSelDateBegin")).Text);
-                ((Button)Get(form, "btnSelect")).PerformClick();
+                Assert.Equal(DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd"), ((TextBox)Ui.Get(form, "txtSelDateBegin")).Text);
+                ((Button)Ui.Get(form, "btnSelect")).PerformClick();
                 Assert.Equal(new[] { Tongda }, Column(form, "bdsZlqyjbxx", "zlqymc"));
             }
         }
@@ -160,7 +126,7 @@ namespace Tests.ShujuTj
             using (Form form = (Form)System.Activator.CreateInstance(typeof(CheliangTjForm).Assembly.GetType("ShujuTjPlugins." + screen)))
             {
                 form.Show();
-                SaveAs(path, ((ToolStripButton)Get(form, button)).PerformClick);
+                Ui.SaveAs(path, ((ToolStripButton)Ui.Get(form, button)).PerformClick);
                 using (FileStream file = File.OpenRead(path))
                 {
                     ISheet sheet = new HSSFWorkbook(file).GetSheetAt(0);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BRAVERIA.WinForm;
 using BRAVERIA.WinForm.WsdlTclzlCwxxServices;
@@ -44,12 +43,12 @@ namespace Tests.Tclzlzlxx
 
         private object Get(string field)
         {
-            return typeof(RentalRecordControl).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control);
+            return Ui.Get(control, field);
         }
 
         private void Call(string method, EventArgs e = null)
         {
-            typeof(RentalRecordControl).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { null, e ?? EventArgs.Empty });
+            Ui.Call(control, method, e);
         }
 
         private string[] Listed(string column = "zlid")
@@ -64,36 +63,6 @@ namespace Tests.Tclzlzlxx
             DataGridView grid = (DataGridView)Get("dgvTclzlzlxx");
             int row = grid.Rows.Cast<DataGridViewRow>().Single(r => zlid.Equals(r.Cells[1].Value)).Index;
             Call("dgvTclzlzlxx_CellClick", new DataGridViewCellEventArgs(2, row));
-        }
-
-        /// <summary>Runs click; when its dialog T shows, act on it (then it is closed). Returns the message boxes' texts.</summary>
-        private static List<string> OnDialog<T>(Action click, Action<T> act) where T : Form
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dialog == null)
-                    return;
-                timer.Stop();
-                act(dialog);
-                if (dialog.Visible)
-                    dialog.Close();
-            };
-            timer.Start();
-            try
-            {
-                return Ui.Answer(click);
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-        }
-
-        private static T Field<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         [Fact]
@@ -117,7 +86,7 @@ namespace Tests.Tclzlzlxx
         public void PagingSplitsTheListIntoPages()
         {
             Open();
-            typeof(RentalRecordControl).GetField("pageSize", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(control, 3);
+            Ui.Set(control, "pageSize", 3);
             Call("toolStripLabel2_Click");
             Assert.Equal("2", ((ToolStripLabel)Get("lblPageCount")).Text);
             string[] first = Listed();
@@ -132,8 +101,8 @@ namespace Tests.Tclzlzlxx
             Open();
             Tick("ZL001");
             Dictionary<string, string> shown = null;
-            OnDialog<SelectTclzlzlxx>(() => Call("tsbSelect_Click"), f => shown = Field<DataGridView>(f, "dgvInfo").Rows.Cast<DataGridViewRow>()
-                .ToDictionary(r => (string)r.Cells[0].Value, r => (string)r.Cells[1].Value));
+            Ui.OnForm("SelectTclzlzlxx", f => shown = ((DataGridView)Ui.Get(f, "dgvInfo")).Rows.Cast<DataGridViewRow>()
+                .ToDictionary(r => (string)r.Cells[0].Value, r => (string)r.Cells[1].Value), () => Call("tsbSelect_Click"));
             Assert.Equal(new[] { "ZL001", "鲁A10001", "大众", "200", "3000", "35420", "已还车" },
                 new[] { "合同编号", "车牌号码", "品牌", "日租金", "租车押金", "还车公里数", "状态" }.Select(k => shown[k]));
             Assert.Equal(DateTime.Today.AddDays(-4).AddHours(9).ToString("yyyy-MM-dd HH:mm:ss"), shown["租车时间"]);
@@ -145,15 +114,15 @@ namespace Tests.Tclzlzlxx
             Open();
             Tick("ZL002");
             string plate = null;
-            List<string> boxes = OnDialog<Huanche>(() => Call("tsbHuanche_Click"), f =>
+            List<string> boxes = Ui.OnForm("Huanche", f =>
             {
-                plate = Field<TextBox>(f, "txtCphm").Text;
+                plate = ((TextBox)Ui.Get(f, "txtCphm")).Text;
                 foreach (string mileage in new[] { "", "52abc", "52300" })
                 {
-                    Field<TextBox>(f, "txtHcgls").Text = mileage;
-                    Field<Button>(f, "btnOk").PerformClick();
+                    ((TextBox)Ui.Get(f, "txtHcgls")).Text = mileage;
+                    ((Button)Ui.Get(f, "btnOk")).PerformClick();
                 }
-            });
+            }, () => Call("tsbHuanche_Click"));
             Assert.Equal("鲁A10002", plate);
             Assert.Equal(new[] { "请输入还车公里数!", "还车公里数必须是数字!", "还车成功!" }, boxes);
             TclzlZlxx rental = new TclzlZlxxServicesPortTypeClient().getById("ZL002");
@@ -162,7 +131,7 @@ namespace Tests.Tclzlzlxx
 
             Tick("ZL002");
             bool opened = false;
-            Assert.Equal(new[] { "已还车车辆，不能再进行还车！" }, OnDialog<Huanche>(() => Call("tsbHuanche_Click"), f => opened = true));
+            Assert.Equal(new[] { "已还车车辆，不能再进行还车！" }, Ui.OnForm("Huanche", f => opened = true, () => Call("tsbHuanche_Click")));
             Assert.False(opened);
         }
 

@@ -12,15 +12,9 @@ namespace UIShell.OSGi
 {
     public class BundleRuntime : IDisposable
     {
-        private readonly string root;
+        private readonly string root = Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory);
         private readonly List<Bundle> bundles = new List<Bundle>();
         private readonly List<object> services = new List<object>();
-
-        public BundleRuntime()
-        {
-            root = Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory);
-            FileLogUtility.Folder = Path.Combine(root, "Logs");
-        }
 
         public void Start()
         {

@@ -27,7 +27,7 @@ namespace UIShell.OSGi.Utility
         private static long maxBytes = 10L * 1024 * 1024;
         private static bool createNewFile;
         private static readonly object sync = new object();
-        internal static string Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Logs");
+        private static readonly string Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Logs");
 
         public static void SetLogLevel(LogLevel logLevel) { level = logLevel; }
         public static void SetMaxFileSizeByMB(int size) { maxBytes = (long)size * 1024 * 1024; }

@@ -153,10 +153,10 @@ namespace AccountPlugins
                         {
                             pageCount++;
                         }
-                        this.bdsTclzlCwxx.DataSource = dtInfo; //与dataGridView绑定
-                        this.bdnTclzlCwxx.BindingSource = this.bdsTclzlCwxx; //与dataGridView绑定
                         //Mono 不为已有的列映射新数据表的字段：重新绑定列表
                         this.dgvTclzlzlxx.DataSource = null;
+                        this.bdsTclzlCwxx.DataSource = dtInfo; //与dataGridView绑定
+                        this.bdnTclzlCwxx.BindingSource = this.bdsTclzlCwxx; //与dataGridView绑定
                         this.dgvTclzlzlxx.DataSource = this.bdsTclzlCwxx;
                                                                              //填充下面的page
                         txtBoxPageNum.Text = Convert.ToString(pageCurrent);

@@ -128,10 +128,10 @@ namespace AccountPlugins
                     {
                         pageCount++;
                     }
-                    bdsTclzlCwxx.DataSource = dtInfo;
-                    this.bdnTclzlCwxx.BindingSource = bdsTclzlCwxx;
                     //Mono 不为已有的列映射新数据表的字段：重新绑定列表
                     this.dgvTclzlzlxx.DataSource = null;
+                    bdsTclzlCwxx.DataSource = dtInfo;
+                    this.bdnTclzlCwxx.BindingSource = bdsTclzlCwxx;
                     this.dgvTclzlzlxx.DataSource = this.bdsTclzlCwxx;
                     txtBoxPageNum.Text = Convert.ToString(pageCurrent);
                     lblPageCount.Text = Convert.ToString(pageCount);

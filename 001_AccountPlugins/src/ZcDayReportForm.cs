@@ -368,10 +368,10 @@ namespace AccountPlugins
                         {
                             this.pageCount++;
                         }
-                        this.bdsTclzlCwxx.DataSource = this.dtInfo;
-                        this.bdnTclzlCwxx.BindingSource = this.bdsTclzlCwxx;
                         //Mono 不为已有的列映射新数据表的字段：重新绑定列表
                         this.dgvTclzlzlxx.DataSource = null;
+                        this.bdsTclzlCwxx.DataSource = this.dtInfo;
+                        this.bdnTclzlCwxx.BindingSource = this.bdsTclzlCwxx;
                         this.dgvTclzlzlxx.DataSource = this.bdsTclzlCwxx;
                         this.txtBoxPageNum.Text = Convert.ToString(this.pageCurrent);
                         this.lblPageCount.Text = Convert.ToString(this.pageCount);

@@ -85,10 +85,10 @@ namespace AccountPlugins
                         this.pageCount++;
                     }
                     //数据绑定（控件BINDDING)网格控件
-                    this.bdsTclzlCwxx.DataSource = this.dtInfo;
-                    this.bdnTclzlCwxx.BindingSource = bdsTclzlCwxx;
                     //Mono 不为已有的列映射新数据表的字段：重新绑定列表
                     this.dgvTclzlzlxx.DataSource = null;
+                    this.bdsTclzlCwxx.DataSource = this.dtInfo;
+                    this.bdnTclzlCwxx.BindingSource = bdsTclzlCwxx;
                     this.dgvTclzlzlxx.DataSource = this.bdsTclzlCwxx;
                     this.txtBoxPageNum.Text = System.Convert.ToString(pageCurrent);
                     this.lblPageCount.Text = System.Convert.ToString(pageCount);

@@ -159,10 +159,10 @@ namespace AccountPlugins
 
                   
                     //查询数据
-                    this.bdsTclzlCwxx.DataSource = dtInfo;
-                    this.bdnTclzlCwxx.BindingSource = bdsTclzlCwxx;
                     //Mono 不为已有的列映射新数据表的字段：重新绑定列表
                     this.dgvTclzlzlxx.DataSource = null;
+                    this.bdsTclzlCwxx.DataSource = dtInfo;
+                    this.bdnTclzlCwxx.BindingSource = bdsTclzlCwxx;
                     this.dgvTclzlzlxx.DataSource = this.bdsTclzlCwxx;
                     //给文本框赋值
                     this.txtBoxPageNum.Text = Convert.ToString(pageCurrent);

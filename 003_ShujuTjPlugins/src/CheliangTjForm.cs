@@ -96,10 +96,10 @@ namespace ShujuTjPlugins
                     {
                         pageCount++;
                     }
-                    bdsPersonInfoManager.DataSource = this.dtInfo;
-                    bdnPersonInfoManager.BindingSource = bdsPersonInfoManager;
                     //Mono 不为已有的列映射新数据表的字段：重新绑定列表
                     this.dgvPersonInfoManager.DataSource = null;
+                    bdsPersonInfoManager.DataSource = this.dtInfo;
+                    bdnPersonInfoManager.BindingSource = bdsPersonInfoManager;
                     this.dgvPersonInfoManager.DataSource = this.bdsPersonInfoManager;
                     txtBoxPageNum.Text = Convert.ToString(this.pageCurrent);
                     lblPageCount.Text = Convert.ToString(pageCount);

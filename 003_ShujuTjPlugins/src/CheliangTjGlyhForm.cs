@@ -115,10 +115,10 @@ namespace ShujuTjPlugins
                     {
                         pageCount += 1;
                     }
-                    this.bdsPersonInfoManager.DataSource = dtInfo;
-                    this.bdnPersonInfoManager.BindingSource = this.bdsPersonInfoManager;
                     //Mono 不为已有的列映射新数据表的字段：重新绑定列表
                     this.dgvPersonInfoManager.DataSource = null;
+                    this.bdsPersonInfoManager.DataSource = dtInfo;
+                    this.bdnPersonInfoManager.BindingSource = this.bdsPersonInfoManager;
                     this.dgvPersonInfoManager.DataSource = this.bdsPersonInfoManager;
 
                     this.txtBoxPageNum.Text = Convert.ToString(pageCurrent);

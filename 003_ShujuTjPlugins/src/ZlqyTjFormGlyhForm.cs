@@ -174,12 +174,12 @@ namespace ShujuTjPlugins
 
                     }
 
+                    //Mono 不为已有的列映射新数据表的字段：重新绑定列表
+                    this.dgvZlqyjbxx.DataSource = null;
                     this.bdsZlqyjbxx.DataSource = dtInfo;
 
                     this.bdnZlqyjbxx.BindingSource = bdsZlqyjbxx;
 
-                    //Mono 不为已有的列映射新数据表的字段：重新绑定列表
-                    this.dgvZlqyjbxx.DataSource = null;
                     this.dgvZlqyjbxx.DataSource = this.bdsZlqyjbxx;
 
                     this.txtBoxPageNum.Text = Convert.ToString(pageCurrent);

@@ -112,9 +112,9 @@ namespace TclzlzlxxPlugins
                     {
                         this.pageCount++;
                     }
-                    this.bdsTclzlzlxx.DataSource = this.dtInfo;
                     //Mono maps the grid's bound columns (Cells[1] zlid) only when the grid's DataSource is set
                     this.dgvTclzlzlxx.DataSource = null;
+                    this.bdsTclzlzlxx.DataSource = this.dtInfo;
                     this.dgvTclzlzlxx.DataSource = this.bdsTclzlzlxx;
                     this.bdnTclzlzlxx.BindingSource = this.bdsTclzlzlxx;
                     //设置当前页和共页数

@@ -61,6 +61,9 @@ namespace Tests.ShujuTj
                 Ui.Call(form, "txtBoxPageNum_KeyDown", new KeyEventArgs(Keys.D1));
                 Assert.Equal(2, Ui.Get(form, "pageCurrent"));
 
+                // The current cell on the last row, beyond the one row that the query leaves.
+                DataGridView grid = (DataGridView)Ui.Get(form, "dgvPersonInfoManager");
+                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 ((TextBox)Ui.Get(form, "txtBoxCphm")).Text = "A10003";
                 ((Button)Ui.Get(form, "button2")).PerformClick();
                 Assert.Equal(new[] { "鲁A10003" }, Column(form, "bdsPersonInfoManager", "cphm"));

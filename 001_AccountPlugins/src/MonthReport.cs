@@ -1334,6 +1334,7 @@ namespace AccountPlugins
             this.dateTimePickerEnd.Size = new System.Drawing.Size(21, 30);
             this.dateTimePickerEnd.TabIndex = 30;
             this.dateTimePickerEnd.CloseUp += new System.EventHandler(this.dateTimePickerEnd_CloseUp);
+            this.dateTimePickerEnd.ValueChanged += new System.EventHandler(this.dateTimePickerEnd_CloseUp);
             // 
             // txtSelDateBegin
             //
@@ -1355,6 +1356,7 @@ namespace AccountPlugins
             this.dateTimePickerBegin.Size = new System.Drawing.Size(21, 30);
             this.dateTimePickerBegin.TabIndex = 28;
             this.dateTimePickerBegin.CloseUp += new System.EventHandler(this.dateTimePickerBegin_CloseUp);
+            this.dateTimePickerBegin.ValueChanged += new System.EventHandler(this.dateTimePickerBegin_CloseUp);
             // 
             // label5
             //

@@ -122,6 +122,7 @@ namespace AccountPlugins
             this.dateTimePicker2.Size = new System.Drawing.Size(21, 30);
             this.dateTimePicker2.TabIndex = 30;
             this.dateTimePicker2.CloseUp += new System.EventHandler(this.dateTimePicker2_CloseUp);
+            this.dateTimePicker2.ValueChanged += new System.EventHandler(this.dateTimePicker2_CloseUp);
             // 
             // label6
             // 
@@ -153,6 +154,7 @@ namespace AccountPlugins
             this.dateTimePicker1.Size = new System.Drawing.Size(21, 30);
             this.dateTimePicker1.TabIndex = 27;
             this.dateTimePicker1.CloseUp += new System.EventHandler(this.dateTimePicker1_CloseUp);
+            this.dateTimePicker1.ValueChanged += new System.EventHandler(this.dateTimePicker1_CloseUp);
             // 
             // label3
             // 
@@ -203,6 +205,7 @@ namespace AccountPlugins
             this.dateTimePickerEnd.Size = new System.Drawing.Size(21, 30);
             this.dateTimePickerEnd.TabIndex = 22;
             this.dateTimePickerEnd.CloseUp += new System.EventHandler(this.dateTimePickerEnd_CloseUp);
+            this.dateTimePickerEnd.ValueChanged += new System.EventHandler(this.dateTimePickerEnd_CloseUp);
             // 
             // txtSelDateBegin
             // 
@@ -223,6 +226,7 @@ namespace AccountPlugins
             this.dateTimePickerBegin.Size = new System.Drawing.Size(21, 30);
             this.dateTimePickerBegin.TabIndex = 20;
             this.dateTimePickerBegin.CloseUp += new System.EventHandler(this.dateTimePickerBegin_CloseUp);
+            this.dateTimePickerBegin.ValueChanged += new System.EventHandler(this.dateTimePickerBegin_CloseUp);
             // 
             // label5
             // 

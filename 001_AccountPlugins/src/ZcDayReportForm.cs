@@ -238,6 +238,7 @@ namespace AccountPlugins
             this.dateTimePickerEnd.Size = new Size(0x15, 30);
             this.dateTimePickerEnd.TabIndex = 0x16;
             this.dateTimePickerEnd.CloseUp += new EventHandler(this.dateTimePickerEnd_CloseUp);
+            this.dateTimePickerEnd.ValueChanged += new EventHandler(this.dateTimePickerEnd_CloseUp);
             this.txtSelDateBegin.Enabled = false;
             this.txtSelDateBegin.Font = new Font("宋体", 15f);
             this.txtSelDateBegin.Location = new Point(0xe9, 12);
@@ -252,6 +253,7 @@ namespace AccountPlugins
             this.dateTimePickerBegin.Size = new Size(0x15, 30);
             this.dateTimePickerBegin.TabIndex = 20;
             this.dateTimePickerBegin.CloseUp += new EventHandler(this.dateTimePickerBegin_CloseUp);
+            this.dateTimePickerBegin.ValueChanged += new EventHandler(this.dateTimePickerBegin_CloseUp);
             this.label5.AutoSize = true;
             this.label5.Font = new Font("宋体", 15f);
             this.label5.Location = new Point(0x171, 0x18);

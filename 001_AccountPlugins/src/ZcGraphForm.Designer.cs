@@ -244,6 +244,7 @@ namespace AccountPlugins
             this.dateTimePickerEnd.Size = new System.Drawing.Size(21, 30);
             this.dateTimePickerEnd.TabIndex = 22;
             this.dateTimePickerEnd.CloseUp += new System.EventHandler(this.dateTimePickerEnd_CloseUp);
+            this.dateTimePickerEnd.ValueChanged += new System.EventHandler(this.dateTimePickerEnd_CloseUp);
             // 
             // txtSelDateBegin
             // 
@@ -264,6 +265,7 @@ namespace AccountPlugins
             this.dateTimePickerBegin.Size = new System.Drawing.Size(21, 30);
             this.dateTimePickerBegin.TabIndex = 20;
             this.dateTimePickerBegin.CloseUp += new System.EventHandler(this.dateTimePickerBegin_CloseUp);
+            this.dateTimePickerBegin.ValueChanged += new System.EventHandler(this.dateTimePickerBegin_CloseUp);
             // 
             // label5
             // 

@@ -347,6 +347,7 @@ namespace ShujuTjPlugins
             this.dateTimePickerEnd.Size = new System.Drawing.Size(21, 30);
             this.dateTimePickerEnd.TabIndex = 18;
             this.dateTimePickerEnd.CloseUp += new System.EventHandler(this.dateTimePickerEnd_CloseUp);
+            this.dateTimePickerEnd.ValueChanged += new System.EventHandler(this.dateTimePickerEnd_CloseUp);
             // 
             // textBox1
             // 
@@ -386,6 +387,7 @@ namespace ShujuTjPlugins
             this.dateTimePickerBegin.Size = new System.Drawing.Size(21, 30);
             this.dateTimePickerBegin.TabIndex = 14;
             this.dateTimePickerBegin.CloseUp += new System.EventHandler(this.dateTimePickerBegin_CloseUp);
+            this.dateTimePickerBegin.ValueChanged += new System.EventHandler(this.dateTimePickerBegin_CloseUp);
             // 
             // btnSelect
             // 

@@ -110,7 +110,6 @@ namespace Tests.ShujuTj
                 {
                     DateTimePicker picker = (DateTimePicker)Ui.Get(form, name);
                     picker.Value = name.EndsWith("Begin") ? DateTime.Today.AddDays(-30) : DateTime.Today;
-                    typeof(DateTimePicker).GetMethod("OnCloseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picker, new object[] { EventArgs.Empty });
                 }
                 Assert.Equal(DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd"), ((TextBox)Ui.Get(form, "txtSelDateBegin")).Text);
                 ((Button)Ui.Get(form, "btnSelect")).PerformClick();

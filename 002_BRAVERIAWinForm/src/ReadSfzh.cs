@@ -8,7 +8,7 @@ namespace BRAVERIA.WinForm
     /// <summary>
     /// Wraps the card reader through CVRSDK. Call read() to open a port and load the card. The xm,
     /// xb, sfzh, hjdz and sfzhzp fields hold the result, and they are set to empty strings if any
-    /// step of FillData throws.
+    /// step of FillData throws; readCard then reports the failure.
     /// </summary>
     public class ReadSfzh
     {
@@ -171,12 +171,13 @@ public string sfzhzp;
                 sfzh = "";
                 hjdz = "";
                 sfzhzp = "";
+                throw;
             }
         }
 
         /// <summary>
-        /// Returns an empty string on success, otherwise the first error message. The port is
-        /// closed only on success; after a failure it is left open.
+        /// Returns an empty string on success, otherwise the first error message. A port that
+        /// init() opened is closed again, whether the card was read or not.
         /// </summary>
         public string read()
         {
@@ -188,6 +189,7 @@ public string sfzhzp;
             msg = readCard();
             if (msg.Length > 0)
             {
+                CVRSDK.CVR_CloseComm();
                 return msg;
             }
 

@@ -88,9 +88,8 @@ public class TimeHelper
                 {
                     if (ip.AddressFamily == AddressFamily.InterNetwork)
                     {
-                        // The addresses are appended with no separator between them. Two IPv4
-                        // addresses therefore run together in one string.
-                        localNetIps.AppendFormat("{0}", ip.ToString());
+                        // The addresses are separated by commas.
+                        localNetIps.AppendFormat(localNetIps.Length == 0 ? "{0}" : ",{0}", ip.ToString());
                     }
                 }
             }
@@ -181,14 +180,15 @@ public class TimeHelper
         public static string GetPreWeekMonday()
         {
             // Passes -1 so the result falls in the previous week. On a Monday it gives today minus
-            // 7 days; on any other day it also lands on a Monday.
+            // 7 days; on any other day, Sunday included, it lands on the previous week's Monday.
             string result = getWeekUpOfDate(System.DateTime.Now, DayOfWeek.Monday, -1).ToString("yyyy-MM-dd");
             return result;
         }
         public static DateTime getWeekUpOfDate(DateTime dt, DayOfWeek weekday, int Number)
         {
-            int dayOfWeek = (int)weekday;
-            int today = (int)dt.DayOfWeek;
+            // Weeks run Monday (0) to Sunday (6), as in GetThisWeekMonday.
+            int dayOfWeek = ((int)weekday + 6) % 7;
+            int today = ((int)dt.DayOfWeek + 6) % 7;
             if (today == dayOfWeek)
             {
                 // When dt is already on the requested weekday, it moves exactly Number whole weeks
@@ -197,10 +197,8 @@ public class TimeHelper
             }
             else
             {
-                // DayOfWeek counts Sunday as 0, so Sunday is treated as the first day of the week
-                // here. With Number -1 on a Sunday (0), this gives 7*(-1) - 0 + 1 = -6 days, which
-                // is the Monday just before. That Monday starts the same week that
-                // GetThisWeekMonday reports.
+                // With Number -1 on a Sunday (6), this gives 7*(-1) - 6 + 0 = -13 days: the Monday
+                // of the week before the one that GetThisWeekMonday reports.
                 return dt.AddDays(7 * Number - (int)today + dayOfWeek);
             }
         }

@@ -182,6 +182,10 @@ namespace UIShell.iOpenWorks.WinForm
                             }
 
                             Form form = Activator.CreateInstance(mainPage) as Form;
+                            if (form == null)
+                            {
+                                throw new Exception(string.Format(Resources.TypeIsNotWindowsFormType, node.Value, node.Bundle.SymbolicName));
+                            }
                             Application.Run(form);
                         }
                     }

@@ -92,12 +92,16 @@ namespace TclzlzlxxPlugins
                 sb.Append(" order by t1.zcsj desc ");
                 string orderItem = "t1.zcsj";
                 Page page = client.queryPage(sb.ToString(), Convert.ToString(this.pageCurrent), Convert.ToString(this.pageSize), orderItem);
+                client.Close();
                 this.totalCount = page.totalCount;
                 if (this.totalCount == 0)
                 {
                     DataTable newDt = new DataTable();
                     this.bdsTclzlzlxx.DataSource = newDt;
                     this.bdnTclzlzlxx.BindingSource = this.bdsTclzlzlxx;
+                    this.pageCount = 0;
+                    this.txtBoxPageNum.Text = Convert.ToString(this.pageCurrent);
+                    this.lblPageCount.Text = Convert.ToString(this.pageCount);
                 }
                 else
                 {
@@ -128,6 +132,7 @@ namespace TclzlzlxxPlugins
                 DataTable newDt = new DataTable();
                 this.bdsTclzlzlxx.DataSource = newDt;
                 this.bdnTclzlzlxx.BindingSource = this.bdsTclzlzlxx;
+                MessageBox.Show("读取数据失败：" + ex.Message, "提示");
             }
 
         }
@@ -166,7 +171,7 @@ namespace TclzlzlxxPlugins
             this.pageCurrent++;
             if (this.pageCurrent > this.pageCount)
             {
-                this.pageCurrent = this.pageCount;
+                this.pageCurrent = Math.Max(this.pageCount, 1);
             }
             LoadData();
         }
@@ -177,7 +182,7 @@ namespace TclzlzlxxPlugins
         /// <param name="e"></param>
         private void toolStripLabel1_Click(object sender, EventArgs e)
         {
-            this.pageCurrent = this.pageCount;
+            this.pageCurrent = Math.Max(this.pageCount, 1);
             LoadData();
         }
         /// <summary>
@@ -187,6 +192,10 @@ namespace TclzlzlxxPlugins
         /// <param name="e"></param>
         private void txtBoxPage_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode != Keys.Enter)
+            {
+                return;
+            }
             int oldpageCurrent = this.pageCurrent;
             try
             {
@@ -202,7 +211,7 @@ namespace TclzlzlxxPlugins
             }
             if (this.pageCurrent > this.pageCount)
             {
-                this.pageCurrent = this.pageCount;
+                this.pageCurrent = Math.Max(this.pageCount, 1);
             }
             LoadData();
         }
@@ -254,7 +263,7 @@ namespace TclzlzlxxPlugins
             {
                 defaultValue = System.DateTime.Parse(defaultValue).ToString("yyyy-MM-dd");
                 this.txtSelDateBegin.Text = defaultValue;
-                this.dateTimePickerEnd.Text = defaultValue;
+                this.dateTimePickerBegin.Text = defaultValue;
             }
         }
         public string GetSelctDate()
@@ -276,6 +285,8 @@ namespace TclzlzlxxPlugins
                         flag = Convert.ToBoolean(this.dgvTclzlzlxx.Rows[i].Cells[0].EditedFormattedValue);
                         if (flag)
                         {
+                            //注销前车辆的租赁状态，回滚时恢复
+                            string zlzt = null;
                             //注销租赁车辆基本信息，租赁信息
                             try
                             {
@@ -288,6 +299,7 @@ namespace TclzlzlxxPlugins
                                 //更新租赁车辆基本信息里的状态为非租赁状态
                                 TclzlZlcljbxxServicesPortTypeClient clClient = new TclzlZlcljbxxServicesPortTypeClient();
                                 TclzlZlcljbxx clModel = clClient.getById(zlclid);
+                                zlzt = clModel.zlzt;
                                 clModel.zlzt = "0";
                                 string result2 = clClient.update(clModel);
                                 //删除表收费信息表中该租赁车辆对应的收费信息
@@ -316,16 +328,20 @@ namespace TclzlzlxxPlugins
 
                                 TclzlZlcljbxxServicesPortTypeClient clClient = new TclzlZlcljbxxServicesPortTypeClient();
                                 TclzlZlcljbxx clModel = clClient.getById(zlclid);
-                                clModel.zlzt = "1";
+                                clModel.zlzt = zlzt ?? clModel.zlzt;
                                 clClient.update(clModel);
 
                                 TclzlCwxxServicesPortTypeClient cwClient = new TclzlCwxxServicesPortTypeClient();
                                 string sqlparams = "select cwxxid,zlqyid,zlclid,zcyj,rzj,zcts,wzyj,ybje,ytje,bz,sjsr,setflag,spare1,spare2,deleflag,cjsj,zhxgsj,zlid from TclzlCwxx where zlid='" + idstr + "' and zlclid='" + zlclid + "' and deleflag='0'";
                                 TclzlCwxx[] cwArray = cwClient.queryInfos(sqlparams, "1", "1", "cjsj");
-                                TclzlCwxx cwModel = cwArray[0];
-                                cwModel = cwClient.getById(cwModel.cwxxid);
-                                cwModel.deleflag="0";
-                                cwClient.update(cwModel);
+                                if (cwArray.Length > 0)
+                                {
+                                    TclzlCwxx cwModel = cwArray[0];
+                                    cwModel = cwClient.getById(cwModel.cwxxid);
+                                    cwModel.deleflag="0";
+                                    cwClient.update(cwModel);
+                                }
+                                MessageBox.Show("注销失败：" + ex.Message, "提示");
                             }
 
                         }
@@ -340,7 +356,8 @@ namespace TclzlzlxxPlugins
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show("注销失败：" + ex.Message, "提示");
+                this.LoadData();
             }
         }
 
@@ -348,6 +365,7 @@ namespace TclzlzlxxPlugins
         {
             try
             {
+                this.pageCurrent = 1;
                 this.cphm = txtBoxCp.Text.Trim();
                 this.zcr = txtBoxZcr.Text.Trim();
                 this.sfzh = txtBoxSfzh.Text.Trim();
@@ -391,6 +409,7 @@ namespace TclzlzlxxPlugins
                 }
                 SelectTclzlzlxx select = new SelectTclzlzlxx(_zlid);
                 select.ShowDialog();
+                select.Dispose();
 
             }
             catch (Exception ex)
@@ -436,8 +455,8 @@ namespace TclzlzlxxPlugins
                 if (resutl == DialogResult.Cancel)
                 {
                     this.LoadData();
-                    huanche.Dispose();
                 }
+                huanche.Dispose();
 
             }
             catch (Exception ex)
@@ -536,6 +555,7 @@ namespace TclzlzlxxPlugins
                 }
                 catch (Exception exm)
                 {
+                    MessageBox.Show("打印合同失败：" + exm.Message, "提示");
                 }
             }
             catch (Exception ex)

@@ -93,6 +93,14 @@ namespace Tests.Tclzlzlxx
             Call("toolStripLabel4_Click");
             Assert.Equal("2", ((ToolStripTextBox)Get("txtBoxPageNum")).Text);
             Assert.Equal(new[] { "ZL001", "ZL002", "ZL003", "ZL006" }, first.Concat(Listed()).OrderBy(s => s, StringComparer.Ordinal));
+
+            // A key short of Enter in the page box does nothing; a query from page 2 shows its first page.
+            ((ToolStripTextBox)Get("txtBoxPageNum")).Text = "1";
+            Call("txtBoxPage_KeyDown", new KeyEventArgs(Keys.D1));
+            Assert.Equal(2, Get("pageCurrent"));
+            ((TextBox)Get("txtBoxCp")).Text = "A10003";
+            Assert.Empty(Ui.Answer(() => Call("btnSelect_Click")));
+            Assert.Equal(new[] { "ZL003" }, Listed());
         }
 
         [Fact]
@@ -145,6 +153,22 @@ namespace Tests.Tclzlzlxx
             Assert.Equal("1", new TclzlCwxxServicesPortTypeClient().getById("CW002").deleflag);
             Assert.Equal("0", new TclzlZlcljbxxServicesPortTypeClient().getById("CL002").zlzt);
             Assert.Equal(new[] { "ZL001", "ZL003", "ZL006" }, Listed());
+        }
+
+        /// <summary>The finance row deleted in 交易流水 first: the cancel fails, is rolled back and says so; the car in repair stays in repair.</summary>
+        [Fact]
+        public void ZhuxiaoOfARentalWithoutFinanceRowIsRolledBackAndReported()
+        {
+            TclzlCwxxServicesPortTypeClient cw = new TclzlCwxxServicesPortTypeClient();
+            cw.delete(cw.getById("CW003"));
+            Open();
+            Tick("ZL003");
+            List<string> boxes = Ui.Answer(() => Call("tsbDelete_Click"));
+            Assert.Equal(2, boxes.Count);
+            Assert.StartsWith("注销失败：", boxes[1]);
+            Assert.Equal("0", new TclzlZlxxServicesPortTypeClient().getById("ZL003").deleflag);
+            Assert.Equal("2", new TclzlZlcljbxxServicesPortTypeClient().getById("CL003").zlzt);
+            Assert.Contains("ZL003", Listed());
         }
 
         [Fact]

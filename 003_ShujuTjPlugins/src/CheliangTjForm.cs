@@ -76,6 +76,7 @@ namespace ShujuTjPlugins
                 hql.Append(" order by cjsj desc ");
                 String orderWay = "cjsj";
                 BRAVERIA.WinForm.WsdlTclzlZlcljbxxServices.Page page = client.queryPage(hql.ToString(), Convert.ToString(this.pageCurrent), Convert.ToString(this.pageSize), orderWay);
+                client.Close();
 
                 this.totalCount = page.totalCount;
                 if (totalCount == 0)
@@ -83,6 +84,9 @@ namespace ShujuTjPlugins
                     DataTable re = new DataTable();
                     bdsPersonInfoManager.DataSource = re;
                     bdnPersonInfoManager.BindingSource = bdsPersonInfoManager;
+                    pageCount = 0;
+                    txtBoxPageNum.Text = Convert.ToString(this.pageCurrent);
+                    lblPageCount.Text = Convert.ToString(pageCount);
                 }
                 else
                 {
@@ -111,6 +115,7 @@ namespace ShujuTjPlugins
                 DataTable re = new DataTable();
                 bdsPersonInfoManager.DataSource = re;
                 bdnPersonInfoManager.BindingSource = bdsPersonInfoManager;
+                MessageBox.Show("读取数据失败：" + ex.Message, "提示");
             }
 
         }
@@ -126,7 +131,7 @@ namespace ShujuTjPlugins
             this.pageCurrent = this.pageCurrent + 1;
             if (this.pageCurrent > pageCount)
             {
-                this.pageCurrent = pageCount;
+                this.pageCurrent = Math.Max(pageCount, 1);
             }
             this.LoadData();
         }
@@ -143,7 +148,7 @@ namespace ShujuTjPlugins
 
         private void tsbEnd_Click(object sender, EventArgs e)
         {
-            this.pageCurrent = this.pageCount;
+            this.pageCurrent = Math.Max(this.pageCount, 1);
             this.LoadData();
         }
 
@@ -168,7 +173,7 @@ namespace ShujuTjPlugins
             }
             if (this.pageCurrent > pageCount)
             {
-                this.pageCurrent = pageCount;
+                this.pageCurrent = Math.Max(pageCount, 1);
             }
             this.LoadData();
         }
@@ -244,6 +249,7 @@ namespace ShujuTjPlugins
 
                 //导入excle模板 
                 NPOI.HSSF.UserModel.HSSFWorkbook workbook = new NPOI.HSSF.UserModel.HSSFWorkbook(file);
+                file.Close();
                 NPOI.HPSF.DocumentSummaryInformation dsi = NPOI.HPSF.PropertySetFactory.CreateDocumentSummaryInformation(); dsi.Company = "NPOI Team";
                 NPOI.HPSF.SummaryInformation si = NPOI.HPSF.PropertySetFactory.CreateSummaryInformation();
                 si.Subject = "NPOI SDK Example"; workbook.DocumentSummaryInformation = dsi; workbook.SummaryInformation = si;
@@ -265,7 +271,7 @@ namespace ShujuTjPlugins
                 
                 String str = Convert.ToString(count / pageSize);
                 String[] strArry;
-                if (System.Text.RegularExpressions.Regex.IsMatch(str, @"\d+.\d+"))
+                if (System.Text.RegularExpressions.Regex.IsMatch(str, @"\d+\.\d+"))
                 {
                     strArry = str.Split('.');
                     pageCount = Convert.ToInt32(strArry[0]) + 1;
@@ -486,14 +492,16 @@ namespace ShujuTjPlugins
                     file.Close();
                     return;
                 }
-                FileStream fileStream = new FileStream( saveFileName, FileMode.Create); 
-                workbook.Write(fileStream); file.Close(); 
-                fileStream.Close();
+                using (FileStream fileStream = new FileStream( saveFileName, FileMode.Create))
+                {
+                    workbook.Write(fileStream);
+                }
                 MessageBox.Show("导出Exce成功！");
                 
             }
             catch (Exception exp)
             {
+                MessageBox.Show("导出Excel失败：" + exp.Message, "提示");
             }
         }
    }

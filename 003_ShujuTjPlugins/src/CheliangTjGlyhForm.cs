@@ -71,28 +71,34 @@ namespace ShujuTjPlugins
                 if (cphm.Length > 0)
                 {
                     sqlTj.Append(" and a.cphm like '%" + EscapeSql(cphm.Trim()) + "%'");
+                    sqlCount.Append(" and a.cphm like '%" + EscapeSql(cphm.Trim()) + "%'");
                 }
                 if (clpp.Length > 0)
                 {
                     sqlTj.Append(" and a.clpp like '%" + EscapeSql(clpp.Trim()) + "%'");
+                    sqlCount.Append(" and a.clpp like '%" + EscapeSql(clpp.Trim()) + "%'");
                 }
                 if (clxh.Length > 0)
                 {
                     sqlTj.Append(" and a.clxh like '%" + EscapeSql(clxh.Trim()) + "%'");
+                    sqlCount.Append(" and a.clxh like '%" + EscapeSql(clxh.Trim()) + "%'");
                 }
                 if (csys.Length > 0)
                 {
                     sqlTj.Append(" and a.csys like '%" + EscapeSql(csys.Trim()) + "%'");
+                    sqlCount.Append(" and a.csys like '%" + EscapeSql(csys.Trim()) + "%'");
                 }
 
                 if (cllx.Length > 0)
                 {
                     sqlTj.Append(" and a.cllx like '%" + EscapeSql(cllx.Trim()) + "%'");
+                    sqlCount.Append(" and a.cllx like '%" + EscapeSql(cllx.Trim()) + "%'");
                 }
 
                 string orderFiled = "b.zlqymc";//排序字段
 
                 Page page = ws.findZlcljbxxInfosByZgbm(sqlTj.ToString(), sqlCount.ToString(), Convert.ToString(pageCurrent), Convert.ToString(pageSize), orderFiled);
+                ws.Close();
 
                 totalCount = page.totalCount;
 
@@ -102,6 +108,9 @@ namespace ShujuTjPlugins
                     DataTable dtPersonInfo = new DataTable();
                     this.bdsPersonInfoManager.DataSource = dtPersonInfo;
                     this.bdnPersonInfoManager.BindingSource = this.bdsPersonInfoManager;
+                    pageCount = 0;
+                    this.txtBoxPageNum.Text = Convert.ToString(pageCurrent);
+                    this.lblPageCount.Text = Convert.ToString(pageCount);
                 }
                 else
                 {
@@ -131,6 +140,7 @@ namespace ShujuTjPlugins
                 DataTable dtPersonInfo = new DataTable();
                 this.bdsPersonInfoManager.DataSource = dtPersonInfo;
                 this.bdnPersonInfoManager.BindingSource = this.bdsPersonInfoManager;
+                MessageBox.Show("读取数据失败：" + e.Message, "提示");
             }
         }
 
@@ -158,7 +168,7 @@ namespace ShujuTjPlugins
             this.pageCurrent = pageCurrent + 1;
             if (this.pageCurrent > this.pageCount)
             {
-                this.pageCurrent = this.pageCount;
+                this.pageCurrent = Math.Max(this.pageCount, 1);
             }
             LoadData();
         }
@@ -185,7 +195,7 @@ namespace ShujuTjPlugins
         /// <param name="e"></param>
         private void tsbEnd_Click(object sender, EventArgs e)
         {
-            this.pageCurrent = pageCount;
+            this.pageCurrent = Math.Max(pageCount, 1);
             LoadData();
         }
 
@@ -215,7 +225,7 @@ namespace ShujuTjPlugins
             }
             if (this.pageCurrent > this.pageCount)
             {
-                this.pageCurrent = this.pageCount;
+                this.pageCurrent = Math.Max(this.pageCount, 1);
             }
             LoadData();
         }
@@ -310,6 +320,7 @@ namespace ShujuTjPlugins
             {
                 FileStream fsTmp = new FileStream("templet/CheliangTjForm_glyh_Templet.xls", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 HSSFWorkbook workbook = new HSSFWorkbook(fsTmp);
+                fsTmp.Close();
 
                 //创建文档摘要信息
                 DocumentSummaryInformation dsi = PropertySetFactory.CreateDocumentSummaryInformation();
@@ -342,7 +353,7 @@ namespace ShujuTjPlugins
                 float sheetPageSize = 500;              //每一页的条数
                 int pageCount = 0;                      //总的页数
                 string PageCount = Convert.ToString(count / sheetPageSize);
-                if (Regex.IsMatch(PageCount, @"\d+.\d+"))////判断是否为小数
+                if (Regex.IsMatch(PageCount, @"\d+\.\d+"))////判断是否为小数
                 {
                     string[] tem = PageCount.Split('.');
                     pageCount = Convert.ToInt32(tem[0]) + 1;
@@ -644,15 +655,15 @@ namespace ShujuTjPlugins
                     fsTmp.Close();
                     return;
                 }
-                FileStream file = new FileStream(savePath, FileMode.Create);
-
-                workbook.Write(file);
-                fsTmp.Close();
-                file.Close();
+                using (FileStream file = new FileStream(savePath, FileMode.Create))
+                {
+                    workbook.Write(file);
+                }
                 #endregion
             }
             catch (Exception e)
             {
+                MessageBox.Show("导出Excel失败：" + e.Message, "提示");
                 return;
             }
         }

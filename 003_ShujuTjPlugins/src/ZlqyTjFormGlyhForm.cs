@@ -138,6 +138,7 @@ namespace ShujuTjPlugins
 
                 Convert.ToString(pageSize), pxTj);
 
+                tclzlZlqyjbxx.Close();
 
                 totalCount = pageRes.totalCount;
 
@@ -149,6 +150,12 @@ namespace ShujuTjPlugins
                     this.bdsZlqyjbxx.DataSource = dtInfo;
 
                     this.bdnZlqyjbxx.BindingSource = bdsZlqyjbxx;
+
+                    pageCount = 0;
+
+                    this.txtBoxPageNum.Text = Convert.ToString(pageCurrent);
+
+                    this.lblPageCount.Text = Convert.ToString(pageCount);
 
                 }
                 else
@@ -189,7 +196,7 @@ namespace ShujuTjPlugins
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
 
                 DataTable dtInfo = new DataTable();//定义临时table，方便界面报表显示为空
@@ -197,6 +204,8 @@ namespace ShujuTjPlugins
                 this.bdsZlqyjbxx.DataSource = dtInfo;
 
                 this.bdnZlqyjbxx.BindingSource = bdsZlqyjbxx;
+
+                MessageBox.Show("读取数据失败：" + ex.Message, "提示");
 
             }
 
@@ -232,7 +241,7 @@ namespace ShujuTjPlugins
 
             if (this.pageCurrent > this.pageCount)
             {
-                this.pageCurrent = this.pageCount;
+                this.pageCurrent = Math.Max(this.pageCount, 1);
             }
 
             this.LoadData();
@@ -241,7 +250,7 @@ namespace ShujuTjPlugins
         //绑定末页事件
         private void toolStripLabel1_Click(object sender, EventArgs e)
         {
-            this.pageCurrent = this.pageCount;
+            this.pageCurrent = Math.Max(this.pageCount, 1);
 
             this.LoadData();
         }
@@ -270,7 +279,7 @@ namespace ShujuTjPlugins
 
             if (pageCurrent > pageCount)
             {
-                pageCurrent = pageCount;
+                pageCurrent = Math.Max(pageCount, 1);
             }
 
             LoadData();
@@ -386,6 +395,8 @@ namespace ShujuTjPlugins
 
                 HSSFWorkbook workbook = new HSSFWorkbook(file);
 
+                file.Close();
+
                 DocumentSummaryInformation dsi = PropertySetFactory.CreateDocumentSummaryInformation();
 
                 dsi.Company = "NPOI Team";
@@ -432,7 +443,7 @@ namespace ShujuTjPlugins
 
                 //精确计算出数组长度，页数最大化取值
 
-                if (System.Text.RegularExpressions.Regex.IsMatch(System.Convert.ToString(count / pageRows), @"\d+.\d+"))
+                if (System.Text.RegularExpressions.Regex.IsMatch(System.Convert.ToString(count / pageRows), @"\d+\.\d+"))
                 {
                     nPage = System.Convert.ToInt32(countFinnalList[0]) + 1;
                 }
@@ -664,18 +675,15 @@ namespace ShujuTjPlugins
                     return;
                 }
 
-                FileStream files = new FileStream(mxPath, FileMode.Create);
-
-                workbook.Write(files);
-
-                file.Close();
-
-                files.Close();
+                using (FileStream files = new FileStream(mxPath, FileMode.Create))
+                {
+                    workbook.Write(files);
+                }
 
             }
             catch (Exception e)
             {
-
+                MessageBox.Show("导出Excel失败：" + e.Message, "提示");
             }
 
 

@@ -82,10 +82,13 @@ namespace Tests.ShujuTj
                 Assert.Equal(8, Column(form, "bdsPersonInfoManager", "cphm").Length);
                 Assert.Equal(new[] { "济南市公安局治安警察支队" }, Column(form, "bdsPersonInfoManager", "zgbmdm").Distinct());
 
+                // Three rows a page: the plate filter also narrows the page count.
+                Ui.Set(form, "pageSize", 3);
                 Ui.Set(form, "pageCurrent", 2);
                 ((TextBox)Ui.Get(form, "txtBoxCphm")).Text = "A2000";
                 ((Button)Ui.Get(form, "button2")).PerformClick();
                 Assert.Equal(new[] { "鲁A20001", "鲁A20002" }, Column(form, "bdsPersonInfoManager", "cphm"));
+                Assert.Equal("1", ((ToolStripLabel)Ui.Get(form, "lblPageCount")).Text);
             }
         }
 
@@ -117,17 +120,28 @@ namespace Tests.ShujuTj
             }
         }
 
+        /// <summary>Without its template the export says so; with it, every row goes into the first sheet.</summary>
         [Theory]
-        [InlineData("CheliangTjForm", "QY001", "tsbDelete", "车辆统计(第1页)", 0, "bdsPersonInfoManager", "cphm")]
-        [InlineData("CheliangTjGlyhForm", "370100", "tsbDelete", "租赁车辆统计(第1页)", 2, "bdsPersonInfoManager", "cphm")]
-        [InlineData("ZlqyTjFormGlyhForm", "370100", "tsbQx", "租赁企业统计(第1页)", 1, "bdsZlqyjbxx", "zlqymc")]
-        public void ExportWritesEveryRowIntoTheTemplatesFirstSheet(string screen, string login, string button, string sheetName, int cell, string bindingSource, string column)
+        [InlineData("CheliangTjForm", "QY001", "tsbDelete", "CheliangTjForm_Templet.xls", "车辆统计(第1页)", 0, "bdsPersonInfoManager", "cphm")]
+        [InlineData("CheliangTjGlyhForm", "370100", "tsbDelete", "CheliangTjForm_glyh_Templet.xls", "租赁车辆统计(第1页)", 2, "bdsPersonInfoManager", "cphm")]
+        [InlineData("ZlqyTjFormGlyhForm", "370100", "tsbQx", "ZlqyTjForm_glyh_Templet.xls", "租赁企业统计(第1页)", 1, "bdsZlqyjbxx", "zlqymc")]
+        public void ExportWritesEveryRowIntoTheTemplatesFirstSheet(string screen, string login, string button, string template, string sheetName, int cell, string bindingSource, string column)
         {
             RecordLoginInfo.zlqyid = login;
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xls");
+            template = Path.Combine(Application.StartupPath, "templet", template);
             using (Form form = (Form)System.Activator.CreateInstance(typeof(CheliangTjForm).Assembly.GetType("ShujuTjPlugins." + screen)))
             {
                 form.Show();
+                File.Move(template, template + ".moved");
+                try
+                {
+                    Assert.StartsWith("导出Excel失败：", Assert.Single(Ui.Answer(((ToolStripButton)Ui.Get(form, button)).PerformClick)));
+                }
+                finally
+                {
+                    File.Move(template + ".moved", template);
+                }
                 Ui.SaveAs(path, ((ToolStripButton)Ui.Get(form, button)).PerformClick);
                 using (FileStream file = File.OpenRead(path))
                 {

@@ -129,6 +129,7 @@ namespace AccountPlugins
                 string orderBy = "zlxx.zcsj";
 
                 Page info = servicesPortTypeClient.getTclzlCwxxInfos(sbWhere.ToString(), sbWhereForTotal.ToString(), Convert.ToString(pageCurrent), Convert.ToString(pageSize), orderBy);
+                servicesPortTypeClient.Close();
                 totalCount = info.totalCount;
 
                 if (totalCount == 0)
@@ -136,6 +137,9 @@ namespace AccountPlugins
                     DataTable drNull = new DataTable();
                     dataGridView.DataSource = drNull;
                     dataGridView.Refresh();
+                    pageCount = 0;
+                    txtBoxPageNum.Text = Convert.ToString(pageCurrent);
+                    lblPageCount.Text = Convert.ToString(pageCount);
                 }
                 else
                 {
@@ -243,6 +247,7 @@ namespace AccountPlugins
                 DataTable drNull = new DataTable();
                 dataGridView.DataSource = drNull;
                 dataGridView.Refresh();
+                MessageBox.Show("读取数据失败：" + ex.Message, "提示");
             }
         }
 
@@ -297,7 +302,7 @@ namespace AccountPlugins
 
             if (pageCurrent > pageCount)
             {
-                pageCurrent = pageCount;
+                pageCurrent = Math.Max(pageCount, 1);
             }
 
             LoadData();
@@ -315,7 +320,7 @@ namespace AccountPlugins
             dataGridView.Columns.Clear();
             dataGridView.Refresh();
 
-            pageCurrent = pageCount;
+            pageCurrent = Math.Max(pageCount, 1);
 
             LoadData();
         }
@@ -351,7 +356,7 @@ namespace AccountPlugins
 
             if (pageCurrent > pageCount)
             {
-                pageCurrent = pageCount;
+                pageCurrent = Math.Max(pageCount, 1);
             }
             LoadData();
         }
@@ -421,7 +426,7 @@ namespace AccountPlugins
             {
                 defaultValue = DateTime.Parse(defaultValue).ToString("yyyy-MM-dd");
                 txtSelDateBegin.Text = defaultValue;
-                dateTimePickerEnd.Text = defaultValue;
+                dateTimePickerBegin.Text = defaultValue;
             }
         }
         /// <summary>
@@ -555,8 +560,8 @@ namespace AccountPlugins
                 {
                     this.dataGridView.Columns.Clear();
                     LoadData();
-                    tuiHuanYaJin.Dispose();
                 }
+                tuiHuanYaJin.Dispose();
             }
             catch (Exception ex)
             { 
@@ -609,6 +614,9 @@ namespace AccountPlugins
             }
             catch (Exception ex)
             { 
+                MessageBox.Show("删除失败：" + ex.Message, "提示");
+                this.dataGridView.Columns.Clear();
+                LoadData();
             }
         }
 
@@ -648,12 +656,12 @@ namespace AccountPlugins
                 string columnSum = "select  count(*) ";
                 sbWhere.Append(column);
                 sbWhere.Append(" from T_clzl_cwxx  cwxx,T_clzl_zlxx zlxx,T_clzl_zlcljbxx zlcljbxx  ");
-                sbWhere.Append(" where cwxx.deleflag='0' and zlxx.deleflag='0' and zlxx.zlclid = cwxx.zlclid and zlcljbxx.zlclid = cwxx.zlclid ");
+                sbWhere.Append(" where cwxx.deleflag='0' and zlxx.deleflag='0' and zlxx.zlid = cwxx.zlid and zlcljbxx.zlclid = cwxx.zlclid ");
                 sbWhere.Append(" and cwxx.zlqyid = '" + LoginForm.zlqyid + "' ");
 
                 sbWhereForTotal.Append(columnSum);
                 sbWhereForTotal.Append(" from T_clzl_cwxx  cwxx,T_clzl_zlxx zlxx,T_clzl_zlcljbxx zlcljbxx  ");
-                sbWhereForTotal.Append(" where cwxx.deleflag='0' and zlxx.deleflag='0' and zlxx.zlclid = cwxx.zlclid and zlcljbxx.zlclid = cwxx.zlclid ");
+                sbWhereForTotal.Append(" where cwxx.deleflag='0' and zlxx.deleflag='0' and zlxx.zlid = cwxx.zlid and zlcljbxx.zlclid = cwxx.zlclid ");
                 sbWhereForTotal.Append(" and cwxx.zlqyid = '" + LoginForm.zlqyid + "' ");
 
                 if (htbh.Length > 0)
@@ -720,6 +728,7 @@ namespace AccountPlugins
             {
                 FileStream fs = new FileStream(System.AppDomain.CurrentDomain.BaseDirectory + "templet/JiaoyiliushuiForm_Templet.xls", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 NPOI.HSSF.UserModel.HSSFWorkbook hssfworkbook = new NPOI.HSSF.UserModel.HSSFWorkbook(fs);
+                fs.Close();
                 //auxiliary information
                 NPOI.HPSF.DocumentSummaryInformation dsi = NPOI.HPSF.PropertySetFactory.CreateDocumentSummaryInformation();
                 dsi.Company = "NPOI Team";
@@ -750,7 +759,7 @@ namespace AccountPlugins
                 int sheetCount = 0;
                 string simpleCount = Convert.ToString(count / split);
 
-                if (System.Text.RegularExpressions.Regex.IsMatch(simpleCount, @"\d+.\d+"))
+                if (System.Text.RegularExpressions.Regex.IsMatch(simpleCount, @"\d+\.\d+"))
                 {
                     string[] str = simpleCount.Split('.');
                     sheetCount = Convert.ToInt32(str[0]) + 1;
@@ -914,16 +923,20 @@ namespace AccountPlugins
                         System.IO.File.Delete(FileName);
                     }
                 }
-                FileStream file2 = new FileStream(FileName, FileMode.Create);
-
-                hssfworkbook.Write(file2);
-                fs.Close();
-                file2.Close();
+                else
+                {
+                    return;
+                }
+                using (FileStream file2 = new FileStream(FileName, FileMode.Create))
+                {
+                    hssfworkbook.Write(file2);
+                }
 
                 MessageBox.Show("导出Exce成功！");
             }
             catch (Exception ex)
             { 
+                MessageBox.Show("导出Excel失败：" + ex.Message, "提示");
             }
         }
         /// <summary>

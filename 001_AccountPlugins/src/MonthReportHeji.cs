@@ -59,11 +59,11 @@ namespace AccountPlugins
                 sqlCount = "select  count(*) ";
                 sqlBuf.Append(sql);
                 sqlBuf.Append(" from T_clzl_cwxx  cwxx,T_clzl_zlxx zlxx,T_clzl_zlcljbxx zlcljbxx  ");
-                sqlBuf.Append(" where cwxx.deleflag='0' and zlxx.deleflag='0' and zlxx.zlclid = cwxx.zlclid and zlcljbxx.zlclid = cwxx.zlclid ");
+                sqlBuf.Append(" where cwxx.deleflag='0' and zlxx.deleflag='0' and zlxx.zlid = cwxx.zlid and zlcljbxx.zlclid = cwxx.zlclid ");
                 sqlBuf.Append(" and cwxx.zlqyid = '" + LoginForm.zlqyid + "' ");
                 sqlBufCount.Append(sqlCount);
                 sqlBufCount.Append(" from T_clzl_cwxx  cwxx,T_clzl_zlxx zlxx,T_clzl_zlcljbxx zlcljbxx  ");
-                sqlBufCount.Append(" where cwxx.deleflag='0' and zlxx.deleflag='0' and zlxx.zlclid = cwxx.zlclid and zlcljbxx.zlclid = cwxx.zlclid ");
+                sqlBufCount.Append(" where cwxx.deleflag='0' and zlxx.deleflag='0' and zlxx.zlid = cwxx.zlid and zlcljbxx.zlclid = cwxx.zlclid ");
                 sqlBufCount.Append(" and cwxx.zlqyid = '" + LoginForm.zlqyid + "' ");
 
                 if (htbh.Length > 0)
@@ -101,12 +101,16 @@ namespace AccountPlugins
                 string zcsj = "zlxx.zcsj";
                 WsdlTclzlCwxxServices.Page techSkills = new WsdlTclzlCwxxServices.Page();
                 techSkills = client.getTclzlCwxxInfos(sqlBuf.ToString(), sqlBufCount.ToString(), Convert.ToString(pageCurrent), Convert.ToString(pageSize), zcsj);
+                client.Close();
                 totalCount = techSkills.totalCount;
                 if (totalCount == 0)
                 {
                     DataTable dtNo = new DataTable();
                     dataGridView.DataSource = dtNo;
                     this.dataGridView.Refresh();
+                    pageCount = 0;
+                    txtBoxPageNum.Text = Convert.ToString(pageCurrent);
+                    lblPageCount.Text = Convert.ToString(pageCount);
                 }
                 else
                 {
@@ -210,11 +214,12 @@ namespace AccountPlugins
                     lblPageCount.Text = Convert.ToString(pageCount);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 DataTable dtNo = new DataTable();
                 dataGridView.DataSource = dtNo;
                 this.dataGridView.Refresh();
+                MessageBox.Show("读取数据失败：" + ex.Message, "提示");
             }
         }
 
@@ -242,7 +247,7 @@ namespace AccountPlugins
             pageCurrent = pageCurrent + 1;
             if (pageCurrent > pageCount)
             {
-                pageCurrent = pageCount;
+                pageCurrent = Math.Max(pageCount, 1);
             }
             LoadData();
         }
@@ -250,7 +255,7 @@ namespace AccountPlugins
         private void toolStripLabel1_Click(object sender, EventArgs e)
         {
             dataGridView.Columns.Clear();
-            pageCurrent = pageCount;
+            pageCurrent = Math.Max(pageCount, 1);
             LoadData();
         }
 
@@ -276,7 +281,7 @@ namespace AccountPlugins
             }
             if (pageCurrent > pageCount)
             {
-                pageCurrent = pageCount;
+                pageCurrent = Math.Max(pageCount, 1);
             }
             LoadData();
         }
@@ -338,7 +343,7 @@ namespace AccountPlugins
             {
                 defaultValue = DateTime.Parse(defaultValue).ToString("yyyy-MM-dd");
                 this.txtSelDateBegin.Text = defaultValue;
-                this.dateTimePickerEnd.Text = defaultValue;
+                this.dateTimePickerBegin.Text = defaultValue;
             }
         }
 
@@ -417,8 +422,8 @@ namespace AccountPlugins
             {
                 dataGridView.Columns.Clear();
                 LoadData();
-                thyj.Dispose();
             }
+            thyj.Dispose();
 
         }
 
@@ -457,9 +462,11 @@ namespace AccountPlugins
                 LoadData();
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("删除失败：" + ex.Message, "提示");
+                dataGridView.Columns.Clear();
+                LoadData();
             }
         }
 
@@ -488,11 +495,11 @@ namespace AccountPlugins
             sqlCount = "select  count(*) ";
             sqlBuf.Append(sql);
             sqlBuf.Append(" from T_clzl_cwxx  cwxx,T_clzl_zlxx zlxx,T_clzl_zlcljbxx zlcljbxx  ");
-            sqlBuf.Append(" where cwxx.deleflag='0' and zlxx.deleflag='0' and zlxx.zlclid = cwxx.zlclid and zlcljbxx.zlclid = cwxx.zlclid ");
+            sqlBuf.Append(" where cwxx.deleflag='0' and zlxx.deleflag='0' and zlxx.zlid = cwxx.zlid and zlcljbxx.zlclid = cwxx.zlclid ");
             sqlBuf.Append(" and cwxx.zlqyid = '" + LoginForm.zlqyid + "' ");
             sqlBufCount.Append(sqlCount);
             sqlBufCount.Append(" from T_clzl_cwxx  cwxx,T_clzl_zlxx zlxx,T_clzl_zlcljbxx zlcljbxx  ");
-            sqlBufCount.Append(" where cwxx.deleflag='0' and zlxx.deleflag='0' and zlxx.zlclid = cwxx.zlclid and zlcljbxx.zlclid = cwxx.zlclid ");
+            sqlBufCount.Append(" where cwxx.deleflag='0' and zlxx.deleflag='0' and zlxx.zlid = cwxx.zlid and zlcljbxx.zlclid = cwxx.zlclid ");
             sqlBufCount.Append(" and cwxx.zlqyid = '" + LoginForm.zlqyid + "' ");
 
             if (htbh.Length > 0)
@@ -548,6 +555,7 @@ namespace AccountPlugins
             {
                 FileStream fs = new FileStream(AppDomain.CurrentDomain.BaseDirectory + "templet/JiaoyiliushuiForm_Templet.xls", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 HSSFWorkbook workbook = new HSSFWorkbook(fs);
+                fs.Close();
                 DocumentSummaryInformation dsi = PropertySetFactory.CreateDocumentSummaryInformation();
                 dsi.Company = "NPOI Team";
                 SummaryInformation si = PropertySetFactory.CreateSummaryInformation();
@@ -570,7 +578,7 @@ namespace AccountPlugins
                 float deviceSize = 500;
                 int count = 0;
                 string total = Convert.ToString(size / deviceSize);
-                if (Regex.IsMatch(total, @"\d+.\d+"))
+                if (Regex.IsMatch(total, @"\d+\.\d+"))
                 {
                     string[] nums = total.Split('.');
                     count = Convert.ToInt32(nums[0]) + 1;
@@ -701,17 +709,21 @@ namespace AccountPlugins
                     if (System.IO.File.Exists(filename))
                         System.IO.File.Delete(filename);
                 }
+                else
+                {
+                    return;
+                }
 
-                FileStream fileStream = new FileStream(filename, FileMode.Create);
-                workbook.Write(fileStream);
-                fs.Close();
-                fileStream.Close();
+                using (FileStream fileStream = new FileStream(filename, FileMode.Create))
+                {
+                    workbook.Write(fileStream);
+                }
                 MessageBox.Show("导出Exce成功！");
             }
 
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("导出Excel失败：" + ex.Message, "提示");
             }
         }
 

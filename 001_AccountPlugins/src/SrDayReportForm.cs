@@ -126,6 +126,7 @@ namespace AccountPlugins
                     //调用接口方法 返回page
                     BRAVERIA.WinForm.WsdlTclzlSrServices.Page page =
                         jdtmform.queryReportInfosByPage(sb.ToString(), sbc.ToString(), Convert.ToString(pageCurrent), Convert.ToString(pageSize), "A.CJSJ");
+                    jdtmform.Close();
                     totalCount = page.totalCount;
 
                     if (totalCount == 0)
@@ -138,6 +139,9 @@ namespace AccountPlugins
                         zedGraphControl1.GraphPane.GraphObjList.Clear();
                         zedGraphControl1.AxisChange();
                         zedGraphControl1.Refresh();
+                        pageCount = 0;
+                        txtBoxPageNum.Text = Convert.ToString(pageCurrent);
+                        lblPageCount.Text = Convert.ToString(pageCount);
                     }
                     else
                     {
@@ -175,6 +179,7 @@ namespace AccountPlugins
                 this.bdnTclzlCwxx.BindingSource = this.bdsTclzlCwxx;
                 txtSelDateBegin.Text = "";
                 txtSelDateEnd.Text = "";
+                MessageBox.Show("读取数据失败：" + ex.Message, "提示");
             }
         }
 
@@ -215,7 +220,7 @@ namespace AccountPlugins
             pageCurrent++;
             if (pageCurrent > pageCount)
             {
-                pageCurrent = pageCount;
+                pageCurrent = Math.Max(pageCount, 1);
 
             }
             LoadData();
@@ -229,7 +234,7 @@ namespace AccountPlugins
         /// <param name="e"></param>
         private void toolStripLabel1_Click(object sender, EventArgs e)
         {
-            pageCurrent = pageCount;
+            pageCurrent = Math.Max(pageCount, 1);
             LoadData();
         }
 
@@ -259,7 +264,7 @@ namespace AccountPlugins
             }
             if (pageCurrent > pageCount)
             {
-                pageCurrent = pageCount;
+                pageCurrent = Math.Max(pageCount, 1);
             }
             LoadData();
         }
@@ -283,8 +288,12 @@ namespace AccountPlugins
         private void btnSelect_Click(System.Object sender, System.EventArgs e)
         {
             pageCurrent = 1;
-            dateBegin = txtSelDateBegin.Text.Trim().ToString();
-            dateEnd = txtSelDateEnd.Text.Trim().ToString();
+            //日期框在查询后清空：都为空时沿用上次的日期
+            if (txtSelDateBegin.Text.Trim().Length > 0 || txtSelDateEnd.Text.Trim().Length > 0)
+            {
+                dateBegin = txtSelDateBegin.Text.Trim().ToString();
+                dateEnd = txtSelDateEnd.Text.Trim().ToString();
+            }
             LoadData();
             txtSelDateBegin.Text = "";
             txtSelDateEnd.Text = "";
@@ -347,6 +356,7 @@ namespace AccountPlugins
             }
             catch (Exception e)
             {
+                MessageBox.Show("生成报表失败：" + e.Message, "提示");
             }
         }
 

@@ -104,6 +104,7 @@ namespace AccountPlugins
                 sqlFetch.Append(" GROUP BY TO_CHAR(A.CJSJ, 'YYYY')) ORDER BY FYYEAR");
                 sqlCount.Append(" GROUP BY TO_CHAR(A.CJSJ, 'YYYY')))");
                 BRAVERIA.WinForm.WsdlTclzlSrServices.Page page = wsdlTclzlYlService.queryReportInfosByPage(sqlFetch.ToString(), sqlCount.ToString(), Convert.ToString(pageCurrent), Convert.ToString(pageSize), "A.CJSJ");
+                wsdlTclzlYlService.Close();
                 totalCount = page.totalCount;
                 if (totalCount == 0)
                 {
@@ -116,6 +117,9 @@ namespace AccountPlugins
                     this.zedGraphControl1.GraphPane.GraphObjList.Clear();
                     this.zedGraphControl1.AxisChange();
                     this.zedGraphControl1.Refresh();
+                    pageCount = 0;
+                    txtBoxPageNum.Text = Convert.ToString(pageCurrent);
+                    lblPageCount.Text = Convert.ToString(pageCount);
                 }
                 else
                 {
@@ -144,6 +148,7 @@ namespace AccountPlugins
                 DataTable dt0 = new DataTable();
                 bdsTclzlCwxx.DataSource = dt0;
                 this.bdnTclzlCwxx.BindingSource = bdsTclzlCwxx;
+                MessageBox.Show("读取数据失败：" + e.Message, "提示");
             }
         }
 
@@ -168,14 +173,14 @@ namespace AccountPlugins
             pageCurrent++;
             if (pageCurrent > pageCount)
             {
-                pageCurrent = pageCount;
+                pageCurrent = Math.Max(pageCount, 1);
             }
             LoadData();
         }
 
         private void toolStripLabel1_Click(object sender, EventArgs e)
         {
-            pageCurrent = pageCount;
+            pageCurrent = Math.Max(pageCount, 1);
             LoadData();
         }
 
@@ -201,7 +206,7 @@ namespace AccountPlugins
             }
             if (pageCurrent > pageCount)
             {
-                pageCurrent = pageCount;
+                pageCurrent = Math.Max(pageCount, 1);
             }
             LoadData();
         }
@@ -260,7 +265,7 @@ namespace AccountPlugins
             }
             catch (Exception e)
             {
-                
+                MessageBox.Show("生成报表失败：" + e.Message, "提示");
             }
             
 

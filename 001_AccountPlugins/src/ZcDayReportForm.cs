@@ -62,8 +62,12 @@ namespace AccountPlugins
         private void btnSelect_Click(object sender, EventArgs e)
         {
             this.pageCurrent = 1;
-            this.dateBegin = this.txtSelDateBegin.Text.Trim();
-            this.dateEnd = this.txtSelDateEnd.Text.Trim();
+            //日期框在查询后清空：都为空时沿用上次的日期
+            if ((this.txtSelDateBegin.Text.Trim().Length > 0) || (this.txtSelDateEnd.Text.Trim().Length > 0))
+            {
+                this.dateBegin = this.txtSelDateBegin.Text.Trim();
+                this.dateEnd = this.txtSelDateEnd.Text.Trim();
+            }
             this.LoadData();
             this.txtSelDateBegin.Text = "";
             this.txtSelDateEnd.Text = "";
@@ -347,6 +351,7 @@ namespace AccountPlugins
                     }
                     queryCount.Append(" GROUP BY TO_CHAR(A.CJSJ, 'YYYY-MM-DD')))");
                     Page ret = client.queryReportInfosByPage(s.ToString(), queryCount.ToString(), Convert.ToString(this.pageCurrent), Convert.ToString(this.pageSize), "A.CJSJ");
+                    client.Close();
                     this.totalCount = ret.totalCount;
                     if (this.totalCount == 0)
                     {
@@ -358,6 +363,9 @@ namespace AccountPlugins
                         this.zedGraphControl1.GraphPane.GraphObjList.Clear();
                         this.zedGraphControl1.AxisChange();
                         this.zedGraphControl1.Refresh();
+                        this.pageCount = 0;
+                        this.txtBoxPageNum.Text = Convert.ToString(this.pageCurrent);
+                        this.lblPageCount.Text = Convert.ToString(this.pageCount);
                     }
                     else
                     {
@@ -381,19 +389,20 @@ namespace AccountPlugins
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 DataTable dt = new DataTable();
                 this.bdsTclzlCwxx.DataSource = dt;
                 this.bdnTclzlCwxx.BindingSource = this.bdsTclzlCwxx;
                 this.txtSelDateBegin.Text = "";
                 this.txtSelDateEnd.Text = "";
+                MessageBox.Show("读取数据失败：" + ex.Message, "提示");
             }
         }
 
         private void toolStripLabel1_Click(object sender, EventArgs e)
         {
-            this.pageCurrent = this.pageCount;
+            this.pageCurrent = Math.Max(this.pageCount, 1);
             this.LoadData();
         }
 
@@ -418,7 +427,7 @@ namespace AccountPlugins
             this.pageCurrent++;
             if (this.pageCurrent > this.pageCount)
             {
-                this.pageCurrent = this.pageCount;
+                this.pageCurrent = Math.Max(this.pageCount, 1);
             }
             this.LoadData();
         }
@@ -444,7 +453,7 @@ namespace AccountPlugins
             }
             if (this.pageCurrent > this.pageCount)
             {
-                this.pageCurrent = this.pageCount;
+                this.pageCurrent = Math.Max(this.pageCount, 1);
             }
             this.LoadData();
         }
@@ -489,8 +498,9 @@ namespace AccountPlugins
                 this.zedGraphControl1.AxisChange();
                 this.zedGraphControl1.Refresh();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("生成报表失败：" + ex.Message, "提示");
             }
         }
 

@@ -66,12 +66,18 @@ namespace AccountPlugins
                 countSql.Append(countSelectSr);
                 string fileds = "cjsj";//排序的字段名
                 BRAVERIA.WinForm.WsdlTclzlCwxxServices.Page pageData = client.getCwSrOrZcTjInfos(whereSql.ToString(), countSql.ToString(), System.Convert.ToString(pageCurrent), System.Convert.ToString(pageSize), fileds);
+                client.Close();
                 totalCount = pageData.totalCount; //记录总数
                 if (totalCount == 0)
                 {
                     System.Data.DataTable dt = new System.Data.DataTable();
                     this.bdsTclzlCwxx.DataSource = dt;
                     this.bdnTclzlCwxx.BindingSource = bdsTclzlCwxx;
+                    this.pageCount = 0;
+                    this.txtBoxPageNum.Text = System.Convert.ToString(pageCurrent);
+                    this.lblPageCount.Text = System.Convert.ToString(pageCount);
+                    //清除上次的图形
+                    viewBarGraph(dt);
                 }
                 else
                 {
@@ -97,11 +103,12 @@ namespace AccountPlugins
                 }
 
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
                 System.Data.DataTable dt = new System.Data.DataTable();
                 this.bdsTclzlCwxx.DataSource = dt;
                 this.bdnTclzlCwxx.BindingSource = bdsTclzlCwxx;
+                MessageBox.Show("读取数据失败：" + ex.Message, "提示");
             }
         }
 
@@ -124,13 +131,13 @@ namespace AccountPlugins
             this.pageCurrent++;
             if (this.pageCurrent > this.pageCount)
             {
-                this.pageCurrent = this.pageCount;
+                this.pageCurrent = Math.Max(this.pageCount, 1);
             }
             LoadData();
         }
         private void toolStripLabel1_Click(object sender, EventArgs e)
         {
-            this.pageCurrent = this.pageCount;
+            this.pageCurrent = Math.Max(this.pageCount, 1);
             LoadData();
         }
 
@@ -155,7 +162,7 @@ namespace AccountPlugins
             }
             if (this.pageCurrent > this.pageCount)
             {
-                this.pageCurrent = this.pageCount;
+                this.pageCurrent = Math.Max(this.pageCount, 1);
             }
             LoadData();
 
@@ -176,7 +183,7 @@ namespace AccountPlugins
             {
                 defaultValue = DateTime.Parse(defaultValue).ToString("yyyy-MM-dd");
                 this.txtSelDateBegin.Text = defaultValue;
-                this.dateTimePickerEnd.Text = defaultValue;
+                this.dateTimePickerBegin.Text = defaultValue;
             }
         }
 
@@ -249,8 +256,10 @@ namespace AccountPlugins
                 zedGraphControl1.AxisChange();
                 zedGraphControl1.Refresh();
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                zedGraphControl1.ResumeLayout();
+                MessageBox.Show("生成报表失败：" + ex.Message, "提示");
                 return;
             }
         }

@@ -123,6 +123,7 @@ namespace AccountPlugins
                                                                 sqlstr.ToString(), sqlcount.ToString(),
                                                                 Convert.ToString(pageCurrent), Convert.ToString(pageSize),
                                                                 "A.CJSJ");//调用服务分页查询
+                myClient.Close();
 
 
                 totalCount = dtoPage.totalCount;//得到总记录数
@@ -140,6 +141,9 @@ namespace AccountPlugins
                     this.zedGraphControl1.GraphPane.GraphObjList.Clear();
                     this.zedGraphControl1.AxisChange();
                     this.zedGraphControl1.Refresh();
+                    this.pageCount = 0;
+                    this.txtBoxPageNum.Text = Convert.ToString(pageCurrent);
+                    this.lblPageCount.Text = Convert.ToString(pageCount);
                 }
                 else//记录数不为0
                 {
@@ -171,12 +175,13 @@ namespace AccountPlugins
                     viewBarGraph(dtInfo);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 //出异常后
                 DataTable dto = new DataTable();
                 this.bdsTclzlCwxx.DataSource = dto;
                 this.bdnTclzlCwxx.BindingSource = bdsTclzlCwxx;
+                MessageBox.Show("读取数据失败：" + ex.Message, "提示");
             }
 
         }
@@ -228,7 +233,7 @@ namespace AccountPlugins
             if (this.pageCurrent > this.pageCount)
             {
                 //不让其比最大页还大
-                this.pageCurrent = pageCount;
+                this.pageCurrent = Math.Max(pageCount, 1);
             }
             //调用加载数据的方法
             LoadData();
@@ -242,7 +247,7 @@ namespace AccountPlugins
         private void toolStripLabel1_Click(object sender, EventArgs e)
         {
             //当前页 为最后一页（即为总页数）
-            this.pageCurrent = this.pageCount;
+            this.pageCurrent = Math.Max(this.pageCount, 1);
             //调用加载数据的方法
             LoadData();
         }
@@ -281,7 +286,7 @@ namespace AccountPlugins
             if (this.pageCurrent > this.pageCount)
             {
                 //设置当前页为最大页
-                this.pageCurrent = pageCount;
+                this.pageCurrent = Math.Max(pageCount, 1);
             }
             //调用加载数据的方法
             LoadData();
@@ -361,9 +366,9 @@ namespace AccountPlugins
                 this.zedGraphControl1.AxisChange();
                 this.zedGraphControl1.Refresh();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("生成报表失败：" + ex.Message, "提示");
             }
         }
         #endregion

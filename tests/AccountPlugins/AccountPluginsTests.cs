@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using AccountPlugins;
 using BRAVERIA.WinForm;
 using BRAVERIA.WinForm.WsdlTclzlCwxxServices;
+using BRAVERIA.WinForm.WsdlTclzlZlxxServices;
 using DataHelper.DataGridViewSummary;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -23,6 +24,19 @@ namespace Tests.Account
             Runtime.Start();
             TestDb.Reseed();
             RecordLoginInfo.zlqyid = "QY001";
+        }
+
+        /// <summary>ZL004 (45 days ago) and its finance row become a rental of ZL001's car 鲁A10001: the car rented twice.</summary>
+        private static void RentZL001sCarInZL004()
+        {
+            TclzlZlxxServicesPortTypeClient zl = new TclzlZlxxServicesPortTypeClient();
+            TclzlZlxx rental = zl.getById("ZL004");
+            rental.zlclid = "CL001";
+            Assert.Equal("true", zl.update(rental));
+            TclzlCwxxServicesPortTypeClient cw = new TclzlCwxxServicesPortTypeClient();
+            TclzlCwxx finance = cw.getById("CW004");
+            finance.zlclid = "CL001";
+            Assert.Equal("true", cw.update(finance));
         }
 
         /// <summary>交易流水 docked in a window, as the main window shows it (bundle types stay out of signatures: Runtime.cs).</summary>
@@ -93,6 +107,7 @@ namespace Tests.Account
         [Fact]
         public void MonthReportHejiShowsEveryRowAndItsQueryStartsAtPageOne()
         {
+            RentZL001sCarInZL004();
             using (MonthReportHeji form = new MonthReportHeji())
             {
                 form.Show();
@@ -132,6 +147,11 @@ namespace Tests.Account
                 double[] bars = pane.CurveList.SelectMany(c => Enumerable.Range(0, c.Points.Count).Select(i => c.Points[i].Y)).ToArray();
                 Assert.Equal(fy.Length, bars.Length);
                 Assert.Equal(total, bars.Sum());
+
+                // 查询 again (the date boxes were emptied): the same rows, now two a page.
+                Ui.Set(form, "pageSize", 2);
+                ((Button)Ui.Get(form, "button2")).PerformClick();
+                Assert.Equal(2, ((DataGridView)Ui.Get(form, "dgvTclzlzlxx")).Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
             }
         }
 
@@ -186,6 +206,7 @@ namespace Tests.Account
         public void ExportWritesTheRowsIntoTheTemplatesFirstSheet()
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xls");
+            RentZL001sCarInZL004();
             using (Form host = new Form())
             {
                 UserControl report = OpenMonthReport(host);

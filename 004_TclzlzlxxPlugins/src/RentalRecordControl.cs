@@ -296,11 +296,11 @@ namespace TclzlzlxxPlugins
                                 TclzlZlxx zlModel = techzlClient.getById(zlid);
                                 string zlclid = zlModel.zlclid;
                                 string result1 = techzlClient.delete(zlModel);
-                                //更新租赁车辆基本信息里的状态为非租赁状态
+                                //在租的租赁：更新租赁车辆基本信息里的状态为非租赁状态（已还车的车辆状态不变）
                                 TclzlZlcljbxxServicesPortTypeClient clClient = new TclzlZlcljbxxServicesPortTypeClient();
                                 TclzlZlcljbxx clModel = clClient.getById(zlclid);
                                 zlzt = clModel.zlzt;
-                                clModel.zlzt = "0";
+                                clModel.zlzt = "1".Equals(zlModel.clzt) ? "0" : clModel.zlzt;
                                 string result2 = clClient.update(clModel);
                                 //删除表收费信息表中该租赁车辆对应的收费信息
                                 TclzlCwxxServicesPortTypeClient cwClient = new TclzlCwxxServicesPortTypeClient();

@@ -143,16 +143,19 @@ namespace Tests.Tclzlzlxx
             Assert.False(opened);
         }
 
+        /// <summary>ZL002 in rent frees its car; ZL003, returned, leaves its car (now in repair) as it is.</summary>
         [Fact]
         public void ZhuxiaoMarksTheRentalAndItsFinanceRowDeletedAndTheCarFree()
         {
             Open();
             Tick("ZL002");
+            Tick("ZL003");
             Assert.Equal(new[] { "是否要注销该数据", "注销成功!" }, Ui.Answer(() => Call("tsbDelete_Click")));
             Assert.Equal("1", new TclzlZlxxServicesPortTypeClient().getById("ZL002").deleflag);
             Assert.Equal("1", new TclzlCwxxServicesPortTypeClient().getById("CW002").deleflag);
             Assert.Equal("0", new TclzlZlcljbxxServicesPortTypeClient().getById("CL002").zlzt);
-            Assert.Equal(new[] { "ZL001", "ZL003", "ZL006" }, Listed());
+            Assert.Equal("2", new TclzlZlcljbxxServicesPortTypeClient().getById("CL003").zlzt);
+            Assert.Equal(new[] { "ZL001", "ZL006" }, Listed());
         }
 
         /// <summary>The finance row deleted in 交易流水 first: the cancel fails, is rolled back and says so; the car in repair stays in repair.</summary>

@@ -95,6 +95,12 @@ namespace Tests.Account
                 Assert.Equal("14000", sums.Controls["zcyj"].Text);
                 Assert.Equal("860", sums.Controls["sjsr"].Text);
 
+                // A key short of Enter in the page box does nothing.
+                Ui.Set(report, "pageCurrent", 3);
+                ((ToolStripTextBox)Ui.Get(report, "txtBoxPageNum")).Text = "1";
+                Ui.Call(report, "txtBoxPage_KeyDown", new KeyEventArgs(Keys.D1));
+                Assert.Equal(3, Ui.Get(report, "pageCurrent"));
+
                 ((ComboBox)Ui.Get(report, "comboBox1")).Text = "自定义时间";
                 ((TextBox)Ui.Get(report, "textBox2")).Text = "A10003";
                 Ui.Call(report, "btnSelect_Click");

@@ -489,7 +489,6 @@ namespace ShujuTjPlugins
                 }
                 else
                 {
-                    file.Close();
                     return;
                 }
                 using (FileStream fileStream = new FileStream( saveFileName, FileMode.Create))

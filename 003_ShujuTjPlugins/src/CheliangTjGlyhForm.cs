@@ -652,7 +652,6 @@ namespace ShujuTjPlugins
                 }
                 else
                 {
-                    fsTmp.Close();
                     return;
                 }
                 using (FileStream file = new FileStream(savePath, FileMode.Create))

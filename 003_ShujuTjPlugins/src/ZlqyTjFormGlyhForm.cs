@@ -670,8 +670,6 @@ namespace ShujuTjPlugins
 
                 if (mxPath.Length == 0)
                 {
-                    file.Close();
-
                     return;
                 }
 

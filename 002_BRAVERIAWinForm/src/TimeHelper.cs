@@ -107,32 +107,32 @@ public class TimeHelper
         /// <returns></returns>
         public static string GetThisWeekMonday()
         {
-            DateTime dtMonday = DateTime.Now;
+            DateTime dtNow = DateTime.Now;
             DateTime dtThisMonday = DateTime.Now;
             // The date is walked back to Monday, treating Monday as the first day and Sunday as
             // the last. A Sunday therefore maps six days back, not one day forward.
-            switch (dtMonday.DayOfWeek)
+            switch (dtNow.DayOfWeek)
             {
                 case DayOfWeek.Monday:
-                    dtThisMonday = dtMonday;
+                    dtThisMonday = dtNow;
                     break;
                 case DayOfWeek.Tuesday:
-                    dtThisMonday = dtMonday.AddDays(-1 * 1);
+                    dtThisMonday = dtNow.AddDays(-1);
                     break;
                 case DayOfWeek.Wednesday:
-                    dtThisMonday = dtMonday.AddDays(-2 * 1);
+                    dtThisMonday = dtNow.AddDays(-2);
                     break;
                 case DayOfWeek.Thursday:
-                    dtThisMonday = dtMonday.AddDays(-3 * 1);
+                    dtThisMonday = dtNow.AddDays(-3);
                     break;
                 case DayOfWeek.Friday:
-                    dtThisMonday = dtMonday.AddDays(-4 * 1);
+                    dtThisMonday = dtNow.AddDays(-4);
                     break;
                 case DayOfWeek.Saturday:
-                    dtThisMonday = dtMonday.AddDays(-5 * 1);
+                    dtThisMonday = dtNow.AddDays(-5);
                     break;
                 case DayOfWeek.Sunday:
-                    dtThisMonday = dtMonday.AddDays(-6 * 1);
+                    dtThisMonday = dtNow.AddDays(-6);
                     break;
             }
             return dtThisMonday.ToString("yyyy-MM-dd");
@@ -143,35 +143,35 @@ public class TimeHelper
         /// <returns></returns>
         public static string GetThisWeekSunday()
         {
-            DateTime dtMonday = DateTime.Now;
-            DateTime dtThisMonday = DateTime.Now;
+            DateTime dtNow = DateTime.Now;
+            DateTime dtThisSunday = DateTime.Now;
             // This mirrors GetThisWeekMonday, so a Sunday returns itself as the end of the week
             // that started six days earlier.
-            switch (dtMonday.DayOfWeek)
+            switch (dtNow.DayOfWeek)
             {
                 case DayOfWeek.Monday:
-                    dtThisMonday = dtMonday.AddDays(6);
+                    dtThisSunday = dtNow.AddDays(6);
                     break;
                 case DayOfWeek.Tuesday:
-                    dtThisMonday = dtMonday.AddDays(5);
+                    dtThisSunday = dtNow.AddDays(5);
                     break;
                 case DayOfWeek.Wednesday:
-                    dtThisMonday = dtMonday.AddDays(4);
+                    dtThisSunday = dtNow.AddDays(4);
                     break;
                 case DayOfWeek.Thursday:
-                    dtThisMonday = dtMonday.AddDays(3);
+                    dtThisSunday = dtNow.AddDays(3);
                     break;
                 case DayOfWeek.Friday:
-                    dtThisMonday = dtMonday.AddDays(2);
+                    dtThisSunday = dtNow.AddDays(2);
                     break;
                 case DayOfWeek.Saturday:
-                    dtThisMonday = dtMonday.AddDays(1);
+                    dtThisSunday = dtNow.AddDays(1);
                     break;
                 case DayOfWeek.Sunday:
-                    dtThisMonday = dtMonday;
+                    dtThisSunday = dtNow;
                     break;
             }
-            return dtThisMonday.ToString("yyyy-MM-dd");
+            return dtThisSunday.ToString("yyyy-MM-dd");
         }
         /// <summary>
         /// 获取前一周的周一时间

@@ -199,7 +199,7 @@ public class TimeHelper
             {
                 // With Number -1 on a Sunday (6), this gives 7*(-1) - 6 + 0 = -13 days: the Monday
                 // of the week before the one that GetThisWeekMonday reports.
-                return dt.AddDays(7 * Number - (int)today + dayOfWeek);
+                return dt.AddDays(7 * Number - today + dayOfWeek);
             }
         }
         /// <summary>

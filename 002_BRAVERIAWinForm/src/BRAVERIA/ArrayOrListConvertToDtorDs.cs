@@ -26,15 +26,14 @@ namespace BRAVERIA
             }
             foreach (T entity in entitys)
             {
-                object entityValue = entity;
                 // A derived type in the list is rejected, even though it is assignable to T. A
                 // null element throws NullReferenceException here.
-                if (entityValue.GetType() != entityType)
+                if (entity.GetType() != entityType)
                     throw new Exception("要转换的集合元素类型不一致");
                 object[] entityValues = new object[entityProperties.Length];
                 for (int i = 0; i < entityProperties.Length; i++)
                 {
-                    entityValues[i] = entityProperties[i].GetValue(entityValue, null);
+                    entityValues[i] = entityProperties[i].GetValue(entity, null);
                 }
                 // Values are added in the same order as the columns, because both loops walk the
                 // same property array.

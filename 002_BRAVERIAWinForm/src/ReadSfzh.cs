@@ -14,7 +14,7 @@ namespace BRAVERIA.WinForm
     {
 
         /// <summary>
-        /// This struct is not used by the methods shown. Its declared Size of 16 does not match the
+        /// This struct is not used by this class. Its declared Size of 16 does not match the
         /// sum of the SizeConst values.
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Size = 16)]

@@ -142,7 +142,7 @@ namespace TclzlzlxxPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripLabel2_Click(object sender, EventArgs e)
+        private void tsbFirst_Click(object sender, EventArgs e)
         {
             this.pageCurrent = 1;
             LoadData();
@@ -152,7 +152,7 @@ namespace TclzlzlxxPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripLabel3_Click(object sender, EventArgs e)
+        private void tsbPre_Click(object sender, EventArgs e)
         {
             this.pageCurrent--;
             if (this.pageCurrent <= 0)
@@ -166,7 +166,7 @@ namespace TclzlzlxxPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripLabel4_Click(object sender, EventArgs e)
+        private void tsbNext_Click(object sender, EventArgs e)
         {
             this.pageCurrent++;
             if (this.pageCurrent > this.pageCount)
@@ -180,7 +180,7 @@ namespace TclzlzlxxPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripLabel1_Click(object sender, EventArgs e)
+        private void tsbEnd_Click(object sender, EventArgs e)
         {
             this.pageCurrent = Math.Max(this.pageCount, 1);
             LoadData();
@@ -217,7 +217,7 @@ namespace TclzlzlxxPlugins
         }
         #endregion
         #region 全选反选
-        private void tslQx_Click(object sender, EventArgs e)
+        private void tsbQx_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("确定要全选吗?", "全选", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
             {
@@ -228,7 +228,7 @@ namespace TclzlzlxxPlugins
             }
         }
 
-        private void tslFx_Click(object sender, EventArgs e)
+        private void tsbFx_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("确定要反选吗?", "反选", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
             {

@@ -87,10 +87,10 @@ namespace Tests.Tclzlzlxx
         {
             Open();
             Ui.Set(control, "pageSize", 3);
-            Call("toolStripLabel2_Click");
+            Call("tsbFirst_Click");
             Assert.Equal("2", ((ToolStripLabel)Get("lblPageCount")).Text);
             string[] first = Listed();
-            Call("toolStripLabel4_Click");
+            Call("tsbNext_Click");
             Assert.Equal("2", ((ToolStripTextBox)Get("txtBoxPageNum")).Text);
             Assert.Equal(new[] { "ZL001", "ZL002", "ZL003", "ZL006" }, first.Concat(Listed()).OrderBy(s => s, StringComparer.Ordinal));
 

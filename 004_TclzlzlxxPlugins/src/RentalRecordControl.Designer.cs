@@ -44,7 +44,7 @@ namespace TclzlzlxxPlugins
             this.tsbQx = new System.Windows.Forms.ToolStripButton();
             this.tsbFx = new System.Windows.Forms.ToolStripButton();
             this.tsbSelect = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.tsbDelete = new System.Windows.Forms.ToolStripButton();
             this.tsbHuanche = new System.Windows.Forms.ToolStripButton();
             this.tsbPrint = new System.Windows.Forms.ToolStripButton();
             this.panel2 = new System.Windows.Forms.Panel();
@@ -295,7 +295,7 @@ namespace TclzlzlxxPlugins
             this.tsbQx,
             this.tsbFx,
             this.tsbSelect,
-            this.toolStripButton1,
+            this.tsbDelete,
             this.tsbHuanche,
             this.tsbPrint});
             this.tlsPersonInfoManager.Location = new System.Drawing.Point(3, 0);
@@ -333,15 +333,15 @@ namespace TclzlzlxxPlugins
             this.tsbSelect.Text = "查看";
             this.tsbSelect.Click += new System.EventHandler(this.tsbSelect_Click);
             // 
-            // toolStripButton1
+            // tsbDelete
             // 
-            this.toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.toolStripButton1.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton1.Image")));
-            this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.Size = new System.Drawing.Size(35, 22);
-            this.toolStripButton1.Text = "注销";
-            this.toolStripButton1.Click += new System.EventHandler(this.tsbDelete_Click);
+            this.tsbDelete.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.tsbDelete.Image = ((System.Drawing.Image)(resources.GetObject("tsbDelete.Image")));
+            this.tsbDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbDelete.Name = "tsbDelete";
+            this.tsbDelete.Size = new System.Drawing.Size(35, 22);
+            this.tsbDelete.Text = "注销";
+            this.tsbDelete.Click += new System.EventHandler(this.tsbDelete_Click);
             // 
             // tsbHuanche
             // 
@@ -583,7 +583,7 @@ namespace TclzlzlxxPlugins
         private System.Windows.Forms.ToolStripButton tsbFx;
         private System.Windows.Forms.ToolStripButton tsbSelect;
         private System.Windows.Forms.ToolStripButton tsbHuanche;
-        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStripButton tsbDelete;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.TextBox txtSelDateEnd;
         private System.Windows.Forms.DateTimePicker dateTimePickerEnd;

@@ -40,7 +40,7 @@ namespace TclzlzlxxPlugins
             this.lblPageCount = new System.Windows.Forms.ToolStripLabel();
             this.tsbNext = new System.Windows.Forms.ToolStripButton();
             this.tsbEnd = new System.Windows.Forms.ToolStripButton();
-            this.tlsPersonInfoManager = new System.Windows.Forms.ToolStrip();
+            this.tlsTclzlzlxx = new System.Windows.Forms.ToolStrip();
             this.tsbQx = new System.Windows.Forms.ToolStripButton();
             this.tsbFx = new System.Windows.Forms.ToolStripButton();
             this.tsbSelect = new System.Windows.Forms.ToolStripButton();
@@ -72,7 +72,7 @@ namespace TclzlzlxxPlugins
             ((System.ComponentModel.ISupportInitialize)(this.bdsTclzlzlxx)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bdnTclzlzlxx)).BeginInit();
             this.bdnTclzlzlxx.SuspendLayout();
-            this.tlsPersonInfoManager.SuspendLayout();
+            this.tlsTclzlzlxx.SuspendLayout();
             this.panel2.SuspendLayout();
             this.panel1.SuspendLayout();
             this.panel4.SuspendLayout();
@@ -99,7 +99,7 @@ namespace TclzlzlxxPlugins
             this.toolStripContainer1.Size = new System.Drawing.Size(1018, 450);
             this.toolStripContainer1.TabIndex = 0;
             this.toolStripContainer1.Text = "toolStripContainer1";
-            this.toolStripContainer1.TopToolStripPanel.Controls.Add(this.tlsPersonInfoManager);
+            this.toolStripContainer1.TopToolStripPanel.Controls.Add(this.tlsTclzlzlxx);
             // 
             // panel5
             // 
@@ -288,20 +288,20 @@ namespace TclzlzlxxPlugins
             this.tsbEnd.Text = "尾页";
             this.tsbEnd.Click += new System.EventHandler(this.tsbEnd_Click);
             // 
-            // tlsPersonInfoManager
+            // tlsTclzlzlxx
             // 
-            this.tlsPersonInfoManager.Dock = System.Windows.Forms.DockStyle.None;
-            this.tlsPersonInfoManager.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tlsTclzlzlxx.Dock = System.Windows.Forms.DockStyle.None;
+            this.tlsTclzlzlxx.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsbQx,
             this.tsbFx,
             this.tsbSelect,
             this.tsbDelete,
             this.tsbHuanche,
             this.tsbPrint});
-            this.tlsPersonInfoManager.Location = new System.Drawing.Point(3, 0);
-            this.tlsPersonInfoManager.Name = "tlsPersonInfoManager";
-            this.tlsPersonInfoManager.Size = new System.Drawing.Size(277, 25);
-            this.tlsPersonInfoManager.TabIndex = 12;
+            this.tlsTclzlzlxx.Location = new System.Drawing.Point(3, 0);
+            this.tlsTclzlzlxx.Name = "tlsTclzlzlxx";
+            this.tlsTclzlzlxx.Size = new System.Drawing.Size(277, 25);
+            this.tlsTclzlzlxx.TabIndex = 12;
             // 
             // tsbQx
             // 
@@ -557,8 +557,8 @@ namespace TclzlzlxxPlugins
             ((System.ComponentModel.ISupportInitialize)(this.bdnTclzlzlxx)).EndInit();
             this.bdnTclzlzlxx.ResumeLayout(false);
             this.bdnTclzlzlxx.PerformLayout();
-            this.tlsPersonInfoManager.ResumeLayout(false);
-            this.tlsPersonInfoManager.PerformLayout();
+            this.tlsTclzlzlxx.ResumeLayout(false);
+            this.tlsTclzlzlxx.PerformLayout();
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             this.panel1.ResumeLayout(false);
@@ -578,7 +578,7 @@ namespace TclzlzlxxPlugins
         private System.Windows.Forms.ToolStripTextBox txtBoxPageNum;
         private System.Windows.Forms.ToolStripButton tsbNext;
         private System.Windows.Forms.ToolStripButton tsbFirst;
-        private System.Windows.Forms.ToolStrip tlsPersonInfoManager;
+        private System.Windows.Forms.ToolStrip tlsTclzlzlxx;
         private System.Windows.Forms.ToolStripButton tsbQx;
         private System.Windows.Forms.ToolStripButton tsbFx;
         private System.Windows.Forms.ToolStripButton tsbSelect;

@@ -10,7 +10,6 @@ using BRAVERIA.WinForm;
 using BRAVERIA.WinForm.WsdlTclzlCwxxServices;
 using BRAVERIA.WinForm.WsdlTclzlZlcljbxxServices;
 using Page = BRAVERIA.WinForm.WsdlTclzlZlxxServices.Page;
-using ArrayOfAnyType = BRAVERIA.WinForm.WsdlTclzlZlxxServices.ArrayOfAnyType;
 namespace TclzlzlxxPlugins
 {
     public partial class RentalRecordControl : UserControl
@@ -96,8 +95,7 @@ namespace TclzlzlxxPlugins
                 this.totalCount = page.totalCount;
                 if (this.totalCount == 0)
                 {
-                    DataTable newDt = new DataTable();
-                    this.bdsTclzlzlxx.DataSource = newDt;
+                    this.bdsTclzlzlxx.DataSource = new DataTable();
                     this.bdnTclzlzlxx.BindingSource = this.bdsTclzlzlxx;
                     this.pageCount = 0;
                     this.txtBoxPageNum.Text = Convert.ToString(this.pageCurrent);
@@ -105,9 +103,8 @@ namespace TclzlzlxxPlugins
                 }
                 else
                 {
-                    ArrayOfAnyType tdata = page.result;
-                    Object[] corpInfoZlxxArray = tdata.ToArray();
-                    this.ds = ArrayOrListConvertToDtorDs.ObjectArrayToDataSet(corpInfoZlxxArray);
+                    Object[] zlxxArray = page.result.ToArray();
+                    this.ds = ArrayOrListConvertToDtorDs.ObjectArrayToDataSet(zlxxArray);
                     this.dtInfo = ds.Tables[0];
                     ////页数处理，不够一页的补一页
                     this.pageCount = this.totalCount / this.pageSize;
@@ -129,8 +126,7 @@ namespace TclzlzlxxPlugins
             }
             catch (Exception ex)
             {
-                DataTable newDt = new DataTable();
-                this.bdsTclzlzlxx.DataSource = newDt;
+                this.bdsTclzlzlxx.DataSource = new DataTable();
                 this.bdnTclzlzlxx.BindingSource = this.bdsTclzlzlxx;
                 MessageBox.Show("读取数据失败：" + ex.Message, "提示");
             }

@@ -287,11 +287,11 @@ namespace TclzlzlxxPlugins
                             try
                             {
                                 string zlid = this.dgvTclzlzlxx.Rows[i].Cells[1].Value.ToString();//租赁ID
-                                TclzlZlxxServicesPortTypeClient techzlClient = new TclzlZlxxServicesPortTypeClient();
+                                TclzlZlxxServicesPortTypeClient zlClient = new TclzlZlxxServicesPortTypeClient();
                                 //删除租赁记录中的租赁信息
-                                TclzlZlxx zlModel = techzlClient.getById(zlid);
+                                TclzlZlxx zlModel = zlClient.getById(zlid);
                                 string zlclid = zlModel.zlclid;
-                                string result1 = techzlClient.delete(zlModel);
+                                string result1 = zlClient.delete(zlModel);
                                 //在租的租赁：更新租赁车辆基本信息里的状态为非租赁状态（已还车的车辆状态不变）
                                 TclzlZlcljbxxServicesPortTypeClient clClient = new TclzlZlcljbxxServicesPortTypeClient();
                                 TclzlZlcljbxx clModel = clClient.getById(zlclid);
@@ -314,10 +314,10 @@ namespace TclzlzlxxPlugins
                             catch (Exception ex)
                             {
                                 //回滚
-                                string idstr = this.dgvTclzlzlxx.Rows[i].Cells[1].Value.ToString();
+                                string zlid = this.dgvTclzlzlxx.Rows[i].Cells[1].Value.ToString();
 
                                 TclzlZlxxServicesPortTypeClient zlClient = new TclzlZlxxServicesPortTypeClient();
-                                TclzlZlxx zlModel = zlClient.getById(idstr);
+                                TclzlZlxx zlModel = zlClient.getById(zlid);
                                 zlModel.deleflag = "0";
                                 string zlclid = zlModel.zlclid;
                                 zlClient.update(zlModel);
@@ -328,7 +328,7 @@ namespace TclzlzlxxPlugins
                                 clClient.update(clModel);
 
                                 TclzlCwxxServicesPortTypeClient cwClient = new TclzlCwxxServicesPortTypeClient();
-                                string sqlparams = "select cwxxid,zlqyid,zlclid,zcyj,rzj,zcts,wzyj,ybje,ytje,bz,sjsr,setflag,spare1,spare2,deleflag,cjsj,zhxgsj,zlid from TclzlCwxx where zlid='" + idstr + "' and zlclid='" + zlclid + "' and deleflag='0'";
+                                string sqlparams = "select cwxxid,zlqyid,zlclid,zcyj,rzj,zcts,wzyj,ybje,ytje,bz,sjsr,setflag,spare1,spare2,deleflag,cjsj,zhxgsj,zlid from TclzlCwxx where zlid='" + zlid + "' and zlclid='" + zlclid + "' and deleflag='0'";
                                 TclzlCwxx[] cwArray = cwClient.queryInfos(sqlparams, "1", "1", "cjsj");
                                 if (cwArray.Length > 0)
                                 {
@@ -383,14 +383,14 @@ namespace TclzlzlxxPlugins
             {
                 bool flag = false;
                 int cnt = 0;
-                string _zlid = "";
+                string zlid = "";
                 for (int i = 0; i < this.dgvTclzlzlxx.Rows.Count; i++)
                 {
                     flag = Convert.ToBoolean(this.dgvTclzlzlxx.Rows[i].Cells[0].EditedFormattedValue);
                     if (flag)
                     {
                         cnt++;
-                        _zlid = this.dgvTclzlzlxx.Rows[i].Cells[1].Value.ToString();
+                        zlid = this.dgvTclzlzlxx.Rows[i].Cells[1].Value.ToString();
                     }
                 }
                 if (cnt == 0)
@@ -403,7 +403,7 @@ namespace TclzlzlxxPlugins
                     MessageBox.Show("只能选择一条数据进行查看，请重新选择!");
                     return;
                 }
-                SelectTclzlzlxx select = new SelectTclzlzlxx(_zlid);
+                SelectTclzlzlxx select = new SelectTclzlzlxx(zlid);
                 select.ShowDialog();
                 select.Dispose();
 
@@ -447,8 +447,8 @@ namespace TclzlzlxxPlugins
 
                 }
                 Huanche huanche = new Huanche(zlid);
-                DialogResult resutl = huanche.ShowDialog(this);
-                if (resutl == DialogResult.Cancel)
+                DialogResult result = huanche.ShowDialog(this);
+                if (result == DialogResult.Cancel)
                 {
                     this.LoadData();
                 }

@@ -505,14 +505,13 @@ namespace TclzlzlxxPlugins
                     sqlParams2.Append(" where a.zlclid=c.zlclid and a.zcrid=b.zcrid and a.zlqyid=d.zlqyid and a.zlid='" + zlid + "'");
 
                     string orderItem = "a.zcsj";
-                    TclzlZlxx[] arrs = client.getZlxxPrintInfoByZlid(sqlParams1.ToString(), sqlParams2.ToString(), Convert.ToString("1"), Convert.ToString("1"), orderItem);
-                    List<TclzlZlxx> lists = arrs.ToList<TclzlZlxx>();
-                    if (lists.Count == 0)
+                    TclzlZlxx[] arrs = client.getZlxxPrintInfoByZlid(sqlParams1.ToString(), sqlParams2.ToString(), "1", "1", orderItem);
+                    if (arrs.Length == 0)
                     {
                         MessageBox.Show("没有数据!");
                         return;
                     }
-                    foreach (TclzlZlxx item in lists)
+                    foreach (TclzlZlxx item in arrs)
                     {
                         help.Replace1("htbh", TimeHelper.checkString(item.zlid));
                         help.Replace1("zlqymc", TimeHelper.checkString(item.zlqymc));

@@ -214,7 +214,7 @@ namespace ShujuTjPlugins
         }
 
         //绑定首页事件
-        private void toolStripLabel2_Click(object sender, EventArgs e)
+        private void tsbFirst_Click(object sender, EventArgs e)
         {
             this.pageCurrent = 1;
 
@@ -222,7 +222,7 @@ namespace ShujuTjPlugins
         }
 
         //绑定前一页事件
-        private void toolStripLabel3_Click(object sender, EventArgs e)
+        private void tsbPre_Click(object sender, EventArgs e)
         {
             this.pageCurrent = this.pageCurrent - 1;
 
@@ -235,7 +235,7 @@ namespace ShujuTjPlugins
         }
 
         //绑定后一页事件
-        private void toolStripLabel4_Click(object sender, EventArgs e)
+        private void tsbNext_Click(object sender, EventArgs e)
         {
             this.pageCurrent = this.pageCurrent + 1;
 
@@ -248,7 +248,7 @@ namespace ShujuTjPlugins
         }
 
         //绑定末页事件
-        private void toolStripLabel1_Click(object sender, EventArgs e)
+        private void tsbEnd_Click(object sender, EventArgs e)
         {
             this.pageCurrent = Math.Max(this.pageCount, 1);
 

@@ -194,7 +194,7 @@ namespace ShujuTjPlugins
             cmbFl.Text = "请选择";
         }
 
-        private void tsbDelete_Click(object sender, EventArgs e)
+        private void tsbExport_Click(object sender, EventArgs e)
         {
             TclzlZlcljbxxServicesPortTypeClient client = new TclzlZlcljbxxServicesPortTypeClient();
             String sql = "select ZLCLID,ZLQYID,CPHM,CLLX,CLPP,CLXH,CSYS,CSFS,CJH,FDJH,RZJ,GPS1,GPSBH1,GPS2,GPSBH2,BXDH,CZXM,CZXB,CZSFZH,CZSJH,CZLXDH,BZ,SFZT,case when zlzt='0' then '可租' when zlzt='1' then '在租' when zlzt='2' then '维修' when zlzt='3' then '业主取回' else '注销' end as zlzt,SPARE1,SPARE2,CJSJ,ZHXGSJ from T_clzl_zlcljbxx where 1=1 and zlzt != '4' and zlqyid='" + UIShell.WinFormShellPlugin.LoginForm.zlqyid + "' ";

@@ -50,7 +50,7 @@ namespace ShujuTjPlugins
             this.Column14 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.bdsPersonInfoManager = new System.Windows.Forms.BindingSource(this.components);
             this.tlsPersonInfoManager = new System.Windows.Forms.ToolStrip();
-            this.tsbDelete = new System.Windows.Forms.ToolStripButton();
+            this.tsbExport = new System.Windows.Forms.ToolStripButton();
             this.panel2 = new System.Windows.Forms.Panel();
             this.cmbFl = new System.Windows.Forms.ComboBox();
             this.label5 = new System.Windows.Forms.Label();
@@ -299,21 +299,21 @@ namespace ShujuTjPlugins
             // 
             this.tlsPersonInfoManager.Dock = System.Windows.Forms.DockStyle.None;
             this.tlsPersonInfoManager.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.tsbDelete});
+            this.tsbExport});
             this.tlsPersonInfoManager.Location = new System.Drawing.Point(3, 0);
             this.tlsPersonInfoManager.Name = "tlsPersonInfoManager";
             this.tlsPersonInfoManager.Size = new System.Drawing.Size(76, 25);
             this.tlsPersonInfoManager.TabIndex = 0;
             // 
-            // tsbDelete
+            // tsbExport
             // 
-            this.tsbDelete.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.tsbDelete.Image = ((System.Drawing.Image)(resources.GetObject("tsbDelete.Image")));
-            this.tsbDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.tsbDelete.Name = "tsbDelete";
-            this.tsbDelete.Size = new System.Drawing.Size(64, 22);
-            this.tsbDelete.Text = "导出Excel";
-            this.tsbDelete.Click += new System.EventHandler(this.tsbDelete_Click);
+            this.tsbExport.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.tsbExport.Image = ((System.Drawing.Image)(resources.GetObject("tsbExport.Image")));
+            this.tsbExport.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbExport.Name = "tsbExport";
+            this.tsbExport.Size = new System.Drawing.Size(64, 22);
+            this.tsbExport.Text = "导出Excel";
+            this.tsbExport.Click += new System.EventHandler(this.tsbExport_Click);
             // 
             // panel2
             // 
@@ -510,7 +510,7 @@ namespace ShujuTjPlugins
         private System.Windows.Forms.ToolStripButton tsbFirst;
         private System.Windows.Forms.DataGridView dgvPersonInfoManager;
         private System.Windows.Forms.ToolStrip tlsPersonInfoManager;
-        private System.Windows.Forms.ToolStripButton tsbDelete;
+        private System.Windows.Forms.ToolStripButton tsbExport;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.ComboBox cmbFl;
         private System.Windows.Forms.Label label5;

@@ -253,7 +253,7 @@ namespace ShujuTjPlugins
 
         
         //导出excle
-        private void tsbDelete_Click(object sender, EventArgs e)
+        private void tsbExport_Click(object sender, EventArgs e)
         {
             TclzlZlcljbxxServicesPortTypeClient ws = new TclzlZlcljbxxServicesPortTypeClient();
             StringBuilder sqlTj = new StringBuilder();

@@ -40,7 +40,7 @@ namespace ShujuTjPlugins
             this.tsbPre = new System.Windows.Forms.ToolStripButton();
             this.tsbFirst = new System.Windows.Forms.ToolStripButton();
             this.tlsPersonInfoManager = new System.Windows.Forms.ToolStrip();
-            this.tsbQx = new System.Windows.Forms.ToolStripButton();
+            this.tsbExport = new System.Windows.Forms.ToolStripButton();
             this.panel4 = new System.Windows.Forms.Panel();
             this.label6 = new System.Windows.Forms.Label();
             this.textBox2 = new System.Windows.Forms.TextBox();
@@ -279,21 +279,21 @@ namespace ShujuTjPlugins
             // 
             this.tlsPersonInfoManager.Dock = System.Windows.Forms.DockStyle.None;
             this.tlsPersonInfoManager.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.tsbQx});
+            this.tsbExport});
             this.tlsPersonInfoManager.Location = new System.Drawing.Point(3, 0);
             this.tlsPersonInfoManager.Name = "tlsPersonInfoManager";
             this.tlsPersonInfoManager.Size = new System.Drawing.Size(83, 25);
             this.tlsPersonInfoManager.TabIndex = 12;
             // 
-            // tsbQx
+            // tsbExport
             // 
-            this.tsbQx.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.tsbQx.Image = ((System.Drawing.Image)(resources.GetObject("tsbQx.Image")));
-            this.tsbQx.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.tsbQx.Name = "tsbQx";
-            this.tsbQx.Size = new System.Drawing.Size(71, 22);
-            this.tsbQx.Text = "导出EXCEL";
-            this.tsbQx.Click += new System.EventHandler(this.tsbQx_Click);
+            this.tsbExport.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.tsbExport.Image = ((System.Drawing.Image)(resources.GetObject("tsbExport.Image")));
+            this.tsbExport.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbExport.Name = "tsbExport";
+            this.tsbExport.Size = new System.Drawing.Size(71, 22);
+            this.tsbExport.Text = "导出EXCEL";
+            this.tsbExport.Click += new System.EventHandler(this.tsbExport_Click);
             // 
             // panel4
             // 
@@ -510,7 +510,7 @@ namespace ShujuTjPlugins
         private System.Windows.Forms.ToolStripButton tsbNext;
         private System.Windows.Forms.ToolStripButton tsbFirst;
         private System.Windows.Forms.ToolStrip tlsPersonInfoManager;
-        private System.Windows.Forms.ToolStripButton tsbQx;
+        private System.Windows.Forms.ToolStripButton tsbExport;
         private System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.TextBox textBox2;

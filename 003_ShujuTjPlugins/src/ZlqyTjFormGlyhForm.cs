@@ -286,7 +286,7 @@ namespace ShujuTjPlugins
         }
 
         //导出EXCEL事件
-        private void tsbQx_Click(object sender, EventArgs e)
+        private void tsbExport_Click(object sender, EventArgs e)
         {
             #region
             WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxxServicesPortTypeClient tclzlZlqyjbxx = new WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxxServicesPortTypeClient();

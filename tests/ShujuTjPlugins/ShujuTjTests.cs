@@ -122,9 +122,9 @@ namespace Tests.ShujuTj
 
         /// <summary>Without its template the export says so; with it, every row goes into the first sheet.</summary>
         [Theory]
-        [InlineData("CheliangTjForm", "QY001", "tsbDelete", "CheliangTjForm_Templet.xls", "车辆统计(第1页)", 0, "bdsPersonInfoManager", "cphm")]
-        [InlineData("CheliangTjGlyhForm", "370100", "tsbDelete", "CheliangTjForm_glyh_Templet.xls", "租赁车辆统计(第1页)", 2, "bdsPersonInfoManager", "cphm")]
-        [InlineData("ZlqyTjFormGlyhForm", "370100", "tsbQx", "ZlqyTjForm_glyh_Templet.xls", "租赁企业统计(第1页)", 1, "bdsZlqyjbxx", "zlqymc")]
+        [InlineData("CheliangTjForm", "QY001", "tsbExport", "CheliangTjForm_Templet.xls", "车辆统计(第1页)", 0, "bdsPersonInfoManager", "cphm")]
+        [InlineData("CheliangTjGlyhForm", "370100", "tsbExport", "CheliangTjForm_glyh_Templet.xls", "租赁车辆统计(第1页)", 2, "bdsPersonInfoManager", "cphm")]
+        [InlineData("ZlqyTjFormGlyhForm", "370100", "tsbExport", "ZlqyTjForm_glyh_Templet.xls", "租赁企业统计(第1页)", 1, "bdsZlqyjbxx", "zlqymc")]
         public void ExportWritesEveryRowIntoTheTemplatesFirstSheet(string screen, string login, string button, string template, string sheetName, int cell, string bindingSource, string column)
         {
             RecordLoginInfo.zlqyid = login;

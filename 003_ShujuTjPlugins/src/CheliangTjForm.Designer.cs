@@ -45,7 +45,7 @@ namespace ShujuTjPlugins
             this.label5 = new System.Windows.Forms.Label();
             this.cmbCsys = new System.Windows.Forms.ComboBox();
             this.label4 = new System.Windows.Forms.Label();
-            this.txtBoxCllx = new System.Windows.Forms.TextBox();
+            this.txtBoxClxh = new System.Windows.Forms.TextBox();
             this.label3 = new System.Windows.Forms.Label();
             this.txtBoxPp = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
@@ -295,7 +295,7 @@ namespace ShujuTjPlugins
             this.panel2.Controls.Add(this.label5);
             this.panel2.Controls.Add(this.cmbCsys);
             this.panel2.Controls.Add(this.label4);
-            this.panel2.Controls.Add(this.txtBoxCllx);
+            this.panel2.Controls.Add(this.txtBoxClxh);
             this.panel2.Controls.Add(this.label3);
             this.panel2.Controls.Add(this.txtBoxPp);
             this.panel2.Controls.Add(this.label1);
@@ -372,13 +372,13 @@ namespace ShujuTjPlugins
             this.label4.TabIndex = 18;
             this.label4.Text = "颜色：";
             // 
-            // txtBoxCllx
+            // txtBoxClxh
             // 
-            this.txtBoxCllx.Font = new System.Drawing.Font("宋体", 15F);
-            this.txtBoxCllx.Location = new System.Drawing.Point(87, 45);
-            this.txtBoxCllx.Name = "txtBoxCllx";
-            this.txtBoxCllx.Size = new System.Drawing.Size(122, 30);
-            this.txtBoxCllx.TabIndex = 17;
+            this.txtBoxClxh.Font = new System.Drawing.Font("宋体", 15F);
+            this.txtBoxClxh.Location = new System.Drawing.Point(87, 45);
+            this.txtBoxClxh.Name = "txtBoxClxh";
+            this.txtBoxClxh.Size = new System.Drawing.Size(122, 30);
+            this.txtBoxClxh.TabIndex = 17;
             // 
             // label3
             // 
@@ -492,7 +492,7 @@ namespace ShujuTjPlugins
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.ComboBox cmbCsys;
         private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.TextBox txtBoxCllx;
+        private System.Windows.Forms.TextBox txtBoxClxh;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.TextBox txtBoxPp;
         private System.Windows.Forms.Label label1;

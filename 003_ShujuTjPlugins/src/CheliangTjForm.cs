@@ -182,14 +182,14 @@ namespace ShujuTjPlugins
         {
             cphm = txtBoxCphm.Text.Trim();
             clpp = txtBoxPp.Text.Trim();
-            clxh = txtBoxCllx.Text.Trim();
+            clxh = txtBoxClxh.Text.Trim();
             csys = cmbCsys.Text.Trim();
             cllx = cmbFl.Text.Trim();
             this.pageCurrent = 1;
             this.LoadData();
             txtBoxCphm.Text = "";
             txtBoxPp.Text = "";
-            txtBoxCllx.Text = "";
+            txtBoxClxh.Text = "";
             cmbCsys.Text = "请选择";
             cmbFl.Text = "请选择";
         }

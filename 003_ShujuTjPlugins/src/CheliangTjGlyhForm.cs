@@ -237,7 +237,7 @@ namespace ShujuTjPlugins
         {
             cphm = this.txtBoxCphm.Text.Trim();
             clpp = this.txtBoxPp.Text.Trim();
-            clxh = this.txtBoxCllx.Text.Trim();
+            clxh = this.txtBoxClxh.Text.Trim();
             csys = this.cmbCsys.Text.Trim() == "请选择" ? "" : this.cmbCsys.Text.Trim();
             cllx = this.cmbFl.Text.Trim()=="请选择"?"":this.cmbFl.Text.Trim();
             pageCurrent = 1;
@@ -246,7 +246,7 @@ namespace ShujuTjPlugins
             //清空输入选项
             this.txtBoxCphm.Text = "";
             this.txtBoxPp.Text = "";
-            this.txtBoxCllx.Text = "";
+            this.txtBoxClxh.Text = "";
             this.cmbCsys.Text = "请选择";
             this.cmbFl.Text = "请选择";
         }

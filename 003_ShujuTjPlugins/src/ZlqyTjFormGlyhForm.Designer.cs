@@ -43,19 +43,19 @@ namespace ShujuTjPlugins
             this.tsbExport = new System.Windows.Forms.ToolStripButton();
             this.panel4 = new System.Windows.Forms.Panel();
             this.label6 = new System.Windows.Forms.Label();
-            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.txtSelDateEnd = new System.Windows.Forms.TextBox();
             this.dateTimePickerEnd = new System.Windows.Forms.DateTimePicker();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.txtBoxSjhm = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
             this.txtSelDateBegin = new System.Windows.Forms.TextBox();
             this.dateTimePickerBegin = new System.Windows.Forms.DateTimePicker();
             this.btnSelect = new System.Windows.Forms.Button();
             this.label4 = new System.Windows.Forms.Label();
-            this.txtBoxSfzh = new System.Windows.Forms.TextBox();
+            this.txtBoxFrdbxm = new System.Windows.Forms.TextBox();
             this.label3 = new System.Windows.Forms.Label();
-            this.txtBoxZcr = new System.Windows.Forms.TextBox();
+            this.txtBoxZlqymc = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtBoxCp = new System.Windows.Forms.TextBox();
+            this.txtBoxGsjydz = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.panel3.SuspendLayout();
             this.toolStripContainer1.ContentPanel.SuspendLayout();
@@ -298,19 +298,19 @@ namespace ShujuTjPlugins
             // panel4
             // 
             this.panel4.Controls.Add(this.label6);
-            this.panel4.Controls.Add(this.textBox2);
+            this.panel4.Controls.Add(this.txtSelDateEnd);
             this.panel4.Controls.Add(this.dateTimePickerEnd);
-            this.panel4.Controls.Add(this.textBox1);
+            this.panel4.Controls.Add(this.txtBoxSjhm);
             this.panel4.Controls.Add(this.label5);
             this.panel4.Controls.Add(this.txtSelDateBegin);
             this.panel4.Controls.Add(this.dateTimePickerBegin);
             this.panel4.Controls.Add(this.btnSelect);
             this.panel4.Controls.Add(this.label4);
-            this.panel4.Controls.Add(this.txtBoxSfzh);
+            this.panel4.Controls.Add(this.txtBoxFrdbxm);
             this.panel4.Controls.Add(this.label3);
-            this.panel4.Controls.Add(this.txtBoxZcr);
+            this.panel4.Controls.Add(this.txtBoxZlqymc);
             this.panel4.Controls.Add(this.label1);
-            this.panel4.Controls.Add(this.txtBoxCp);
+            this.panel4.Controls.Add(this.txtBoxGsjydz);
             this.panel4.Controls.Add(this.label2);
             this.panel4.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel4.Location = new System.Drawing.Point(0, 0);
@@ -328,14 +328,14 @@ namespace ShujuTjPlugins
             this.label6.TabIndex = 19;
             this.label6.Text = "~";
             // 
-            // textBox2
+            // txtSelDateEnd
             // 
-            this.textBox2.Enabled = false;
-            this.textBox2.Font = new System.Drawing.Font("宋体", 15F);
-            this.textBox2.Location = new System.Drawing.Point(246, 86);
-            this.textBox2.Name = "textBox2";
-            this.textBox2.Size = new System.Drawing.Size(105, 30);
-            this.textBox2.TabIndex = 17;
+            this.txtSelDateEnd.Enabled = false;
+            this.txtSelDateEnd.Font = new System.Drawing.Font("宋体", 15F);
+            this.txtSelDateEnd.Location = new System.Drawing.Point(246, 86);
+            this.txtSelDateEnd.Name = "txtSelDateEnd";
+            this.txtSelDateEnd.Size = new System.Drawing.Size(105, 30);
+            this.txtSelDateEnd.TabIndex = 17;
             // 
             // dateTimePickerEnd
             // 
@@ -349,13 +349,13 @@ namespace ShujuTjPlugins
             this.dateTimePickerEnd.CloseUp += new System.EventHandler(this.dateTimePickerEnd_CloseUp);
             this.dateTimePickerEnd.ValueChanged += new System.EventHandler(this.dateTimePickerEnd_CloseUp);
             // 
-            // textBox1
+            // txtBoxSjhm
             // 
-            this.textBox1.Font = new System.Drawing.Font("宋体", 15F);
-            this.textBox1.Location = new System.Drawing.Point(395, 52);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(175, 30);
-            this.textBox1.TabIndex = 16;
+            this.txtBoxSjhm.Font = new System.Drawing.Font("宋体", 15F);
+            this.txtBoxSjhm.Location = new System.Drawing.Point(395, 52);
+            this.txtBoxSjhm.Name = "txtBoxSjhm";
+            this.txtBoxSjhm.Size = new System.Drawing.Size(175, 30);
+            this.txtBoxSjhm.TabIndex = 16;
             // 
             // label5
             // 
@@ -411,13 +411,13 @@ namespace ShujuTjPlugins
             this.label4.TabIndex = 8;
             this.label4.Text = "录入日期：";
             // 
-            // txtBoxSfzh
+            // txtBoxFrdbxm
             // 
-            this.txtBoxSfzh.Font = new System.Drawing.Font("宋体", 15F);
-            this.txtBoxSfzh.Location = new System.Drawing.Point(106, 52);
-            this.txtBoxSfzh.Name = "txtBoxSfzh";
-            this.txtBoxSfzh.Size = new System.Drawing.Size(175, 30);
-            this.txtBoxSfzh.TabIndex = 7;
+            this.txtBoxFrdbxm.Font = new System.Drawing.Font("宋体", 15F);
+            this.txtBoxFrdbxm.Location = new System.Drawing.Point(106, 52);
+            this.txtBoxFrdbxm.Name = "txtBoxFrdbxm";
+            this.txtBoxFrdbxm.Size = new System.Drawing.Size(175, 30);
+            this.txtBoxFrdbxm.TabIndex = 7;
             // 
             // label3
             // 
@@ -430,13 +430,13 @@ namespace ShujuTjPlugins
             this.label3.TabIndex = 6;
             this.label3.Text = "法人代表：";
             // 
-            // txtBoxZcr
+            // txtBoxZlqymc
             // 
-            this.txtBoxZcr.Font = new System.Drawing.Font("宋体", 15F);
-            this.txtBoxZcr.Location = new System.Drawing.Point(393, 14);
-            this.txtBoxZcr.Name = "txtBoxZcr";
-            this.txtBoxZcr.Size = new System.Drawing.Size(175, 30);
-            this.txtBoxZcr.TabIndex = 5;
+            this.txtBoxZlqymc.Font = new System.Drawing.Font("宋体", 15F);
+            this.txtBoxZlqymc.Location = new System.Drawing.Point(393, 14);
+            this.txtBoxZlqymc.Name = "txtBoxZlqymc";
+            this.txtBoxZlqymc.Size = new System.Drawing.Size(175, 30);
+            this.txtBoxZlqymc.TabIndex = 5;
             // 
             // label1
             // 
@@ -449,13 +449,13 @@ namespace ShujuTjPlugins
             this.label1.TabIndex = 4;
             this.label1.Text = "企业名称：";
             // 
-            // txtBoxCp
+            // txtBoxGsjydz
             // 
-            this.txtBoxCp.Font = new System.Drawing.Font("宋体", 15F);
-            this.txtBoxCp.Location = new System.Drawing.Point(106, 13);
-            this.txtBoxCp.Name = "txtBoxCp";
-            this.txtBoxCp.Size = new System.Drawing.Size(175, 30);
-            this.txtBoxCp.TabIndex = 3;
+            this.txtBoxGsjydz.Font = new System.Drawing.Font("宋体", 15F);
+            this.txtBoxGsjydz.Location = new System.Drawing.Point(106, 13);
+            this.txtBoxGsjydz.Name = "txtBoxGsjydz";
+            this.txtBoxGsjydz.Size = new System.Drawing.Size(175, 30);
+            this.txtBoxGsjydz.TabIndex = 3;
             // 
             // label2
             // 
@@ -513,19 +513,19 @@ namespace ShujuTjPlugins
         private System.Windows.Forms.ToolStripButton tsbExport;
         private System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.TextBox textBox2;
+        private System.Windows.Forms.TextBox txtSelDateEnd;
         private System.Windows.Forms.DateTimePicker dateTimePickerEnd;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox txtBoxSjhm;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TextBox txtSelDateBegin;
         private System.Windows.Forms.DateTimePicker dateTimePickerBegin;
         private System.Windows.Forms.Button btnSelect;
         private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.TextBox txtBoxSfzh;
+        private System.Windows.Forms.TextBox txtBoxFrdbxm;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.TextBox txtBoxZcr;
+        private System.Windows.Forms.TextBox txtBoxZlqymc;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox txtBoxCp;
+        private System.Windows.Forms.TextBox txtBoxGsjydz;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.BindingSource bdsZlqyjbxx;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column8;

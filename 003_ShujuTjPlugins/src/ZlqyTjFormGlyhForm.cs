@@ -695,7 +695,7 @@ namespace ShujuTjPlugins
 
         private void dateTimePickerEnd_CloseUp(object sender, EventArgs e)
         {
-            textBox2.Text = this.dateTimePickerEnd.Value.ToString("yyyy-MM-dd");
+            txtSelDateEnd.Text = this.dateTimePickerEnd.Value.ToString("yyyy-MM-dd");
         }
 
         //查询
@@ -703,31 +703,31 @@ namespace ShujuTjPlugins
         {
             pageCurrent = 1;
 
-            gsjydz = txtBoxCp.Text.Trim().Replace("'", "''");
+            gsjydz = txtBoxGsjydz.Text.Trim().Replace("'", "''");
 
-            zlqymc = txtBoxZcr.Text.Trim().Replace("'", "''");
+            zlqymc = txtBoxZlqymc.Text.Trim().Replace("'", "''");
 
-            frdbxm = txtBoxSfzh.Text.Trim().Replace("'", "''");
+            frdbxm = txtBoxFrdbxm.Text.Trim().Replace("'", "''");
 
-            sjhm = textBox1.Text.Trim().Replace("'", "''");
+            sjhm = txtBoxSjhm.Text.Trim().Replace("'", "''");
 
             cjsjBegin = txtSelDateBegin.Text.Trim().Replace("'", "''");
 
-            cjsjEnd = textBox2.Text.Trim().Replace("'", "''");
+            cjsjEnd = txtSelDateEnd.Text.Trim().Replace("'", "''");
 
             this.LoadData();
 
-            txtBoxCp.Text = "";
+            txtBoxGsjydz.Text = "";
 
-            txtBoxZcr.Text = "";
+            txtBoxZlqymc.Text = "";
 
-            txtBoxSfzh.Text = "";
+            txtBoxFrdbxm.Text = "";
 
-            textBox1.Text = "";
+            txtBoxSjhm.Text = "";
 
             txtSelDateBegin.Text = "";
 
-            textBox2.Text = "";
+            txtSelDateEnd.Text = "";
 
             return;
 

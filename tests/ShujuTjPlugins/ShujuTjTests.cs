@@ -104,7 +104,7 @@ namespace Tests.ShujuTj
                 Ui.Set(form, "pageCurrent", 2);
                 Ui.Call(form, "txtBoxPage_KeyDown", new KeyEventArgs(Keys.A));
                 Assert.Equal(2, Ui.Get(form, "pageCurrent"));
-                ((TextBox)Ui.Get(form, "txtBoxZcr")).Text = "顺达";
+                ((TextBox)Ui.Get(form, "txtBoxZlqymc")).Text = "顺达";
                 ((Button)Ui.Get(form, "btnSelect")).PerformClick();
                 Assert.Equal(new[] { Shunda }, Column(form, "bdsZlqyjbxx", "zlqymc"));
 

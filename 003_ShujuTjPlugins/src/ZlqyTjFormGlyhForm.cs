@@ -470,9 +470,9 @@ namespace ShujuTjPlugins
 
                         for (int j = 0; j < System.Convert.ToInt32(pageRows) * i; j++)
                         {
-                            WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx tpbsDarkInfo = null;
+                            WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx zlqyjbxx = null;
 
-                            try { tpbsDarkInfo = tclzlZlqyjbxxList[j]; } catch (Exception e) { break; }
+                            try { zlqyjbxx = tclzlZlqyjbxxList[j]; } catch (Exception e) { break; }
 
                             HSSFRow row = (HSSFRow)sheet.CreateRow(j + 2);//行抬头两行不写，从第三行开始
 
@@ -480,73 +480,73 @@ namespace ShujuTjPlugins
 
                             cell1.CellStyle = (HSSFCellStyle)style;
 
-                            cell1.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.zgbmmc));
+                            cell1.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.zgbmmc));
 
                             HSSFCell cell2 = (HSSFCell)row.CreateCell(1);
 
                             cell2.CellStyle = (HSSFCellStyle)style;
 
-                            cell2.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.zlqymc));
+                            cell2.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.zlqymc));
 
                             HSSFCell cell3 = (HSSFCell)row.CreateCell(2);
 
                             cell3.CellStyle = (HSSFCellStyle)style;
 
-                            cell3.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.frdbxm));
+                            cell3.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.frdbxm));
 
                             HSSFCell cell4 = (HSSFCell)row.CreateCell(3);
 
                             cell4.CellStyle = (HSSFCellStyle)style;
 
-                            cell4.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.sjhm));
+                            cell4.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.sjhm));
 
                             HSSFCell cell5 = (HSSFCell)row.CreateCell(4);
 
                             cell5.CellStyle = (HSSFCellStyle)style;
 
-                            cell5.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.gsdhhm));
+                            cell5.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.gsdhhm));
 
                             HSSFCell cell6 = (HSSFCell)row.CreateCell(5);
 
                             cell6.CellStyle = (HSSFCellStyle)style;
 
-                            cell6.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.gsjydz));
+                            cell6.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.gsjydz));
 
                             HSSFCell cell7 = (HSSFCell)row.CreateCell(6);
 
                             cell7.CellStyle = (HSSFCellStyle)style;
 
-                            cell7.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.yyzzbh));
+                            cell7.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.yyzzbh));
 
                             HSSFCell cell8 = (HSSFCell)row.CreateCell(7);
 
                             cell8.CellStyle = (HSSFCellStyle)style;
 
-                            cell8.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.swdjzh));
+                            cell8.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.swdjzh));
 
                             HSSFCell cell9 = (HSSFCell)row.CreateCell(8);
 
                             cell9.CellStyle = (HSSFCellStyle)style;
 
-                            cell9.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.gscjrq));
+                            cell9.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.gscjrq));
 
                             HSSFCell cell10 = (HSSFCell)row.CreateCell(9);
 
                             cell10.CellStyle = (HSSFCellStyle)style;
 
-                            cell10.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.bz));
+                            cell10.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.bz));
 
                             HSSFCell cell11 = (HSSFCell)row.CreateCell(10);
 
                             cell11.CellStyle = (HSSFCellStyle)style;
 
-                            cell11.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.cjsj));
+                            cell11.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.cjsj));
 
                             HSSFCell cell12 = (HSSFCell)row.CreateCell(11);
 
                             cell12.CellStyle = (HSSFCellStyle)style;
 
-                            cell12.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.zhxgsj));
+                            cell12.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.zhxgsj));
 
                         }
                     }
@@ -564,9 +564,9 @@ namespace ShujuTjPlugins
 
                         for (int j = x; j < xj; j++)
                         {
-                            WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx tpbsDarkInfo = null;
+                            WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx zlqyjbxx = null;
 
-                            try { tpbsDarkInfo = tclzlZlqyjbxxList[j]; } catch (Exception e) { break; }
+                            try { zlqyjbxx = tclzlZlqyjbxxList[j]; } catch (Exception e) { break; }
 
                             HSSFRow row = (HSSFRow)sheetOne.CreateRow((y = y + 1) - 1);
 
@@ -574,73 +574,73 @@ namespace ShujuTjPlugins
 
                             cell1.CellStyle = (HSSFCellStyle)style;
 
-                            cell1.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.zgbmmc));
+                            cell1.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.zgbmmc));
 
                             HSSFCell cell2 = (HSSFCell)row.CreateCell(1);
 
                             cell2.CellStyle = (HSSFCellStyle)style;
 
-                            cell2.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.zlqymc));
+                            cell2.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.zlqymc));
 
                             HSSFCell cell3 = (HSSFCell)row.CreateCell(2);
 
                             cell3.CellStyle = (HSSFCellStyle)style;
 
-                            cell3.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.frdbxm));
+                            cell3.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.frdbxm));
 
                             HSSFCell cell4 = (HSSFCell)row.CreateCell(3);
 
                             cell4.CellStyle = (HSSFCellStyle)style;
 
-                            cell4.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.sjhm));
+                            cell4.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.sjhm));
 
                             HSSFCell cell5 = (HSSFCell)row.CreateCell(4);
 
                             cell5.CellStyle = (HSSFCellStyle)style;
 
-                            cell5.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.gsdhhm));
+                            cell5.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.gsdhhm));
 
                             HSSFCell cell6 = (HSSFCell)row.CreateCell(5);
 
                             cell6.CellStyle = (HSSFCellStyle)style;
 
-                            cell6.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.gsjydz));
+                            cell6.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.gsjydz));
 
                             HSSFCell cell7 = (HSSFCell)row.CreateCell(6);
 
                             cell7.CellStyle = (HSSFCellStyle)style;
 
-                            cell7.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.yyzzbh));
+                            cell7.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.yyzzbh));
 
                             HSSFCell cell8 = (HSSFCell)row.CreateCell(7);
 
                             cell8.CellStyle = (HSSFCellStyle)style;
 
-                            cell8.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.swdjzh));
+                            cell8.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.swdjzh));
 
                             HSSFCell cell9 = (HSSFCell)row.CreateCell(8);
 
                             cell9.CellStyle = (HSSFCellStyle)style;
 
-                            cell9.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.gscjrq));
+                            cell9.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.gscjrq));
 
                             HSSFCell cell10 = (HSSFCell)row.CreateCell(9);
 
                             cell10.CellStyle = (HSSFCellStyle)style;
 
-                            cell10.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.bz));
+                            cell10.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.bz));
 
                             HSSFCell cell11 = (HSSFCell)row.CreateCell(10);
 
                             cell11.CellStyle = (HSSFCellStyle)style;
 
-                            cell11.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.cjsj));
+                            cell11.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.cjsj));
 
                             HSSFCell cell12 = (HSSFCell)row.CreateCell(11);
 
                             cell12.CellStyle = (HSSFCellStyle)style;
 
-                            cell12.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(tpbsDarkInfo.zhxgsj));
+                            cell12.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.zhxgsj));
 
                         }
 

@@ -478,73 +478,73 @@ namespace ShujuTjPlugins
 
                             HSSFCell cell1 = (HSSFCell)row.CreateCell(0);
 
-                            cell1.CellStyle = (HSSFCellStyle)style;
+                            cell1.CellStyle = style;
 
                             cell1.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.zgbmmc));
 
                             HSSFCell cell2 = (HSSFCell)row.CreateCell(1);
 
-                            cell2.CellStyle = (HSSFCellStyle)style;
+                            cell2.CellStyle = style;
 
                             cell2.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.zlqymc));
 
                             HSSFCell cell3 = (HSSFCell)row.CreateCell(2);
 
-                            cell3.CellStyle = (HSSFCellStyle)style;
+                            cell3.CellStyle = style;
 
                             cell3.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.frdbxm));
 
                             HSSFCell cell4 = (HSSFCell)row.CreateCell(3);
 
-                            cell4.CellStyle = (HSSFCellStyle)style;
+                            cell4.CellStyle = style;
 
                             cell4.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.sjhm));
 
                             HSSFCell cell5 = (HSSFCell)row.CreateCell(4);
 
-                            cell5.CellStyle = (HSSFCellStyle)style;
+                            cell5.CellStyle = style;
 
                             cell5.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.gsdhhm));
 
                             HSSFCell cell6 = (HSSFCell)row.CreateCell(5);
 
-                            cell6.CellStyle = (HSSFCellStyle)style;
+                            cell6.CellStyle = style;
 
                             cell6.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.gsjydz));
 
                             HSSFCell cell7 = (HSSFCell)row.CreateCell(6);
 
-                            cell7.CellStyle = (HSSFCellStyle)style;
+                            cell7.CellStyle = style;
 
                             cell7.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.yyzzbh));
 
                             HSSFCell cell8 = (HSSFCell)row.CreateCell(7);
 
-                            cell8.CellStyle = (HSSFCellStyle)style;
+                            cell8.CellStyle = style;
 
                             cell8.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.swdjzh));
 
                             HSSFCell cell9 = (HSSFCell)row.CreateCell(8);
 
-                            cell9.CellStyle = (HSSFCellStyle)style;
+                            cell9.CellStyle = style;
 
                             cell9.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.gscjrq));
 
                             HSSFCell cell10 = (HSSFCell)row.CreateCell(9);
 
-                            cell10.CellStyle = (HSSFCellStyle)style;
+                            cell10.CellStyle = style;
 
                             cell10.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.bz));
 
                             HSSFCell cell11 = (HSSFCell)row.CreateCell(10);
 
-                            cell11.CellStyle = (HSSFCellStyle)style;
+                            cell11.CellStyle = style;
 
                             cell11.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.cjsj));
 
                             HSSFCell cell12 = (HSSFCell)row.CreateCell(11);
 
-                            cell12.CellStyle = (HSSFCellStyle)style;
+                            cell12.CellStyle = style;
 
                             cell12.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.zhxgsj));
 
@@ -572,73 +572,73 @@ namespace ShujuTjPlugins
 
                             HSSFCell cell1 = (HSSFCell)row.CreateCell(0);//创建第0列
 
-                            cell1.CellStyle = (HSSFCellStyle)style;
+                            cell1.CellStyle = style;
 
                             cell1.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.zgbmmc));
 
                             HSSFCell cell2 = (HSSFCell)row.CreateCell(1);
 
-                            cell2.CellStyle = (HSSFCellStyle)style;
+                            cell2.CellStyle = style;
 
                             cell2.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.zlqymc));
 
                             HSSFCell cell3 = (HSSFCell)row.CreateCell(2);
 
-                            cell3.CellStyle = (HSSFCellStyle)style;
+                            cell3.CellStyle = style;
 
                             cell3.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.frdbxm));
 
                             HSSFCell cell4 = (HSSFCell)row.CreateCell(3);
 
-                            cell4.CellStyle = (HSSFCellStyle)style;
+                            cell4.CellStyle = style;
 
                             cell4.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.sjhm));
 
                             HSSFCell cell5 = (HSSFCell)row.CreateCell(4);
 
-                            cell5.CellStyle = (HSSFCellStyle)style;
+                            cell5.CellStyle = style;
 
                             cell5.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.gsdhhm));
 
                             HSSFCell cell6 = (HSSFCell)row.CreateCell(5);
 
-                            cell6.CellStyle = (HSSFCellStyle)style;
+                            cell6.CellStyle = style;
 
                             cell6.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.gsjydz));
 
                             HSSFCell cell7 = (HSSFCell)row.CreateCell(6);
 
-                            cell7.CellStyle = (HSSFCellStyle)style;
+                            cell7.CellStyle = style;
 
                             cell7.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.yyzzbh));
 
                             HSSFCell cell8 = (HSSFCell)row.CreateCell(7);
 
-                            cell8.CellStyle = (HSSFCellStyle)style;
+                            cell8.CellStyle = style;
 
                             cell8.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.swdjzh));
 
                             HSSFCell cell9 = (HSSFCell)row.CreateCell(8);
 
-                            cell9.CellStyle = (HSSFCellStyle)style;
+                            cell9.CellStyle = style;
 
                             cell9.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.gscjrq));
 
                             HSSFCell cell10 = (HSSFCell)row.CreateCell(9);
 
-                            cell10.CellStyle = (HSSFCellStyle)style;
+                            cell10.CellStyle = style;
 
                             cell10.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.bz));
 
                             HSSFCell cell11 = (HSSFCell)row.CreateCell(10);
 
-                            cell11.CellStyle = (HSSFCellStyle)style;
+                            cell11.CellStyle = style;
 
                             cell11.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.cjsj));
 
                             HSSFCell cell12 = (HSSFCell)row.CreateCell(11);
 
-                            cell12.CellStyle = (HSSFCellStyle)style;
+                            cell12.CellStyle = style;
 
                             cell12.SetCellValue(BRAVERIA.WinForm.TimeHelper.checkString(zlqyjbxx.zhxgsj));
 

@@ -4,17 +4,14 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using BRAVERIA.WinForm;
-using System.Collections.Generic;
 using BRAVERIA.WinForm.WsdlTclzlZlcljbxxServices;
 using System.Text.RegularExpressions;
 using NPOI.HPSF;
 using NPOI.POIFS.FileSystem;
 using NPOI.HSSF.UserModel;
 using NPOI.HSSF.Util;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text;
 
 
 

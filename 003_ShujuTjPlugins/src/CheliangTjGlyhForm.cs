@@ -296,9 +296,9 @@ namespace ShujuTjPlugins
             ArrayOfAnyType re = page.result;
             List<object> objectlist = re.ToList();
             List<TclzlZlcljbxx> tclzlCyryjbxxList = new List<TclzlZlcljbxx>();
-            foreach (TclzlZlcljbxx wareHouseInfo in objectlist)
+            foreach (TclzlZlcljbxx zlcljbxx in objectlist)
             {
-                tclzlCyryjbxxList.Add(wareHouseInfo);
+                tclzlCyryjbxxList.Add(zlcljbxx);
             }
             if (tclzlCyryjbxxList.Count > 0)
             {

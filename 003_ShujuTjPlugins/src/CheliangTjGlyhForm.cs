@@ -56,13 +56,13 @@ namespace ShujuTjPlugins
                 StringBuilder sqlTj = new StringBuilder();
                 StringBuilder sqlCount = new StringBuilder();
 
-                string param1 = "select DISTINCT a.zlclid,a.zlqyid,a.cphm,a.cllx,a.clpp,a.clxh,a.csys,a.csfs,a.cjh,a.fdjh,a.rzj,a.gps1,a.gpsbh1,a.gps2,a.gpsbh2,a.bxdh,a.czxm,a.czxb,a.czsfzh,a.czsjh,a.czlxdh,a.bz,a.sfzt,case when a.zlzt='0' then '可租' else '在租' end as zlzt,a.cjsj,a.zhxgsj,b.zlqymc,(SELECT DISTINCT c.zgbmqc FROM t_clzl_zgbmxx c WHERE c.zgbmdm = b.zgbmdm AND ROWNUM = 1) AS zgbmdm ";
-                sqlTj.Append(param1);
+                string selectSql = "select DISTINCT a.zlclid,a.zlqyid,a.cphm,a.cllx,a.clpp,a.clxh,a.csys,a.csfs,a.cjh,a.fdjh,a.rzj,a.gps1,a.gpsbh1,a.gps2,a.gpsbh2,a.bxdh,a.czxm,a.czxb,a.czsfzh,a.czsjh,a.czlxdh,a.bz,a.sfzt,case when a.zlzt='0' then '可租' else '在租' end as zlzt,a.cjsj,a.zhxgsj,b.zlqymc,(SELECT DISTINCT c.zgbmqc FROM t_clzl_zgbmxx c WHERE c.zgbmdm = b.zgbmdm AND ROWNUM = 1) AS zgbmdm ";
+                sqlTj.Append(selectSql);
                 sqlTj.Append(" from T_clzl_Zlcljbxx a,t_clzl_zlqyjbxx b");
                 sqlTj.Append(" WHERE a.zlqyid = b.zlqyid AND  b.deleflag = '0' and b.zgbmdm='"+UIShell.WinFormShellPlugin.LoginForm.zlqyid+"' ");
 
-                string param2 = "select count(*) from T_clzl_Zlcljbxx a,t_clzl_zlqyjbxx b ";
-                sqlCount.Append(param2);
+                string countSql = "select count(*) from T_clzl_Zlcljbxx a,t_clzl_zlqyjbxx b ";
+                sqlCount.Append(countSql);
                 sqlCount.Append(" WHERE a.zlqyid = b.zlqyid AND  b.deleflag = '0' and b.zgbmdm='" + UIShell.WinFormShellPlugin.LoginForm.zlqyid + "' ");
 
                 if (cphm.Length > 0)
@@ -256,13 +256,13 @@ namespace ShujuTjPlugins
             StringBuilder sqlTj = new StringBuilder();
             StringBuilder sqlCount = new StringBuilder();
 
-            string param1 = "select DISTINCT a.zlclid,a.zlqyid,a.cphm,a.cllx,a.clpp,a.clxh,a.csys,a.csfs,a.cjh,a.fdjh,a.rzj,a.gps1,a.gpsbh1,a.gps2,a.gpsbh2,a.bxdh,a.czxm,a.czxb,a.czsfzh,a.czsjh,a.czlxdh,a.bz,a.sfzt,case when a.zlzt='0' then '可租' else '在租' end as zlzt,a.cjsj,a.zhxgsj,b.zlqymc,(SELECT DISTINCT c.zgbmqc FROM t_clzl_zgbmxx c WHERE c.zgbmdm = b.zgbmdm AND ROWNUM = 1) AS zgbmdm ";
-            sqlTj.Append(param1);
+            string selectSql = "select DISTINCT a.zlclid,a.zlqyid,a.cphm,a.cllx,a.clpp,a.clxh,a.csys,a.csfs,a.cjh,a.fdjh,a.rzj,a.gps1,a.gpsbh1,a.gps2,a.gpsbh2,a.bxdh,a.czxm,a.czxb,a.czsfzh,a.czsjh,a.czlxdh,a.bz,a.sfzt,case when a.zlzt='0' then '可租' else '在租' end as zlzt,a.cjsj,a.zhxgsj,b.zlqymc,(SELECT DISTINCT c.zgbmqc FROM t_clzl_zgbmxx c WHERE c.zgbmdm = b.zgbmdm AND ROWNUM = 1) AS zgbmdm ";
+            sqlTj.Append(selectSql);
             sqlTj.Append(" from T_clzl_Zlcljbxx a,t_clzl_zlqyjbxx b");
             sqlTj.Append(" WHERE a.zlqyid = b.zlqyid AND  b.deleflag = '0' and b.zgbmdm='" + UIShell.WinFormShellPlugin.LoginForm.zlqyid + "' ");
 
-            string param2 = "select count(*) from T_clzl_Zlcljbxx a,t_clzl_zlqyjbxx b ";
-            sqlCount.Append(param2);
+            string countSql = "select count(*) from T_clzl_Zlcljbxx a,t_clzl_zlqyjbxx b ";
+            sqlCount.Append(countSql);
             sqlCount.Append(" WHERE a.zlqyid = b.zlqyid AND  b.deleflag = '0' and b.zgbmdm='" + UIShell.WinFormShellPlugin.LoginForm.zlqyid + "' ");
 
             

@@ -349,15 +349,15 @@ namespace ShujuTjPlugins
                 float count = tclzlCyryjbxxList.Count;  //数据的条数
                 float sheetPageSize = 500;              //每一页的条数
                 int pageCount = 0;                      //总的页数
-                string PageCount = Convert.ToString(count / sheetPageSize);
-                if (Regex.IsMatch(PageCount, @"\d+\.\d+"))////判断是否为小数
+                string quotient = Convert.ToString(count / sheetPageSize);
+                if (Regex.IsMatch(quotient, @"\d+\.\d+"))////判断是否为小数
                 {
-                    string[] tem = PageCount.Split('.');
+                    string[] tem = quotient.Split('.');
                     pageCount = Convert.ToInt32(tem[0]) + 1;
                 }
                 else
                 {
-                    pageCount = Convert.ToInt32(PageCount);
+                    pageCount = Convert.ToInt32(quotient);
                 }
 
                 if (pageCount == 0)

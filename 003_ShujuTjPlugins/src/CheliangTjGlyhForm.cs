@@ -370,7 +370,7 @@ namespace ShujuTjPlugins
                 {
                     if (i == 1)
                     {
-                        sheet = (HSSFSheet)workbook.GetSheet("租赁车辆统计(第" + 1 + "页)");
+                        sheet = (HSSFSheet)workbook.GetSheet("租赁车辆统计(第1页)");
                         for (int j = 0; j < Convert.ToInt32(sheetPageSize) * i; j++)
                         {
                             TclzlZlcljbxx row = null;

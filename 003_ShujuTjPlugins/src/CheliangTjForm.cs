@@ -91,7 +91,7 @@ namespace ShujuTjPlugins
                 else
                 {
                     ArrayOfAnyType result = page.result;
-                    object[] itemList = ((List<Object>)result).ToArray();
+                    object[] itemList = result.ToArray();
                     this.ds = BRAVERIA.ArrayOrListConvertToDtorDs.ObjectArrayToDataSet(itemList);
 
                     this.dtInfo = ds.Tables[0];

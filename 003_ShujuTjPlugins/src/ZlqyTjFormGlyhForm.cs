@@ -164,7 +164,7 @@ namespace ShujuTjPlugins
 
                     WsdlTclzlZlqyjbxxServices.ArrayOfAnyType result = pageRes.result;
 
-                    object[] dataIn = result.ToList().ToArray();
+                    object[] dataIn = result.ToArray();
 
                     ds = ArrayOrListConvertToDtorDs.ObjectArrayToDataSet(dataIn);//将数据集合转换为dataSet
 
@@ -368,7 +368,7 @@ namespace ShujuTjPlugins
 
             //导出EXCEL
 
-            if (zlqyResultList.ToList().Count > 0)
+            if (zlqyResultList.Length > 0)
             {
 
 

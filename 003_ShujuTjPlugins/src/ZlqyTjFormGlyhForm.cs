@@ -66,7 +66,7 @@ namespace ShujuTjPlugins
             try
             {
 
-                WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxxServicesPortTypeClient tclzlZlqyjbxx = new WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxxServicesPortTypeClient();
+                WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxxServicesPortTypeClient client = new WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxxServicesPortTypeClient();
 
                 //拼接查询条件
 
@@ -132,13 +132,13 @@ namespace ShujuTjPlugins
 
                 String pxTj = "zlqy.zcsj";//排序条件
 
-                WsdlTclzlZlqyjbxxServices.Page pageRes = tclzlZlqyjbxx.findZlqyFyInfosByZgbm(//根据查询条件分页查询条件集合
+                WsdlTclzlZlqyjbxxServices.Page pageRes = client.findZlqyFyInfosByZgbm(//根据查询条件分页查询条件集合
 
                 strBuilderCon.ToString(), strBuilderCon2.ToString(), Convert.ToString(pageCurrent),
 
                 Convert.ToString(pageSize), pxTj);
 
-                tclzlZlqyjbxx.Close();
+                client.Close();
 
                 totalCount = pageRes.totalCount;
 
@@ -289,7 +289,7 @@ namespace ShujuTjPlugins
         private void tsbExport_Click(object sender, EventArgs e)
         {
             #region
-            WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxxServicesPortTypeClient tclzlZlqyjbxx = new WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxxServicesPortTypeClient();
+            WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxxServicesPortTypeClient client = new WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxxServicesPortTypeClient();
 
 
             //拼接查询条件
@@ -356,7 +356,7 @@ namespace ShujuTjPlugins
 
             String pxTj = "zlqy.zcsj";//排序条件
 
-            WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx[] zlqyResultList = tclzlZlqyjbxx.findZlqyTjInfosByZgbm(//根据查询条件分页查询条件集合
+            WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx[] zlqyResultList = client.findZlqyTjInfosByZgbm(//根据查询条件分页查询条件集合
 
             strBuilderCon.ToString(), strBuilderCon2.ToString(), Convert.ToString(pageCurrent),
 

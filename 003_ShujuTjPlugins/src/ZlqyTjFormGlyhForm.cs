@@ -74,13 +74,13 @@ namespace ShujuTjPlugins
 
                 StringBuilder strBuilderCon2 = new StringBuilder();
 
-                String strWhere = "SELECT DISTINCT (SELECT DISTINCT b.zgbmqc FROM t_clzl_zgbmxx b WHERE b.zgbmdm = zlqy.zgbmdm AND ROWNUM = 1) AS zgbmmc,zlqy.zlqymc,zlqy.frdbxm,zlqy.sjhm,zlqy.gsdhhm,zlqy.gsjydz,zlqy.yyzzbh,zlqy.swdjzh,zlqy.gscjrq,zlqy.bz,zlqy.cjsj,zlqy.zhxgsj from  t_clzl_zlqyjbxx zlqy WHERE zlqy.deleflag = '0' and zlqy.sfzx='1' AND zlqy.zgbmdm='" + UIShell.WinFormShellPlugin.LoginForm.zlqyid + "'";
+                String selectSql = "SELECT DISTINCT (SELECT DISTINCT b.zgbmqc FROM t_clzl_zgbmxx b WHERE b.zgbmdm = zlqy.zgbmdm AND ROWNUM = 1) AS zgbmmc,zlqy.zlqymc,zlqy.frdbxm,zlqy.sjhm,zlqy.gsdhhm,zlqy.gsjydz,zlqy.yyzzbh,zlqy.swdjzh,zlqy.gscjrq,zlqy.bz,zlqy.cjsj,zlqy.zhxgsj from  t_clzl_zlqyjbxx zlqy WHERE zlqy.deleflag = '0' and zlqy.sfzx='1' AND zlqy.zgbmdm='" + UIShell.WinFormShellPlugin.LoginForm.zlqyid + "'";
 
-                String strWhere2 = "select count(*) from  t_clzl_zlqyjbxx zlqy WHERE zlqy.deleflag = '0' and zlqy.sfzx='1' AND zlqy.zgbmdm='" + UIShell.WinFormShellPlugin.LoginForm.zlqyid + "'";
+                String countSql = "select count(*) from  t_clzl_zlqyjbxx zlqy WHERE zlqy.deleflag = '0' and zlqy.sfzx='1' AND zlqy.zgbmdm='" + UIShell.WinFormShellPlugin.LoginForm.zlqyid + "'";
 
-                strBuilderCon.Append(strWhere);
+                strBuilderCon.Append(selectSql);
 
-                strBuilderCon2.Append(strWhere2);
+                strBuilderCon2.Append(countSql);
 
                 if (gsjydz.Length > 0)
                 {
@@ -298,13 +298,13 @@ namespace ShujuTjPlugins
 
             StringBuilder strBuilderCon2 = new StringBuilder();
 
-            String strWhere = "SELECT DISTINCT (SELECT DISTINCT b.zgbmqc FROM t_clzl_zgbmxx b WHERE b.zgbmdm = zlqy.zgbmdm AND ROWNUM = 1) AS zgbmmc,zlqy.zlqymc,zlqy.frdbxm,zlqy.sjhm,zlqy.gsdhhm,zlqy.gsjydz,zlqy.yyzzbh,zlqy.swdjzh,zlqy.gscjrq,zlqy.bz,zlqy.cjsj,zlqy.zhxgsj from  t_clzl_zlqyjbxx zlqy WHERE zlqy.deleflag = '0' and zlqy.sfzx='1' AND zlqy.zgbmdm='" + UIShell.WinFormShellPlugin.LoginForm.zlqyid + "'";
+            String selectSql = "SELECT DISTINCT (SELECT DISTINCT b.zgbmqc FROM t_clzl_zgbmxx b WHERE b.zgbmdm = zlqy.zgbmdm AND ROWNUM = 1) AS zgbmmc,zlqy.zlqymc,zlqy.frdbxm,zlqy.sjhm,zlqy.gsdhhm,zlqy.gsjydz,zlqy.yyzzbh,zlqy.swdjzh,zlqy.gscjrq,zlqy.bz,zlqy.cjsj,zlqy.zhxgsj from  t_clzl_zlqyjbxx zlqy WHERE zlqy.deleflag = '0' and zlqy.sfzx='1' AND zlqy.zgbmdm='" + UIShell.WinFormShellPlugin.LoginForm.zlqyid + "'";
 
-            String strWhere2 = "select count(*) from  t_clzl_zlqyjbxx zlqy WHERE zlqy.deleflag = '0' and zlqy.sfzx='1' AND zlqy.zgbmdm='" + UIShell.WinFormShellPlugin.LoginForm.zlqyid + "'";
+            String countSql = "select count(*) from  t_clzl_zlqyjbxx zlqy WHERE zlqy.deleflag = '0' and zlqy.sfzx='1' AND zlqy.zgbmdm='" + UIShell.WinFormShellPlugin.LoginForm.zlqyid + "'";
 
-            strBuilderCon.Append(strWhere);
+            strBuilderCon.Append(selectSql);
 
-            strBuilderCon2.Append(strWhere2);
+            strBuilderCon2.Append(countSql);
 
             if (gsjydz.Length > 0)
             {

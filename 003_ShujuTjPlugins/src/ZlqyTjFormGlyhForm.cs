@@ -555,20 +555,20 @@ namespace ShujuTjPlugins
 
                         HSSFSheet sheetOne = (HSSFSheet)workbook.CreateSheet("租赁企业统计(第" + i + "页)");
 
-                        int x = System.Convert.ToInt32(pageRows) * i - System.Convert.ToInt32(pageRows);
+                        int start = System.Convert.ToInt32(pageRows) * i - System.Convert.ToInt32(pageRows);
 
-                        int xj = System.Convert.ToInt32(pageRows) * i;
+                        int end = System.Convert.ToInt32(pageRows) * i;
 
-                        int y = 0;
+                        int rowIndex = 0;
                         //初始时第二页循环出来
 
-                        for (int j = x; j < xj; j++)
+                        for (int j = start; j < end; j++)
                         {
                             WsdlTclzlZlqyjbxxServices.TclzlZlqyjbxx zlqyjbxx = null;
 
                             try { zlqyjbxx = tclzlZlqyjbxxList[j]; } catch (Exception e) { break; }
 
-                            HSSFRow row = (HSSFRow)sheetOne.CreateRow((y = y + 1) - 1);
+                            HSSFRow row = (HSSFRow)sheetOne.CreateRow(rowIndex++);
 
                             HSSFCell cell1 = (HSSFCell)row.CreateCell(0);//创建第0列
 

@@ -553,7 +553,7 @@ namespace ShujuTjPlugins
                     else if (i > 1)
                     {
 
-                        HSSFSheet sheetOne = (HSSFSheet)workbook.CreateSheet("租赁企业统计(第" + i + "页)");
+                        HSSFSheet newSheet = (HSSFSheet)workbook.CreateSheet("租赁企业统计(第" + i + "页)");
 
                         int start = System.Convert.ToInt32(pageRows) * i - System.Convert.ToInt32(pageRows);
 
@@ -568,7 +568,7 @@ namespace ShujuTjPlugins
 
                             try { zlqyjbxx = tclzlZlqyjbxxList[j]; } catch (Exception e) { break; }
 
-                            HSSFRow row = (HSSFRow)sheetOne.CreateRow(rowIndex++);
+                            HSSFRow row = (HSSFRow)newSheet.CreateRow(rowIndex++);
 
                             HSSFCell cell1 = (HSSFCell)row.CreateCell(0);//创建第0列
 

@@ -5,7 +5,6 @@ using UIShell.WinFormShellPlugin;
 using System.Text;
 using ZedGraph;
 using System.Drawing;
-using Convert = System.Convert;
 using BRAVERIA.WinForm.WsdlTclzlSrServices;
 
 namespace AccountPlugins

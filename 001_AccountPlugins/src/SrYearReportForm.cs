@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using UIShell.WinFormShellPlugin;
 using BRAVERIA.WinForm;
 using ZedGraph;

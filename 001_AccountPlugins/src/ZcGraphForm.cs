@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using ZedGraph;
 
 

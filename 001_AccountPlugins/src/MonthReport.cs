@@ -408,12 +408,10 @@ namespace AccountPlugins
         /// <param name="e"></param>
         private void dateTimePickerBegin_CloseUp(object sender, EventArgs e)
         {
-            DateTime dupleData = this.dateTimePickerBegin.Value;
             txtSelDateBegin.Text = this.dateTimePickerBegin.Value.ToString("yyyy-MM-dd");
         }
         private void dateTimePickerEnd_CloseUp(object sender, EventArgs e)
         {
-            DateTime dupleData = this.dateTimePickerEnd.Value;
             txtSelDateEnd.Text = this.dateTimePickerEnd.Value.ToString("yyyy-MM-dd");
         }
         /// <summary>

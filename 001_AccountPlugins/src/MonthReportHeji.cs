@@ -317,23 +317,19 @@ namespace AccountPlugins
 
         private void dateTimePickerBegin_CloseUp(object sender, EventArgs e)
         {
-            DateTime selctDateBegin = this.dateTimePickerBegin.Value;
             txtSelDateBegin.Text = this.dateTimePickerBegin.Value.ToString("yyyy-MM-dd");
         }
 
         private void dateTimePickerEnd_CloseUp(object sender, EventArgs e)
         {
-            DateTime selctDateEnd = this.dateTimePickerEnd.Value;
             txtSelDateEnd.Text = this.dateTimePickerEnd.Value.ToString("yyyy-MM-dd");
         }
         private void dateTimePicker1_CloseUp(object sender, EventArgs e)
         {
-            DateTime selctDateEnd = this.dateTimePicker1.Value;
             txtBoxYear.Text = this.dateTimePicker1.Value.ToString("yyyy");
         }
         private void dateTimePicker2_CloseUp(object sender, EventArgs e)
         {
-            DateTime selctDateEnd = this.dateTimePicker2.Value;
             txtBoxMonth.Text = this.dateTimePicker2.Value.ToString("yyyy-MM");
         }
 

@@ -270,13 +270,11 @@ namespace AccountPlugins
 
         private void dateTimePickerBegin_CloseUp(object sender, EventArgs e)
         {
-            DateTime dateTimeBegin = dateTimePickerBegin.Value;
             txtSelDateBegin.Text = dateTimePickerBegin.Value.ToString("yyyy-MM-dd");
         }
 
         private void dateTimePickerEnd_CloseUp(object sender, EventArgs e)
         {
-            DateTime dateTimeEnd = dateTimePickerEnd.Value;
             txtSelDateEnd.Text = dateTimePickerEnd.Value.ToString("yyyy-MM-dd");
         }
         /// <summary>

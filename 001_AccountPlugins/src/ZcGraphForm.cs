@@ -167,12 +167,10 @@ namespace AccountPlugins
         }
         private void dateTimePickerBegin_CloseUp(object sender, EventArgs e)
         {
-            DateTime dateTmp = this.dateTimePickerBegin.Value;
             txtSelDateBegin.Text = this.dateTimePickerBegin.Value.ToString("yyyy-MM-dd");
         }
         private void dateTimePickerEnd_CloseUp(object sender, EventArgs e)
         {
-            DateTime dateTmp = this.dateTimePickerEnd.Value;
             txtSelDateEnd.Text = this.dateTimePickerEnd.Value.ToString("yyyy-MM-dd");
         }
         public void SetDefaultValue(string defaultValue)

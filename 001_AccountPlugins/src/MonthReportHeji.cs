@@ -140,64 +140,64 @@ namespace AccountPlugins
                     dgvtbcCwxxid.Visible = false;
                     this.dataGridView.Columns.Add(dgvtbcCwxxid);
 
-                    DataGridViewTextBoxColumn htbh1 = new DataGridViewTextBoxColumn();
-                    htbh1.DataPropertyName = "zlid";
-                    htbh1.HeaderText = "合同编号";
-                    this.dataGridView.Columns.Add(htbh1);
+                    DataGridViewTextBoxColumn zlidColumn = new DataGridViewTextBoxColumn();
+                    zlidColumn.DataPropertyName = "zlid";
+                    zlidColumn.HeaderText = "合同编号";
+                    this.dataGridView.Columns.Add(zlidColumn);
                     this.dataGridView.Columns[2].Width = 120;
 
-                    DataGridViewTextBoxColumn dgvtbcclrq = new DataGridViewTextBoxColumn();
-                    dgvtbcclrq.DataPropertyName = "zcsj";
-                    dgvtbcclrq.HeaderText = "租车日期";
-                    this.dataGridView.Columns.Add(dgvtbcclrq);
+                    DataGridViewTextBoxColumn zcsjColumn = new DataGridViewTextBoxColumn();
+                    zcsjColumn.DataPropertyName = "zcsj";
+                    zcsjColumn.HeaderText = "租车日期";
+                    this.dataGridView.Columns.Add(zcsjColumn);
                     this.dataGridView.Columns[3].Width = 100;
 
-                    DataGridViewTextBoxColumn dgvtbcclsj = new DataGridViewTextBoxColumn();
-                    dgvtbcclsj.DataPropertyName = "cphm";
-                    dgvtbcclsj.HeaderText = "车牌";
-                    this.dataGridView.Columns.Add(dgvtbcclsj);
+                    DataGridViewTextBoxColumn cphmColumn = new DataGridViewTextBoxColumn();
+                    cphmColumn.DataPropertyName = "cphm";
+                    cphmColumn.HeaderText = "车牌";
+                    this.dataGridView.Columns.Add(cphmColumn);
                     this.dataGridView.Columns[4].Width = 100;
 
-                    DataGridViewTextBoxColumn tclzlclxx = new DataGridViewTextBoxColumn();
-                    tclzlclxx.DataPropertyName = "zcyj";
-                    tclzlclxx.HeaderText = "租车押金";
-                    this.dataGridView.Columns.Add(tclzlclxx);
+                    DataGridViewTextBoxColumn zcyjColumn = new DataGridViewTextBoxColumn();
+                    zcyjColumn.DataPropertyName = "zcyj";
+                    zcyjColumn.HeaderText = "租车押金";
+                    this.dataGridView.Columns.Add(zcyjColumn);
                     this.dataGridView.Columns[5].Width = 100;
 
-                    DataGridViewTextBoxColumn cpzt = new DataGridViewTextBoxColumn();
-                    cpzt.DataPropertyName = "rzj";
-                    cpzt.HeaderText = "日租金";
-                    this.dataGridView.Columns.Add(cpzt);
+                    DataGridViewTextBoxColumn rzjColumn = new DataGridViewTextBoxColumn();
+                    rzjColumn.DataPropertyName = "rzj";
+                    rzjColumn.HeaderText = "日租金";
+                    this.dataGridView.Columns.Add(rzjColumn);
                     this.dataGridView.Columns[6].Width = 100;
 
-                    DataGridViewTextBoxColumn zlms = new DataGridViewTextBoxColumn();
-                    zlms.DataPropertyName = "zcts";
-                    zlms.HeaderText = "天数";
-                    this.dataGridView.Columns.Add(zlms);
+                    DataGridViewTextBoxColumn zctsColumn = new DataGridViewTextBoxColumn();
+                    zctsColumn.DataPropertyName = "zcts";
+                    zctsColumn.HeaderText = "天数";
+                    this.dataGridView.Columns.Add(zctsColumn);
                     this.dataGridView.Columns[7].Width = 100;
 
-                    DataGridViewTextBoxColumn ashsj = new DataGridViewTextBoxColumn();
-                    ashsj.DataPropertyName = "wzyj";
-                    ashsj.HeaderText = "违章押金";
-                    this.dataGridView.Columns.Add(ashsj);
+                    DataGridViewTextBoxColumn wzyjColumn = new DataGridViewTextBoxColumn();
+                    wzyjColumn.DataPropertyName = "wzyj";
+                    wzyjColumn.HeaderText = "违章押金";
+                    this.dataGridView.Columns.Add(wzyjColumn);
                     this.dataGridView.Columns[8].Width = 100;
 
-                    DataGridViewTextBoxColumn zlyj = new DataGridViewTextBoxColumn();
-                    zlyj.DataPropertyName = "ytje";
-                    zlyj.HeaderText = "应退";
-                    this.dataGridView.Columns.Add(zlyj);
+                    DataGridViewTextBoxColumn ytjeColumn = new DataGridViewTextBoxColumn();
+                    ytjeColumn.DataPropertyName = "ytje";
+                    ytjeColumn.HeaderText = "应退";
+                    this.dataGridView.Columns.Add(ytjeColumn);
                     this.dataGridView.Columns[9].Width = 100;
 
-                    DataGridViewTextBoxColumn jzyj = new DataGridViewTextBoxColumn();
-                    jzyj.DataPropertyName = "ybje";
-                    jzyj.HeaderText = "应补";
-                    this.dataGridView.Columns.Add(jzyj);
+                    DataGridViewTextBoxColumn ybjeColumn = new DataGridViewTextBoxColumn();
+                    ybjeColumn.DataPropertyName = "ybje";
+                    ybjeColumn.HeaderText = "应补";
+                    this.dataGridView.Columns.Add(ybjeColumn);
                     this.dataGridView.Columns[10].Width = 100;
 
-                    DataGridViewTextBoxColumn fwrq = new DataGridViewTextBoxColumn();
-                    fwrq.DataPropertyName = "sjsr";
-                    fwrq.HeaderText = "实际收入";
-                    this.dataGridView.Columns.Add(fwrq);
+                    DataGridViewTextBoxColumn sjsrColumn = new DataGridViewTextBoxColumn();
+                    sjsrColumn.DataPropertyName = "sjsr";
+                    sjsrColumn.HeaderText = "实际收入";
+                    this.dataGridView.Columns.Add(sjsrColumn);
                     this.dataGridView.Columns[11].Width = 100;
 
                     DataGridViewTextBoxColumn spare1 = new DataGridViewTextBoxColumn();

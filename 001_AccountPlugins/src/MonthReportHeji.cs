@@ -98,11 +98,10 @@ namespace AccountPlugins
                     sqlBufCount.Append(" and to_char(zlxx.zcsj,'yyyy-MM') ='" + month.Trim() + "'");
                 }
 
-                string zcsj = "zlxx.zcsj";
-                WsdlTclzlCwxxServices.Page techSkills = new WsdlTclzlCwxxServices.Page();
-                techSkills = client.getTclzlCwxxInfos(sqlBuf.ToString(), sqlBufCount.ToString(), Convert.ToString(pageCurrent), Convert.ToString(pageSize), zcsj);
+                string orderBy = "zlxx.zcsj";
+                WsdlTclzlCwxxServices.Page page = client.getTclzlCwxxInfos(sqlBuf.ToString(), sqlBufCount.ToString(), Convert.ToString(pageCurrent), Convert.ToString(pageSize), orderBy);
                 client.Close();
-                totalCount = techSkills.totalCount;
+                totalCount = page.totalCount;
                 if (totalCount == 0)
                 {
                     DataTable dtNo = new DataTable();
@@ -114,8 +113,8 @@ namespace AccountPlugins
                 }
                 else
                 {
-                    WsdlTclzlCwxxServices.ArrayOfAnyType techskills = techSkills.result;
-                    object[] oa = techskills.ToArray();
+                    WsdlTclzlCwxxServices.ArrayOfAnyType result = page.result;
+                    object[] oa = result.ToArray();
                     ds = BRAVERIA.ArrayOrListConvertToDtorDs.ObjectArrayToDataSet(oa);
                     dtInfo = ds.Tables[0];
                     #region
@@ -529,8 +528,8 @@ namespace AccountPlugins
                 sqlBuf.Append(" and to_char(zlxx.zcsj,'yyyy-MM') ='" + month.Trim() + "'");
                 sqlBufCount.Append(" and to_char(zlxx.zcsj,'yyyy-MM') ='" + month.Trim() + "'");
             }
-            string zcsj = "zlxx.zcsj";
-            WsdlTclzlCwxxServices.TclzlCwxx[] res = client.exportExcelInfos(sqlBuf.ToString(), sqlBufCount.ToString(), Convert.ToString(pageCurrent), Convert.ToString(pageSize), zcsj);
+            string orderBy = "zlxx.zcsj";
+            WsdlTclzlCwxxServices.TclzlCwxx[] res = client.exportExcelInfos(sqlBuf.ToString(), sqlBufCount.ToString(), Convert.ToString(pageCurrent), Convert.ToString(pageSize), orderBy);
             List<WsdlTclzlCwxxServices.TclzlCwxx> list = res.ToList();
             if (list.Count > 0)
             {
@@ -545,7 +544,7 @@ namespace AccountPlugins
         }
 
         //导出Excel
-        public void exportExcel(List<WsdlTclzlCwxxServices.TclzlCwxx> tclzlCyryjbxxList)
+        public void exportExcel(List<WsdlTclzlCwxxServices.TclzlCwxx> tclzlCwxxList)
         {
             try
             {
@@ -568,12 +567,12 @@ namespace AccountPlugins
                 boderStyle.FillBackgroundColor = HSSFColor.Red.Index;//设置前景颜色时需要用到
                 HSSFFont hSSFFont = (HSSFFont)workbook.CreateFont();
                 hSSFFont.FontName = "宋体";
-                hSSFFont.FontHeightInPoints = (short)12;
+                hSSFFont.FontHeightInPoints = 12;
                 boderStyle.SetFont(hSSFFont);
-                float size = tclzlCyryjbxxList.Count;
-                float deviceSize = 500;
+                float size = tclzlCwxxList.Count;
+                float split = 500;
                 int count = 0;
-                string total = Convert.ToString(size / deviceSize);
+                string total = Convert.ToString(size / split);
                 if (Regex.IsMatch(total, @"\d+\.\d+"))
                 {
                     string[] nums = total.Split('.');
@@ -592,13 +591,13 @@ namespace AccountPlugins
                 {
                     if (i == 1)
                     {
-                        sheet = (HSSFSheet)workbook.GetSheet("交易流水(第" + 1 + "页)");
-                        for (int j = 0; j < Convert.ToInt32(deviceSize) * i; j++)
+                        sheet = (HSSFSheet)workbook.GetSheet("交易流水(第1页)");
+                        for (int j = 0; j < Convert.ToInt32(split) * i; j++)
                         {
                             WsdlTclzlCwxxServices.TclzlCwxx tclzlCwxx = null;
                             try
                             {
-                                tclzlCwxx = tclzlCyryjbxxList[j];
+                                tclzlCwxx = tclzlCwxxList[j];
                             }
                             catch (Exception)
                             {
@@ -643,15 +642,15 @@ namespace AccountPlugins
                     else if (i > 1)
                     {
                         HSSFSheet nowSheet = (HSSFSheet)workbook.CreateSheet("交易流水(第" + i + "页)");
-                        int num = Convert.ToInt32(deviceSize) * i - Convert.ToInt32(deviceSize);
-                        int nums = Convert.ToInt32(deviceSize) * i;
+                        int num = Convert.ToInt32(split) * i - Convert.ToInt32(split);
+                        int nums = Convert.ToInt32(split) * i;
                         int index2 = 0;
                         for (int j = num; j < nums; j++)
                         {
                             WsdlTclzlCwxxServices.TclzlCwxx tclzlCwxx = null;
                             try
                             {
-                                tclzlCwxx = tclzlCyryjbxxList[j];
+                                tclzlCwxx = tclzlCwxxList[j];
                             }
                             catch (Exception)
                             {

@@ -700,12 +700,12 @@ namespace AccountPlugins
 
                 string orderBy = "zlxx.zcsj";
 
-                TclzlCwxx[] resultZL = servicesPortTypeClient.exportExcelInfos(sbWhere.ToString(), sbWhereForTotal.ToString(), Convert.ToString(pageCurrent), Convert.ToString(pageSize), orderBy);
-                List<TclzlCwxx> tclzlCyryjbxxList = resultZL.ToList();
+                TclzlCwxx[] resultCwxx = servicesPortTypeClient.exportExcelInfos(sbWhere.ToString(), sbWhereForTotal.ToString(), Convert.ToString(pageCurrent), Convert.ToString(pageSize), orderBy);
+                List<TclzlCwxx> tclzlCwxxList = resultCwxx.ToList();
 
-                if (tclzlCyryjbxxList.Count > 0)
+                if (tclzlCwxxList.Count > 0)
                 {
-                    exportExcel(tclzlCyryjbxxList);
+                    exportExcel(tclzlCwxxList);
                 }
                 else
                 {
@@ -719,8 +719,8 @@ namespace AccountPlugins
         /// <summary>
         /// 导出Excel
         /// </summary>
-        /// <param name="tclzlCyryjbxxList"></param>
-        public void exportExcel(List<TclzlCwxx> tclzlCyryjbxxList)
+        /// <param name="tclzlCwxxList"></param>
+        public void exportExcel(List<TclzlCwxx> tclzlCwxxList)
         {
             try
             {
@@ -751,7 +751,7 @@ namespace AccountPlugins
                 font.FontHeightInPoints = 12; //font size(watch out overflow)
                 cellstyle.SetFont(font); //set this font to cell                
 
-                float count = tclzlCyryjbxxList.Count;
+                float count = tclzlCwxxList.Count;
                 float split = 500f;
 
                 int sheetCount = 0;
@@ -785,7 +785,7 @@ namespace AccountPlugins
                             TclzlCwxx item = null;
                             try
                             {
-                                item = tclzlCyryjbxxList[i];
+                                item = tclzlCwxxList[i];
                             }
                             catch (Exception ax)
                             {
@@ -802,9 +802,9 @@ namespace AccountPlugins
                             zcsj.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
                             zcsj.SetCellValue(TimeHelper.checkString(item.zcsj));
 
-                            NPOI.HSSF.UserModel.HSSFCell spare1 = (NPOI.HSSF.UserModel.HSSFCell)row.CreateCell(2);
-                            spare1.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
-                            spare1.SetCellValue(TimeHelper.checkString(item.cphm));
+                            NPOI.HSSF.UserModel.HSSFCell cphm = (NPOI.HSSF.UserModel.HSSFCell)row.CreateCell(2);
+                            cphm.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
+                            cphm.SetCellValue(TimeHelper.checkString(item.cphm));
 
                             NPOI.HSSF.UserModel.HSSFCell zcyj = (NPOI.HSSF.UserModel.HSSFCell)row.CreateCell(3);
                             zcyj.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
@@ -822,9 +822,9 @@ namespace AccountPlugins
                             wzyj.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
                             wzyj.SetCellValue(TimeHelper.checkString(Convert.ToString(item.wzyj)));
 
-                            NPOI.HSSF.UserModel.HSSFCell spare2 = (NPOI.HSSF.UserModel.HSSFCell)row.CreateCell(7);
-                            spare2.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
-                            spare2.SetCellValue(TimeHelper.checkString(Convert.ToString(item.ytje)));
+                            NPOI.HSSF.UserModel.HSSFCell ytje = (NPOI.HSSF.UserModel.HSSFCell)row.CreateCell(7);
+                            ytje.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
+                            ytje.SetCellValue(TimeHelper.checkString(Convert.ToString(item.ytje)));
 
                             NPOI.HSSF.UserModel.HSSFCell ybje = (NPOI.HSSF.UserModel.HSSFCell)row.CreateCell(8);
                             ybje.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
@@ -834,9 +834,9 @@ namespace AccountPlugins
                             sjsr.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
                             sjsr.SetCellValue(TimeHelper.checkString(Convert.ToString(item.sjsr)));
 
-                            NPOI.HSSF.UserModel.HSSFCell spare11 = (NPOI.HSSF.UserModel.HSSFCell)row.CreateCell(10);
-                            spare11.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
-                            spare11.SetCellValue(TimeHelper.checkString(item.spare1));
+                            NPOI.HSSF.UserModel.HSSFCell spare1 = (NPOI.HSSF.UserModel.HSSFCell)row.CreateCell(10);
+                            spare1.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
+                            spare1.SetCellValue(TimeHelper.checkString(item.spare1));
 
                         }
                     }
@@ -853,7 +853,7 @@ namespace AccountPlugins
                             TclzlCwxx item = null;
                             try
                             {
-                                item = tclzlCyryjbxxList[i];
+                                item = tclzlCwxxList[i];
                             }
                             catch (Exception ax)
                             {
@@ -869,9 +869,9 @@ namespace AccountPlugins
                             zcsj.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
                             zcsj.SetCellValue(TimeHelper.checkString(item.zcsj));
 
-                            NPOI.HSSF.UserModel.HSSFCell spare1 = (NPOI.HSSF.UserModel.HSSFCell)row.CreateCell(2);
-                            spare1.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
-                            spare1.SetCellValue(TimeHelper.checkString(item.cphm));
+                            NPOI.HSSF.UserModel.HSSFCell cphm = (NPOI.HSSF.UserModel.HSSFCell)row.CreateCell(2);
+                            cphm.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
+                            cphm.SetCellValue(TimeHelper.checkString(item.cphm));
 
                             NPOI.HSSF.UserModel.HSSFCell zcyj = (NPOI.HSSF.UserModel.HSSFCell)row.CreateCell(3);
                             zcyj.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
@@ -889,9 +889,9 @@ namespace AccountPlugins
                             wzyj.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
                             wzyj.SetCellValue(TimeHelper.checkString(Convert.ToString(item.wzyj)));
 
-                            NPOI.HSSF.UserModel.HSSFCell spare2 = (NPOI.HSSF.UserModel.HSSFCell)row.CreateCell(7);
-                            spare2.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
-                            spare2.SetCellValue(TimeHelper.checkString(Convert.ToString(item.ytje)));
+                            NPOI.HSSF.UserModel.HSSFCell ytje = (NPOI.HSSF.UserModel.HSSFCell)row.CreateCell(7);
+                            ytje.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
+                            ytje.SetCellValue(TimeHelper.checkString(Convert.ToString(item.ytje)));
 
                             NPOI.HSSF.UserModel.HSSFCell ybje = (NPOI.HSSF.UserModel.HSSFCell)row.CreateCell(8);
                             ybje.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
@@ -901,9 +901,9 @@ namespace AccountPlugins
                             sjsr.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
                             sjsr.SetCellValue(TimeHelper.checkString(Convert.ToString(item.sjsr)));
 
-                            NPOI.HSSF.UserModel.HSSFCell spare11 = (NPOI.HSSF.UserModel.HSSFCell)row.CreateCell(10);
-                            spare11.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
-                            spare11.SetCellValue(TimeHelper.checkString(item.spare1));
+                            NPOI.HSSF.UserModel.HSSFCell spare1 = (NPOI.HSSF.UserModel.HSSFCell)row.CreateCell(10);
+                            spare1.CellStyle = cellstyle;//每一個cell設定style代表同一row會有同樣的style
+                            spare1.SetCellValue(TimeHelper.checkString(item.spare1));
                         }
                     }
                 }

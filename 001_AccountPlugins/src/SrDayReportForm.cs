@@ -90,7 +90,7 @@ namespace AccountPlugins
                     StringBuilder sb = new StringBuilder();
                     StringBuilder sbc = new StringBuilder();
                     //创建连接云接口实例
-                    BRAVERIA.WinForm.WsdlTclzlSrServices.TclzlSrServicesPortTypeClient jdtmform = new BRAVERIA.WinForm.WsdlTclzlSrServices.TclzlSrServicesPortTypeClient();
+                    BRAVERIA.WinForm.WsdlTclzlSrServices.TclzlSrServicesPortTypeClient client = new BRAVERIA.WinForm.WsdlTclzlSrServices.TclzlSrServicesPortTypeClient();
                     //构造sql语句
                     sb.Append("SELECT FY, FYYEAR " +
                                 " FROM (SELECT SUM(TO_NUMBER(A.FY)) AS FY, " +
@@ -124,8 +124,8 @@ namespace AccountPlugins
 
                     //调用接口方法 返回page
                     BRAVERIA.WinForm.WsdlTclzlSrServices.Page page =
-                        jdtmform.queryReportInfosByPage(sb.ToString(), sbc.ToString(), Convert.ToString(pageCurrent), Convert.ToString(pageSize), "A.CJSJ");
-                    jdtmform.Close();
+                        client.queryReportInfosByPage(sb.ToString(), sbc.ToString(), Convert.ToString(pageCurrent), Convert.ToString(pageSize), "A.CJSJ");
+                    client.Close();
                     totalCount = page.totalCount;
 
                     if (totalCount == 0)
@@ -248,14 +248,14 @@ namespace AccountPlugins
             {
                 return;
             }
-            int m = pageCurrent;//更改页数的时候临时保存当前页数
+            int pageCurrentTmp = pageCurrent;//更改页数的时候临时保存当前页数
             try
             {
                 pageCurrent = Convert.ToInt32(txtBoxPageNum.Text);
             }
             catch (Exception ex)
             {
-                pageCurrent = m;
+                pageCurrent = pageCurrentTmp;
             }
             if (pageCurrent <= 0)
             {
@@ -288,8 +288,8 @@ namespace AccountPlugins
             //日期框在查询后清空：都为空时沿用上次的日期
             if (txtSelDateBegin.Text.Trim().Length > 0 || txtSelDateEnd.Text.Trim().Length > 0)
             {
-                dateBegin = txtSelDateBegin.Text.Trim().ToString();
-                dateEnd = txtSelDateEnd.Text.Trim().ToString();
+                dateBegin = txtSelDateBegin.Text.Trim();
+                dateEnd = txtSelDateEnd.Text.Trim();
             }
             LoadData();
             txtSelDateBegin.Text = "";

@@ -63,7 +63,7 @@ namespace AccountPlugins
             {
                 StringBuilder sqlFetch = new StringBuilder();
                 StringBuilder sqlCount = new StringBuilder();
-                BRAVERIA.WinForm.WsdlTclzlSrServices.TclzlSrServicesPortTypeClient wsdlTclzlYlService = new BRAVERIA.WinForm.WsdlTclzlSrServices.TclzlSrServicesPortTypeClient();
+                BRAVERIA.WinForm.WsdlTclzlSrServices.TclzlSrServicesPortTypeClient client = new BRAVERIA.WinForm.WsdlTclzlSrServices.TclzlSrServicesPortTypeClient();
                 sqlFetch.Append("SELECT FY, FYYEAR " +
                  " FROM (SELECT SUM(TO_NUMBER(A.FY)) AS FY, TO_CHAR(A.CJSJ, 'YYYY') AS FYYEAR " +
                  " FROM T_CLZL_SR A ");
@@ -102,8 +102,8 @@ namespace AccountPlugins
                 }
                 sqlFetch.Append(" GROUP BY TO_CHAR(A.CJSJ, 'YYYY')) ORDER BY FYYEAR");
                 sqlCount.Append(" GROUP BY TO_CHAR(A.CJSJ, 'YYYY')))");
-                BRAVERIA.WinForm.WsdlTclzlSrServices.Page page = wsdlTclzlYlService.queryReportInfosByPage(sqlFetch.ToString(), sqlCount.ToString(), Convert.ToString(pageCurrent), Convert.ToString(pageSize), "A.CJSJ");
-                wsdlTclzlYlService.Close();
+                BRAVERIA.WinForm.WsdlTclzlSrServices.Page page = client.queryReportInfosByPage(sqlFetch.ToString(), sqlCount.ToString(), Convert.ToString(pageCurrent), Convert.ToString(pageSize), "A.CJSJ");
+                client.Close();
                 totalCount = page.totalCount;
                 if (totalCount == 0)
                 {
@@ -240,10 +240,10 @@ namespace AccountPlugins
                 double[] yValues = new double[dataTable.Rows.Count];
                 for (int i = 0; i < dataTable.Rows.Count; i++)
                 {
-                    string nll = dataTable.Rows[i]["fy"].ToString();
-                    string khmc = dataTable.Rows[i]["fysjrq"].ToString();
-                    yValues[i] = Convert.ToDouble(nll);
-                    xValues[i] = khmc + "年";
+                    string fy = dataTable.Rows[i]["fy"].ToString();
+                    string fysjrq = dataTable.Rows[i]["fysjrq"].ToString();
+                    yValues[i] = Convert.ToDouble(fy);
+                    xValues[i] = fysjrq + "年";
                 }
                 myCurve = myPane.AddBar("", null, yValues, Color.Red);
                 myPane.XAxis.Type = ZedGraph.AxisType.Text;

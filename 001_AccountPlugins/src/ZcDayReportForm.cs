@@ -438,14 +438,14 @@ namespace AccountPlugins
             {
                 return;
             }
-            int a = this.pageCurrent;
+            int pageCurrentTmp = this.pageCurrent;
             try
             {
                 this.pageCurrent = Convert.ToInt32(this.txtBoxPageNum.Text);
             }
             catch (Exception)
             {
-                this.pageCurrent = a;
+                this.pageCurrent = pageCurrentTmp;
             }
             if (this.pageCurrent <= 0)
             {
@@ -477,9 +477,9 @@ namespace AccountPlugins
                 for (int i = 0; i < dataTable.Rows.Count; i++)
                 {
                     string fy = dataTable.Rows[i]["fy"].ToString();
-                    string year = dataTable.Rows[i]["fysjrq"].ToString();
+                    string fysjrq = dataTable.Rows[i]["fysjrq"].ToString();
                     data[i] = Convert.ToDouble(fy);
-                    labels[i] = year + "日";
+                    labels[i] = fysjrq + "日";
                 }
                 this.myCurve = pane.AddBar("", null, data, Color.Red);
                 pane.XAxis.Type = AxisType.Text;
@@ -488,7 +488,7 @@ namespace AccountPlugins
                 for (int j = 0; j < data.Length; j++)
                 {
                     double val = data[j];
-                    TextObj text = new TextObj(val.ToString(), (double) (j + 1), val + 3.0);
+                    TextObj text = new TextObj(val.ToString(), j + 1, val + 3.0);
                     text.FontSpec.Border.IsVisible = false;
                     text.FontSpec.Fill.IsVisible = false;
                     pane.GraphObjList.Add(text);

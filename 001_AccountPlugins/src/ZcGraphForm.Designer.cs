@@ -327,7 +327,7 @@ namespace AccountPlugins
             this.Controls.Add(this.panel1);
             this.Name = "ZcGraphForm";
             this.Text = "总支出统计报表";
-            this.Load += new System.EventHandler(this.SrGraphForm_Load);
+            this.Load += new System.EventHandler(this.ZcGraphForm_Load);
             this.panel3.ResumeLayout(false);
             this.toolStripContainer1.ContentPanel.ResumeLayout(false);
             this.toolStripContainer1.ContentPanel.PerformLayout();

@@ -25,7 +25,7 @@ namespace AccountPlugins
         string cjsjBegin = "";//年月
         string cjsjEnd = "";//年月
 
-        private void SrGraphForm_Load(object sender, EventArgs e)
+        private void ZcGraphForm_Load(object sender, EventArgs e)
         {
             this.LoadData();
         }
@@ -54,16 +54,16 @@ namespace AccountPlugins
                     dateWhere += " and to_char(zcsj,'yyyy-MM-dd') <='" + EscapeSql(cjsjEnd.Trim()) + "'";
                 }
 
-                string selectSr = "select fylx,to_char(cjsj,'yyyy-MM') AS cjsj,SUM(fy) AS fy from t_clzl_zc where zlqyid = '"
+                string selectZc = "select fylx,to_char(cjsj,'yyyy-MM') AS cjsj,SUM(fy) AS fy from t_clzl_zc where zlqyid = '"
                     + zlqyid + "'" + dateWhere + " GROUP BY fylx,to_char(cjsj,'yyyy-MM')";
 
-                whereSql.Append(selectSr);
+                whereSql.Append(selectZc);
 
-                string countSelectSr = "select count(*) from (select fylx,to_char(cjsj,'yyyy-MM') AS cjsj,SUM(fy) AS fy from t_clzl_zc where zlqyid = '"
+                string countSelectZc = "select count(*) from (select fylx,to_char(cjsj,'yyyy-MM') AS cjsj,SUM(fy) AS fy from t_clzl_zc where zlqyid = '"
                     + zlqyid + "'" + dateWhere + "  GROUP BY fylx,to_char(cjsj,'yyyy-MM'))";
-                countSql.Append(countSelectSr);
-                string fileds = "cjsj";//排序的字段名
-                BRAVERIA.WinForm.WsdlTclzlCwxxServices.Page pageData = client.getCwSrOrZcTjInfos(whereSql.ToString(), countSql.ToString(), System.Convert.ToString(pageCurrent), System.Convert.ToString(pageSize), fileds);
+                countSql.Append(countSelectZc);
+                string orderBy = "cjsj";//排序的字段名
+                BRAVERIA.WinForm.WsdlTclzlCwxxServices.Page pageData = client.getCwSrOrZcTjInfos(whereSql.ToString(), countSql.ToString(), System.Convert.ToString(pageCurrent), System.Convert.ToString(pageSize), orderBy);
                 client.Close();
                 totalCount = pageData.totalCount; //记录总数
                 if (totalCount == 0)
@@ -80,7 +80,7 @@ namespace AccountPlugins
                 else
                 {
                     BRAVERIA.WinForm.WsdlTclzlCwxxServices.ArrayOfAnyType arrayObj = pageData.result;
-                    object[] anyTypeIArr = (arrayObj as List<object>).ToArray();
+                    object[] anyTypeIArr = arrayObj.ToArray();
                     ds = BRAVERIA.ArrayOrListConvertToDtorDs.ObjectArrayToDataSet(anyTypeIArr);
                     this.dtInfo = ds.Tables[0];
                     this.pageCount = this.totalCount / this.pageSize;
@@ -219,16 +219,16 @@ namespace AccountPlugins
                 pane.XAxis.Title.Text = "费用";//横坐标维度的名称
                 pane.YAxis.Title.Text = "";//纵坐标维度的名称
                 int xishu = 100;
-                double sr = 0;
+                double fy = 0;
                 for (int i = 0; i < dataTable.Rows.Count; i++)
                 {
                     string fylx = dataTable.Rows[i][9].ToString();
                     string cjsj = dataTable.Rows[i][2].ToString();
-                    sr = Convert.ToDouble(dataTable.Rows[i][8].ToString());
+                    fy = Convert.ToDouble(dataTable.Rows[i][8].ToString());
                     Color barColor = YanSe[i % YanSe.Length];
-                    BarItem bar = pane.AddBar("", new double[] { xishu }, new double[] { sr }, barColor);
+                    BarItem bar = pane.AddBar("", new double[] { xishu }, new double[] { fy }, barColor);
                     bar.Bar.Fill = new Fill(barColor, Color.White, barColor);//设置颜色
-                    TextObj text = new TextObj("(日期：" + cjsj + "\n费用类型：" + fylx + "\n总支出为" + sr + ")", xishu, sr + 3);     //显示日期和费用
+                    TextObj text = new TextObj("(日期：" + cjsj + "\n费用类型：" + fylx + "\n总支出为" + fy + ")", xishu, fy + 3);     //显示日期和费用
                     text.Location.CoordinateFrame = CoordType.AxisXYScale;
                     text.Location.AlignH = AlignH.Center;
                     text.Location.AlignV = AlignV.Center;
@@ -326,7 +326,7 @@ namespace AccountPlugins
                         string fylx = dataTable.Rows[i][9].ToString();
                         string cjsj = dataTable.Rows[i][2].ToString();
                         string fy = dataTable.Rows[i][8].ToString();
-                        double tmpCjsj = (double)new XDate(Convert.ToDateTime(cjsj)); ;
+                        double tmpCjsj = new XDate(Convert.ToDateTime(cjsj));
                         double tmpFy = Convert.ToDouble(fy);
                         list.Add(tmpCjsj, tmpFy);
                         zedGraphControl1.GraphPane.AddCurve(fylx, list, Color.DarkGreen, SymbolType.Diamond);

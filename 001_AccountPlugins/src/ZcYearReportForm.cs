@@ -22,8 +22,8 @@ namespace AccountPlugins
         DataSet ds = new DataSet();
         DataTable dtInfo = new DataTable();
         //时间条件
-        private string dateBegin = "";
-        private string dateEnd = "";
+        private string yearBegin = "";
+        private string yearEnd = "";
 
         public ZcYearReportForm()
         {
@@ -86,31 +86,31 @@ namespace AccountPlugins
                 sqlcount.Append(" WHERE A.ZLQYID = '" + EscapeSql(UIShell.WinFormShellPlugin.LoginForm.zlqyid) + "' ");
 
 
-                if (dateBegin.Length>0)
+                if (yearBegin.Length>0)
                 {
-                    if (dateEnd.Length>0)
+                    if (yearEnd.Length>0)
                     {
-                        sqlstr.Append(" AND TO_CHAR(A.CJSJ, 'YYYY') >= '" + EscapeSql(dateBegin) + "' ");
-                        sqlcount.Append(" AND TO_CHAR(A.CJSJ, 'YYYY') >= '" + EscapeSql(dateBegin) + "' ");
+                        sqlstr.Append(" AND TO_CHAR(A.CJSJ, 'YYYY') >= '" + EscapeSql(yearBegin) + "' ");
+                        sqlcount.Append(" AND TO_CHAR(A.CJSJ, 'YYYY') >= '" + EscapeSql(yearBegin) + "' ");
                     }
                     else
                     {
-                        sqlstr.Append(" AND TO_CHAR(A.CJSJ, 'YYYY') = '" + EscapeSql(dateBegin) + "' ");
-                        sqlcount.Append(" AND TO_CHAR(A.CJSJ, 'YYYY') = '" + EscapeSql(dateBegin) + "' ");
+                        sqlstr.Append(" AND TO_CHAR(A.CJSJ, 'YYYY') = '" + EscapeSql(yearBegin) + "' ");
+                        sqlcount.Append(" AND TO_CHAR(A.CJSJ, 'YYYY') = '" + EscapeSql(yearBegin) + "' ");
                     }
                 }
 
-                if (dateEnd.Length > 0)
+                if (yearEnd.Length > 0)
                 {
-                    if (dateBegin.Length>0)
+                    if (yearBegin.Length>0)
                     {
-                        sqlstr.Append(" AND TO_CHAR(A.CJSJ, 'YYYY') <= '" + EscapeSql(dateEnd) + "' ");
-                        sqlcount.Append(" AND TO_CHAR(A.CJSJ, 'YYYY') <= '" + EscapeSql(dateEnd) + "' ");
+                        sqlstr.Append(" AND TO_CHAR(A.CJSJ, 'YYYY') <= '" + EscapeSql(yearEnd) + "' ");
+                        sqlcount.Append(" AND TO_CHAR(A.CJSJ, 'YYYY') <= '" + EscapeSql(yearEnd) + "' ");
                     }
                     else
                     {
-                        sqlstr.Append(" AND TO_CHAR(A.CJSJ, 'YYYY') = '" + EscapeSql(dateEnd) + "' ");
-                        sqlcount.Append(" AND TO_CHAR(A.CJSJ, 'YYYY') = '" + EscapeSql(dateEnd) + "' ");
+                        sqlstr.Append(" AND TO_CHAR(A.CJSJ, 'YYYY') = '" + EscapeSql(yearEnd) + "' ");
+                        sqlcount.Append(" AND TO_CHAR(A.CJSJ, 'YYYY') = '" + EscapeSql(yearEnd) + "' ");
                     }
 
                 }
@@ -296,9 +296,9 @@ namespace AccountPlugins
         private void btnSelect_Click(object sender, EventArgs e)
         {
             pageCurrent = 1;
-            //把文本框中的时间 赋到 中间变量 dateBegin , dateEnd 中
-            this.dateBegin = this.cmbYearBegin.Text.Trim();
-            this.dateEnd = this.cmbYearEnd.Text.Trim();
+            //把文本框中的时间 赋到 中间变量 yearBegin , yearEnd 中
+            this.yearBegin = this.cmbYearBegin.Text.Trim();
+            this.yearEnd = this.cmbYearEnd.Text.Trim();
             LoadData();
         }
 

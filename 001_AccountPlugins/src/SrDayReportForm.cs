@@ -130,8 +130,8 @@ namespace AccountPlugins
 
                     if (totalCount == 0)
                     {
-                        DataTable a = new DataTable();
-                        this.bdsTclzlCwxx.DataSource = a;
+                        DataTable dt = new DataTable();
+                        this.bdsTclzlCwxx.DataSource = dt;
                         this.bdnTclzlCwxx.BindingSource = this.bdsTclzlCwxx;
                         zedGraphControl1.GraphPane.CurveList.Clear();
                         zedGraphControl1.GraphPane.CurveList.Remove(myCurve);

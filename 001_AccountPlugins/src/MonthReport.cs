@@ -256,7 +256,7 @@ namespace AccountPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripLabel2_Click(object sender, EventArgs e)
+        private void tsbFirst_Click(object sender, EventArgs e)
         {
             //按页显示
 
@@ -272,7 +272,7 @@ namespace AccountPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripLabel3_Click(object sender, EventArgs e)
+        private void tsbPre_Click(object sender, EventArgs e)
         {
             //按页显示
             dataGridView.Columns.Clear();
@@ -292,7 +292,7 @@ namespace AccountPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripLabel4_Click(object sender, EventArgs e)
+        private void tsbNext_Click(object sender, EventArgs e)
         {
             //按页显示
             dataGridView.Columns.Clear();
@@ -313,7 +313,7 @@ namespace AccountPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripLabel1_Click(object sender, EventArgs e)
+        private void tsbEnd_Click(object sender, EventArgs e)
         {
             //按页显示
 
@@ -366,7 +366,7 @@ namespace AccountPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void tslQx_Click(object sender, EventArgs e)
+        private void tsbQx_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("确定要全选吗?", "全选", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
             {
@@ -382,7 +382,7 @@ namespace AccountPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void tslFx_Click(object sender, EventArgs e)
+        private void tsbFx_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("确定要反选吗?", "反选", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
             {
@@ -1175,7 +1175,7 @@ namespace AccountPlugins
             this.tsbFirst.Name = "tsbFirst";
             this.tsbFirst.Size = new System.Drawing.Size(33, 22);
             this.tsbFirst.Text = "首页";
-            this.tsbFirst.Click += new System.EventHandler(this.toolStripLabel2_Click);
+            this.tsbFirst.Click += new System.EventHandler(this.tsbFirst_Click);
             // 
             // tsbPre
             // 
@@ -1185,7 +1185,7 @@ namespace AccountPlugins
             this.tsbPre.Name = "tsbPre";
             this.tsbPre.Size = new System.Drawing.Size(45, 22);
             this.tsbPre.Text = "上一页";
-            this.tsbPre.Click += new System.EventHandler(this.toolStripLabel3_Click);
+            this.tsbPre.Click += new System.EventHandler(this.tsbPre_Click);
             // 
             // txtBoxPageNum
             // 
@@ -1213,7 +1213,7 @@ namespace AccountPlugins
             this.tsbNext.Name = "tsbNext";
             this.tsbNext.Size = new System.Drawing.Size(45, 22);
             this.tsbNext.Text = "下一页";
-            this.tsbNext.Click += new System.EventHandler(this.toolStripLabel4_Click);
+            this.tsbNext.Click += new System.EventHandler(this.tsbNext_Click);
             // 
             // tsbEnd
             // 
@@ -1223,7 +1223,7 @@ namespace AccountPlugins
             this.tsbEnd.Name = "tsbEnd";
             this.tsbEnd.Size = new System.Drawing.Size(33, 22);
             this.tsbEnd.Text = "尾页";
-            this.tsbEnd.Click += new System.EventHandler(this.toolStripLabel1_Click);
+            this.tsbEnd.Click += new System.EventHandler(this.tsbEnd_Click);
             // 
             // tlsPersonInfoManager
             // 
@@ -1247,7 +1247,7 @@ namespace AccountPlugins
             this.tsbQx.Name = "tsbQx";
             this.tsbQx.Size = new System.Drawing.Size(33, 22);
             this.tsbQx.Text = "全选";
-            this.tsbQx.Click += new System.EventHandler(this.tslQx_Click);
+            this.tsbQx.Click += new System.EventHandler(this.tsbQx_Click);
             // 
             // tsbFx
             // 
@@ -1257,7 +1257,7 @@ namespace AccountPlugins
             this.tsbFx.Name = "tsbFx";
             this.tsbFx.Size = new System.Drawing.Size(33, 22);
             this.tsbFx.Text = "反选";
-            this.tsbFx.Click += new System.EventHandler(this.tslFx_Click);
+            this.tsbFx.Click += new System.EventHandler(this.tsbFx_Click);
             // 
             // tsbSelect
             // 

@@ -379,7 +379,7 @@ namespace AccountPlugins
             this.tsbFirst.Name = "tsbFirst";
             this.tsbFirst.Size = new System.Drawing.Size(35, 22);
             this.tsbFirst.Text = "首页";
-            this.tsbFirst.Click += new System.EventHandler(this.toolStripLabel2_Click);
+            this.tsbFirst.Click += new System.EventHandler(this.tsbFirst_Click);
             // 
             // tsbPre
             // 
@@ -389,7 +389,7 @@ namespace AccountPlugins
             this.tsbPre.Name = "tsbPre";
             this.tsbPre.Size = new System.Drawing.Size(47, 22);
             this.tsbPre.Text = "上一页";
-            this.tsbPre.Click += new System.EventHandler(this.toolStripLabel3_Click);
+            this.tsbPre.Click += new System.EventHandler(this.tsbPre_Click);
             // 
             // txtBoxPageNum
             // 
@@ -417,7 +417,7 @@ namespace AccountPlugins
             this.tsbNext.Name = "tsbNext";
             this.tsbNext.Size = new System.Drawing.Size(47, 22);
             this.tsbNext.Text = "下一页";
-            this.tsbNext.Click += new System.EventHandler(this.toolStripLabel4_Click);
+            this.tsbNext.Click += new System.EventHandler(this.tsbNext_Click);
             // 
             // tsbEnd
             // 
@@ -427,7 +427,7 @@ namespace AccountPlugins
             this.tsbEnd.Name = "tsbEnd";
             this.tsbEnd.Size = new System.Drawing.Size(35, 22);
             this.tsbEnd.Text = "尾页";
-            this.tsbEnd.Click += new System.EventHandler(this.toolStripLabel1_Click);
+            this.tsbEnd.Click += new System.EventHandler(this.tsbEnd_Click);
             // 
             // tlsPersonInfoManager
             // 
@@ -451,7 +451,7 @@ namespace AccountPlugins
             this.tsbQx.Name = "tsbQx";
             this.tsbQx.Size = new System.Drawing.Size(35, 22);
             this.tsbQx.Text = "全选";
-            this.tsbQx.Click += new System.EventHandler(this.tslQx_Click);
+            this.tsbQx.Click += new System.EventHandler(this.tsbQx_Click);
             // 
             // tsbFx
             // 
@@ -461,7 +461,7 @@ namespace AccountPlugins
             this.tsbFx.Name = "tsbFx";
             this.tsbFx.Size = new System.Drawing.Size(35, 22);
             this.tsbFx.Text = "反选";
-            this.tsbFx.Click += new System.EventHandler(this.tslFx_Click);
+            this.tsbFx.Click += new System.EventHandler(this.tsbFx_Click);
             // 
             // tsbSelect
             // 

@@ -222,14 +222,14 @@ namespace AccountPlugins
             }
         }
 
-        private void toolStripLabel2_Click(object sender, EventArgs e)
+        private void tsbFirst_Click(object sender, EventArgs e)
         {
             dataGridView.Columns.Clear();
             pageCurrent = 1;
             LoadData();
         }
 
-        private void toolStripLabel3_Click(object sender, EventArgs e)
+        private void tsbPre_Click(object sender, EventArgs e)
         {
             dataGridView.Columns.Clear();
             pageCurrent = pageCurrent - 1;
@@ -240,7 +240,7 @@ namespace AccountPlugins
             LoadData();
         }
 
-        private void toolStripLabel4_Click(object sender, EventArgs e)
+        private void tsbNext_Click(object sender, EventArgs e)
         {
             dataGridView.Columns.Clear();
             pageCurrent = pageCurrent + 1;
@@ -251,7 +251,7 @@ namespace AccountPlugins
             LoadData();
         }
 
-        private void toolStripLabel1_Click(object sender, EventArgs e)
+        private void tsbEnd_Click(object sender, EventArgs e)
         {
             dataGridView.Columns.Clear();
             pageCurrent = Math.Max(pageCount, 1);
@@ -285,7 +285,7 @@ namespace AccountPlugins
             LoadData();
         }
 
-        private void tslQx_Click(object sender, EventArgs e)
+        private void tsbQx_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("确定要全选吗?", "全选", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
             {
@@ -296,7 +296,7 @@ namespace AccountPlugins
             }
         }
 
-        private void tslFx_Click(object sender, EventArgs e)
+        private void tsbFx_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("确定要反选吗?", "反选", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
             {

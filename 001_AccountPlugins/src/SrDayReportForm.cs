@@ -187,7 +187,7 @@ namespace AccountPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripLabel2_Click(object sender, EventArgs e)
+        private void tsbFirst_Click(object sender, EventArgs e)
         {
             pageCurrent = 1;
             LoadData();
@@ -198,7 +198,7 @@ namespace AccountPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripLabel3_Click(object sender, EventArgs e)
+        private void tsbPre_Click(object sender, EventArgs e)
         {
             pageCurrent--;
             if (pageCurrent <= 0)
@@ -214,7 +214,7 @@ namespace AccountPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripLabel4_Click(object sender, EventArgs e)
+        private void tsbNext_Click(object sender, EventArgs e)
         {
             pageCurrent++;
             if (pageCurrent > pageCount)
@@ -231,7 +231,7 @@ namespace AccountPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripLabel1_Click(object sender, EventArgs e)
+        private void tsbEnd_Click(object sender, EventArgs e)
         {
             pageCurrent = Math.Max(pageCount, 1);
             LoadData();
@@ -511,7 +511,7 @@ namespace AccountPlugins
             this.tsbFirst.Name = "tsbFirst";
             this.tsbFirst.Size = new System.Drawing.Size(35, 22);
             this.tsbFirst.Text = "首页";
-            this.tsbFirst.Click += new System.EventHandler(this.toolStripLabel2_Click);
+            this.tsbFirst.Click += new System.EventHandler(this.tsbFirst_Click);
             // 
             // tsbPre
             // 
@@ -521,7 +521,7 @@ namespace AccountPlugins
             this.tsbPre.Name = "tsbPre";
             this.tsbPre.Size = new System.Drawing.Size(47, 22);
             this.tsbPre.Text = "上一页";
-            this.tsbPre.Click += new System.EventHandler(this.toolStripLabel3_Click);
+            this.tsbPre.Click += new System.EventHandler(this.tsbPre_Click);
             // 
             // txtBoxPageNum
             // 
@@ -549,7 +549,7 @@ namespace AccountPlugins
             this.tsbNext.Name = "tsbNext";
             this.tsbNext.Size = new System.Drawing.Size(47, 22);
             this.tsbNext.Text = "下一页";
-            this.tsbNext.Click += new System.EventHandler(this.toolStripLabel4_Click);
+            this.tsbNext.Click += new System.EventHandler(this.tsbNext_Click);
             // 
             // tsbEnd
             // 
@@ -559,7 +559,7 @@ namespace AccountPlugins
             this.tsbEnd.Name = "tsbEnd";
             this.tsbEnd.Size = new System.Drawing.Size(35, 22);
             this.tsbEnd.Text = "尾页";
-            this.tsbEnd.Click += new System.EventHandler(this.toolStripLabel1_Click);
+            this.tsbEnd.Click += new System.EventHandler(this.tsbEnd_Click);
             // 
             // panel1
             // 

@@ -151,13 +151,13 @@ namespace AccountPlugins
             }
         }
 
-        private void toolStripLabel2_Click(object sender, EventArgs e)
+        private void tsbFirst_Click(object sender, EventArgs e)
         {
             pageCurrent= 1;
             LoadData();
         }
 
-        private void toolStripLabel3_Click(object sender, EventArgs e)
+        private void tsbPre_Click(object sender, EventArgs e)
         {
             pageCurrent--;
             if (pageCurrent <= 0)
@@ -167,7 +167,7 @@ namespace AccountPlugins
             LoadData();
         }
 
-        private void toolStripLabel4_Click(object sender, EventArgs e)
+        private void tsbNext_Click(object sender, EventArgs e)
         {
             pageCurrent++;
             if (pageCurrent > pageCount)
@@ -177,7 +177,7 @@ namespace AccountPlugins
             LoadData();
         }
 
-        private void toolStripLabel1_Click(object sender, EventArgs e)
+        private void tsbEnd_Click(object sender, EventArgs e)
         {
             pageCurrent = Math.Max(pageCount, 1);
             LoadData();

@@ -185,14 +185,14 @@ namespace AccountPlugins
             this.tsbFirst.Name = "tsbFirst";
             this.tsbFirst.Size = new Size(0x23, 0x16);
             this.tsbFirst.Text = "首页";
-            this.tsbFirst.Click += new EventHandler(this.toolStripLabel2_Click);
+            this.tsbFirst.Click += new EventHandler(this.tsbFirst_Click);
             this.tsbPre.DisplayStyle = ToolStripItemDisplayStyle.Text;
             this.tsbPre.Image = (Image) resources.GetObject("tsbPre.Image");
             this.tsbPre.ImageTransparentColor = Color.Magenta;
             this.tsbPre.Name = "tsbPre";
             this.tsbPre.Size = new Size(0x2f, 0x16);
             this.tsbPre.Text = "上一页";
-            this.tsbPre.Click += new EventHandler(this.toolStripLabel3_Click);
+            this.tsbPre.Click += new EventHandler(this.tsbPre_Click);
             this.txtBoxPageNum.Name = "txtBoxPageNum";
             this.txtBoxPageNum.Size = new Size(50, 0x19);
             this.txtBoxPageNum.KeyDown += new KeyEventHandler(this.txtBoxPage_KeyDown);
@@ -208,14 +208,14 @@ namespace AccountPlugins
             this.tsbNext.Name = "tsbNext";
             this.tsbNext.Size = new Size(0x2f, 0x16);
             this.tsbNext.Text = "下一页";
-            this.tsbNext.Click += new EventHandler(this.toolStripLabel4_Click);
+            this.tsbNext.Click += new EventHandler(this.tsbNext_Click);
             this.tsbEnd.DisplayStyle = ToolStripItemDisplayStyle.Text;
             this.tsbEnd.Image = (Image) resources.GetObject("tsbEnd.Image");
             this.tsbEnd.ImageTransparentColor = Color.Magenta;
             this.tsbEnd.Name = "tsbEnd";
             this.tsbEnd.Size = new Size(0x23, 0x16);
             this.tsbEnd.Text = "尾页";
-            this.tsbEnd.Click += new EventHandler(this.toolStripLabel1_Click);
+            this.tsbEnd.Click += new EventHandler(this.tsbEnd_Click);
             this.panel1.Controls.Add(this.txtSelDateEnd);
             this.panel1.Controls.Add(this.dateTimePickerEnd);
             this.panel1.Controls.Add(this.txtSelDateBegin);
@@ -400,19 +400,19 @@ namespace AccountPlugins
             }
         }
 
-        private void toolStripLabel1_Click(object sender, EventArgs e)
+        private void tsbEnd_Click(object sender, EventArgs e)
         {
             this.pageCurrent = Math.Max(this.pageCount, 1);
             this.LoadData();
         }
 
-        private void toolStripLabel2_Click(object sender, EventArgs e)
+        private void tsbFirst_Click(object sender, EventArgs e)
         {
             this.pageCurrent = 1;
             this.LoadData();
         }
 
-        private void toolStripLabel3_Click(object sender, EventArgs e)
+        private void tsbPre_Click(object sender, EventArgs e)
         {
             this.pageCurrent--;
             if (this.pageCurrent <= 0)
@@ -422,7 +422,7 @@ namespace AccountPlugins
             this.LoadData();
         }
 
-        private void toolStripLabel4_Click(object sender, EventArgs e)
+        private void tsbNext_Click(object sender, EventArgs e)
         {
             this.pageCurrent++;
             if (this.pageCurrent > this.pageCount)

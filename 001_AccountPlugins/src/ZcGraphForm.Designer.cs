@@ -160,7 +160,7 @@ namespace AccountPlugins
             this.tsbFirst.Name = "tsbFirst";
             this.tsbFirst.Size = new System.Drawing.Size(33, 22);
             this.tsbFirst.Text = "首页";
-            this.tsbFirst.Click += new System.EventHandler(this.toolStripLabel2_Click);
+            this.tsbFirst.Click += new System.EventHandler(this.tsbFirst_Click);
             // 
             // tsbPre
             // 
@@ -170,7 +170,7 @@ namespace AccountPlugins
             this.tsbPre.Name = "tsbPre";
             this.tsbPre.Size = new System.Drawing.Size(45, 22);
             this.tsbPre.Text = "上一页";
-            this.tsbPre.Click += new System.EventHandler(this.toolStripLabel3_Click);
+            this.tsbPre.Click += new System.EventHandler(this.tsbPre_Click);
             // 
             // txtBoxPageNum
             // 
@@ -198,7 +198,7 @@ namespace AccountPlugins
             this.tsbNext.Name = "tsbNext";
             this.tsbNext.Size = new System.Drawing.Size(45, 22);
             this.tsbNext.Text = "下一页";
-            this.tsbNext.Click += new System.EventHandler(this.toolStripLabel4_Click);
+            this.tsbNext.Click += new System.EventHandler(this.tsbNext_Click);
             // 
             // tsbEnd
             // 
@@ -208,7 +208,7 @@ namespace AccountPlugins
             this.tsbEnd.Name = "tsbEnd";
             this.tsbEnd.Size = new System.Drawing.Size(33, 22);
             this.tsbEnd.Text = "尾页";
-            this.tsbEnd.Click += new System.EventHandler(this.toolStripLabel1_Click);
+            this.tsbEnd.Click += new System.EventHandler(this.tsbEnd_Click);
             // 
             // panel1
             // 

@@ -110,12 +110,12 @@ namespace AccountPlugins
             }
         }
 
-        private void toolStripLabel2_Click(object sender, EventArgs e)
+        private void tsbFirst_Click(object sender, EventArgs e)
         {
             this.pageCurrent = 1;
             LoadData();
         }
-        private void toolStripLabel3_Click(object sender, EventArgs e)
+        private void tsbPre_Click(object sender, EventArgs e)
         {
             this.pageCurrent--;
             if (this.pageCurrent <= 0)
@@ -124,7 +124,7 @@ namespace AccountPlugins
             }
             LoadData();
         }
-        private void toolStripLabel4_Click(object sender, EventArgs e)
+        private void tsbNext_Click(object sender, EventArgs e)
         {
             this.pageCurrent++;
             if (this.pageCurrent > this.pageCount)
@@ -133,7 +133,7 @@ namespace AccountPlugins
             }
             LoadData();
         }
-        private void toolStripLabel1_Click(object sender, EventArgs e)
+        private void tsbEnd_Click(object sender, EventArgs e)
         {
             this.pageCurrent = Math.Max(this.pageCount, 1);
             LoadData();

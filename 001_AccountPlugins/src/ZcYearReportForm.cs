@@ -191,7 +191,7 @@ namespace AccountPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripLabel2_Click(object sender, EventArgs e)
+        private void tsbFirst_Click(object sender, EventArgs e)
         {
             //当前页 为第一页 
             this.pageCurrent = 1;
@@ -204,7 +204,7 @@ namespace AccountPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripLabel3_Click(object sender, EventArgs e)
+        private void tsbPre_Click(object sender, EventArgs e)
         {
             //如果当前页不是第一页 上翻一页
             this.pageCurrent -= 1;
@@ -224,7 +224,7 @@ namespace AccountPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripLabel4_Click(object sender, EventArgs e)
+        private void tsbNext_Click(object sender, EventArgs e)
         {
             //点击下一页后 增加一页
             this.pageCurrent += 1;
@@ -244,7 +244,7 @@ namespace AccountPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripLabel1_Click(object sender, EventArgs e)
+        private void tsbEnd_Click(object sender, EventArgs e)
         {
             //当前页 为最后一页（即为总页数）
             this.pageCurrent = Math.Max(this.pageCount, 1);

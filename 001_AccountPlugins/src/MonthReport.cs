@@ -571,7 +571,7 @@ namespace AccountPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void tsbDelete_Click(object sender, EventArgs e)
         {
             try
             {
@@ -641,7 +641,7 @@ namespace AccountPlugins
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void toolStripButton2_Click(object sender, EventArgs e)
+        private void tsbExport_Click(object sender, EventArgs e)
         {
             try
             {
@@ -1046,8 +1046,8 @@ namespace AccountPlugins
             this.tsbQx = new System.Windows.Forms.ToolStripButton();
             this.tsbFx = new System.Windows.Forms.ToolStripButton();
             this.tsbSelect = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
+            this.tsbDelete = new System.Windows.Forms.ToolStripButton();
+            this.tsbExport = new System.Windows.Forms.ToolStripButton();
             this.panel1 = new System.Windows.Forms.Panel();
             this.comboBox1 = new System.Windows.Forms.ComboBox();
             this.txtSelDateEnd = new System.Windows.Forms.TextBox();
@@ -1232,8 +1232,8 @@ namespace AccountPlugins
             this.tsbQx,
             this.tsbFx,
             this.tsbSelect,
-            this.toolStripButton1,
-            this.toolStripButton2});
+            this.tsbDelete,
+            this.tsbExport});
             this.tlsPersonInfoManager.Location = new System.Drawing.Point(3, 0);
             this.tlsPersonInfoManager.Name = "tlsPersonInfoManager";
             this.tlsPersonInfoManager.Size = new System.Drawing.Size(243, 25);
@@ -1269,25 +1269,25 @@ namespace AccountPlugins
             this.tsbSelect.Text = "退违章押金";
             this.tsbSelect.Click += new System.EventHandler(this.tsbSelect_Click);
             // 
-            // toolStripButton1
+            // tsbDelete
             // 
-            this.toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.toolStripButton1.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton1.Image")));
-            this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.Size = new System.Drawing.Size(33, 22);
-            this.toolStripButton1.Text = "删除";
-            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.tsbDelete.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.tsbDelete.Image = ((System.Drawing.Image)(resources.GetObject("tsbDelete.Image")));
+            this.tsbDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbDelete.Name = "tsbDelete";
+            this.tsbDelete.Size = new System.Drawing.Size(33, 22);
+            this.tsbDelete.Text = "删除";
+            this.tsbDelete.Click += new System.EventHandler(this.tsbDelete_Click);
             // 
-            // toolStripButton2
+            // tsbExport
             // 
-            this.toolStripButton2.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.toolStripButton2.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton2.Image")));
-            this.toolStripButton2.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripButton2.Name = "toolStripButton2";
-            this.toolStripButton2.Size = new System.Drawing.Size(63, 22);
-            this.toolStripButton2.Text = "导出Excel";
-            this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.tsbExport.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.tsbExport.Image = ((System.Drawing.Image)(resources.GetObject("tsbExport.Image")));
+            this.tsbExport.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbExport.Name = "tsbExport";
+            this.tsbExport.Size = new System.Drawing.Size(63, 22);
+            this.tsbExport.Text = "导出Excel";
+            this.tsbExport.Click += new System.EventHandler(this.tsbExport_Click);
             // 
             // panel1
             // 
@@ -1487,8 +1487,8 @@ namespace AccountPlugins
         private System.Windows.Forms.ToolStripButton tsbQx;
         private System.Windows.Forms.ToolStripButton tsbFx;
         private System.Windows.Forms.ToolStripButton tsbSelect;
-        private System.Windows.Forms.ToolStripButton toolStripButton1;
-        private System.Windows.Forms.ToolStripButton toolStripButton2;
+        private System.Windows.Forms.ToolStripButton tsbDelete;
+        private System.Windows.Forms.ToolStripButton tsbExport;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.Label label1;

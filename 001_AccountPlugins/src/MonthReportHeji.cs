@@ -423,7 +423,7 @@ namespace AccountPlugins
         }
 
         //删除
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void tsbDelete_Click(object sender, EventArgs e)
         {
             try
             {
@@ -479,7 +479,7 @@ namespace AccountPlugins
             }
         }
 
-        private void toolStripButton2_Click(object sender, EventArgs e)
+        private void tsbExport_Click(object sender, EventArgs e)
         {
             WsdlTclzlCwxxServices.TclzlCwxxServicesPortTypeClient client = new WsdlTclzlCwxxServices.TclzlCwxxServicesPortTypeClient();
             StringBuilder sqlBuf = new StringBuilder();

@@ -168,7 +168,7 @@ namespace Tests.Account
             {
                 UserControl report = OpenMonthReport(host);
                 Tick(report, "CW006");
-                Assert.Equal(new[] { "是否要删除该数据", "删除成功!" }, Ui.Answer(() => Ui.Call(report, "toolStripButton1_Click")));
+                Assert.Equal(new[] { "是否要删除该数据", "删除成功!" }, Ui.Answer(() => Ui.Call(report, "tsbDelete_Click")));
                 Assert.Equal("1", new TclzlCwxxServicesPortTypeClient().getById("CW006").deleflag);
                 Assert.Equal(new[] { "ZL001", "ZL002", "ZL003" }, Zlids(report));
             }
@@ -216,7 +216,7 @@ namespace Tests.Account
             using (Form host = new Form())
             {
                 UserControl report = OpenMonthReport(host);
-                Assert.Equal(new[] { "导出Exce成功！" }, Ui.SaveAs(path, () => Ui.Call(report, "toolStripButton2_Click")));
+                Assert.Equal(new[] { "导出Exce成功！" }, Ui.SaveAs(path, () => Ui.Call(report, "tsbExport_Click")));
                 using (FileStream file = File.OpenRead(path))
                 {
                     ISheet sheet = new HSSFWorkbook(file).GetSheetAt(0);

@@ -1,79 +1,4 @@
 // The array types that each service namespace's Page refers to (as WsdlTclzlSrServices defines them).
-namespace BRAVERIA.WinForm.WsdlDepartmentServices {
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfInt", Namespace="http://inface.bcsvr.com", ItemName="int")]
-    public class ArrayOfInt : System.Collections.Generic.List<System.Nullable<int>> {
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfAnyType", Namespace="http://www.w3.org/2001/XMLSchema", ItemName="anyType")]
-    public class ArrayOfAnyType : System.Collections.Generic.List<object> {
-    }
-}
-
-namespace BRAVERIA.WinForm.WsdlEntityServices {
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfInt", Namespace="http://inface.bcsvr.com", ItemName="int")]
-    public class ArrayOfInt : System.Collections.Generic.List<System.Nullable<int>> {
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfAnyType", Namespace="http://www.w3.org/2001/XMLSchema", ItemName="anyType")]
-    public class ArrayOfAnyType : System.Collections.Generic.List<object> {
-    }
-}
-
-namespace BRAVERIA.WinForm.WsdlPagingServices {
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfInt", Namespace="http://inface.bcsvr.com", ItemName="int")]
-    public class ArrayOfInt : System.Collections.Generic.List<System.Nullable<int>> {
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfAnyType", Namespace="http://www.w3.org/2001/XMLSchema", ItemName="anyType")]
-    public class ArrayOfAnyType : System.Collections.Generic.List<object> {
-    }
-}
-
-namespace BRAVERIA.WinForm.WsdlRegistrationServices {
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfInt", Namespace="http://inface.bcsvr.com", ItemName="int")]
-    public class ArrayOfInt : System.Collections.Generic.List<System.Nullable<int>> {
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfAnyType", Namespace="http://www.w3.org/2001/XMLSchema", ItemName="anyType")]
-    public class ArrayOfAnyType : System.Collections.Generic.List<object> {
-    }
-}
-
-namespace BRAVERIA.WinForm.WsdlRepairRecordServices {
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfInt", Namespace="http://inface.bcsvr.com", ItemName="int")]
-    public class ArrayOfInt : System.Collections.Generic.List<System.Nullable<int>> {
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfAnyType", Namespace="http://www.w3.org/2001/XMLSchema", ItemName="anyType")]
-    public class ArrayOfAnyType : System.Collections.Generic.List<object> {
-    }
-}
-
 namespace BRAVERIA.WinForm.WsdlTclzlAkxxServices {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -89,7 +14,37 @@ namespace BRAVERIA.WinForm.WsdlTclzlAkxxServices {
     }
 }
 
+namespace BRAVERIA.WinForm.WsdlTclzlClzlztyyServices {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfInt", Namespace="http://inface.bcsvr.com", ItemName="int")]
+    public class ArrayOfInt : System.Collections.Generic.List<System.Nullable<int>> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfAnyType", Namespace="http://www.w3.org/2001/XMLSchema", ItemName="anyType")]
+    public class ArrayOfAnyType : System.Collections.Generic.List<object> {
+    }
+}
+
 namespace BRAVERIA.WinForm.WsdlTclzlCwxxServices {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfInt", Namespace="http://inface.bcsvr.com", ItemName="int")]
+    public class ArrayOfInt : System.Collections.Generic.List<System.Nullable<int>> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfAnyType", Namespace="http://www.w3.org/2001/XMLSchema", ItemName="anyType")]
+    public class ArrayOfAnyType : System.Collections.Generic.List<object> {
+    }
+}
+
+namespace BRAVERIA.WinForm.WsdlTclzlCyryjbxxServices {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
@@ -224,6 +179,21 @@ namespace BRAVERIA.WinForm.WsdlTclzlZcrjbxxServices {
     }
 }
 
+namespace BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfInt", Namespace="http://inface.bcsvr.com", ItemName="int")]
+    public class ArrayOfInt : System.Collections.Generic.List<System.Nullable<int>> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfAnyType", Namespace="http://www.w3.org/2001/XMLSchema", ItemName="anyType")]
+    public class ArrayOfAnyType : System.Collections.Generic.List<object> {
+    }
+}
+
 namespace BRAVERIA.WinForm.WsdlTclzlZcyyServices {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -239,7 +209,37 @@ namespace BRAVERIA.WinForm.WsdlTclzlZcyyServices {
     }
 }
 
+namespace BRAVERIA.WinForm.WsdlTclzlZgbmxxServices {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfInt", Namespace="http://inface.bcsvr.com", ItemName="int")]
+    public class ArrayOfInt : System.Collections.Generic.List<System.Nullable<int>> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfAnyType", Namespace="http://www.w3.org/2001/XMLSchema", ItemName="anyType")]
+    public class ArrayOfAnyType : System.Collections.Generic.List<object> {
+    }
+}
+
 namespace BRAVERIA.WinForm.WsdlTclzlZlcljbxxServices {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfInt", Namespace="http://inface.bcsvr.com", ItemName="int")]
+    public class ArrayOfInt : System.Collections.Generic.List<System.Nullable<int>> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfAnyType", Namespace="http://www.w3.org/2001/XMLSchema", ItemName="anyType")]
+    public class ArrayOfAnyType : System.Collections.Generic.List<object> {
+    }
+}
+
+namespace BRAVERIA.WinForm.WsdlTclzlZlclzpxxServices {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]

@@ -1,4 +1,4 @@
-namespace BRAVERIA.WinForm.WsdlPagingServices {
+namespace BRAVERIA.WinForm.WsdlTclzlCyryjbxxServices {
 
     [System.Runtime.Serialization.DataContractAttribute(Name="TclzlCyryjbxx", Namespace="http://entity.inface.bcsvr.com")]
     [System.SerializableAttribute()]

@@ -1,4 +1,4 @@
-namespace BRAVERIA.WinForm.WsdlPagingServices {
+namespace BRAVERIA.WinForm.WsdlTclzlCyryjbxxServices {
     using System.Runtime.Serialization;
     using System;
     
@@ -35,7 +35,7 @@ namespace BRAVERIA.WinForm.WsdlPagingServices {
         private int lastPageNumberField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BRAVERIA.WinForm.WsdlPagingServices.ArrayOfInt linkPageNumbersField;
+        private BRAVERIA.WinForm.WsdlTclzlCyryjbxxServices.ArrayOfInt linkPageNumbersField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int nextPageNumberField;
@@ -47,7 +47,7 @@ namespace BRAVERIA.WinForm.WsdlPagingServices {
         private int previousPageNumberField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BRAVERIA.WinForm.WsdlPagingServices.ArrayOfAnyType resultField;
+        private BRAVERIA.WinForm.WsdlTclzlCyryjbxxServices.ArrayOfAnyType resultField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int thisPageFirstElementNumberField;
@@ -150,7 +150,7 @@ namespace BRAVERIA.WinForm.WsdlPagingServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public BRAVERIA.WinForm.WsdlPagingServices.ArrayOfInt linkPageNumbers {
+        public BRAVERIA.WinForm.WsdlTclzlCyryjbxxServices.ArrayOfInt linkPageNumbers {
             get {
                 return this.linkPageNumbersField;
             }
@@ -202,7 +202,7 @@ namespace BRAVERIA.WinForm.WsdlPagingServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public BRAVERIA.WinForm.WsdlPagingServices.ArrayOfAnyType result {
+        public BRAVERIA.WinForm.WsdlTclzlCyryjbxxServices.ArrayOfAnyType result {
             get {
                 return this.resultField;
             }

@@ -1,9 +1,14 @@
-namespace BRAVERIA.WinForm.WsdlDepartmentServices {
+namespace BRAVERIA.WinForm.WsdlTclzlZlclzpxxServices {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TclzlZlclzpxx", Namespace="http://entity.inface.sample.example")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="TclzlZgbmxx", Namespace="http://entity.inface.bcsvr.com")]
-    public class TclzlZgbmxx : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public class RecordEntity : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -18,41 +23,20 @@ namespace BRAVERIA.WinForm.WsdlDepartmentServices {
         private System.DateTime cjsjEndField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string deleflagField;
+        private System.DateTime scsjField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string pzgbmdmField;
+        private System.DateTime scsjBeginField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string spare1Field;
+        private System.DateTime scsjEndField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string spare2Field;
+        private string zlclidField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string zgbmdmField;
+        private byte[] zpField;
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string zgbmidField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string zgbmjcField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string zgbmlbField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string zgbmqcField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime zhxgsjField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime zhxgsjBeginField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime zhxgsjEndField;
-
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -62,29 +46,29 @@ namespace BRAVERIA.WinForm.WsdlDepartmentServices {
                 this.extensionDataField = value;
             }
         }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime cjsj {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="cjsj")]
+        public System.DateTime CollectionTime {
             get {
                 return this.cjsjField;
             }
             set {
                 if ((this.cjsjField.Equals(value) != true)) {
                     this.cjsjField = value;
-                    this.RaisePropertyChanged("cjsj");
+                    this.RaisePropertyChanged("CollectionTime");
                 }
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime cjsjBegin {
+        [System.Runtime.Serialization.DataMemberAttribute(Name="cjsjBegin")]
+        public System.DateTime CollectionBeginTime {
             get {
                 return this.cjsjBeginField;
             }
             set {
                 if ((this.cjsjBeginField.Equals(value) != true)) {
                     this.cjsjBeginField = value;
-                    this.RaisePropertyChanged("cjsjBegin");
+                    this.RaisePropertyChanged("CollectionBeginTime");
                 }
             }
         }
@@ -102,180 +86,89 @@ namespace BRAVERIA.WinForm.WsdlDepartmentServices {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string deleflag {
+        [System.Runtime.Serialization.DataMemberAttribute(Name="scsj")]
+        public System.DateTime SubmittedTime {
             get {
-                return this.deleflagField;
+                return this.scsjField;
             }
             set {
-                if ((object.ReferenceEquals(this.deleflagField, value) != true)) {
-                    this.deleflagField = value;
-                    this.RaisePropertyChanged("deleflag");
+                if ((this.scsjField.Equals(value) != true)) {
+                    this.scsjField = value;
+                    this.RaisePropertyChanged("SubmittedTime");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string pzgbmdm {
+        public System.DateTime scsjBegin {
             get {
-                return this.pzgbmdmField;
+                return this.scsjBeginField;
             }
             set {
-                if ((object.ReferenceEquals(this.pzgbmdmField, value) != true)) {
-                    this.pzgbmdmField = value;
-                    this.RaisePropertyChanged("pzgbmdm");
+                if ((this.scsjBeginField.Equals(value) != true)) {
+                    this.scsjBeginField = value;
+                    this.RaisePropertyChanged("scsjBegin");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string spare1 {
+        public System.DateTime scsjEnd {
             get {
-                return this.spare1Field;
+                return this.scsjEndField;
             }
             set {
-                if ((object.ReferenceEquals(this.spare1Field, value) != true)) {
-                    this.spare1Field = value;
-                    this.RaisePropertyChanged("spare1");
+                if ((this.scsjEndField.Equals(value) != true)) {
+                    this.scsjEndField = value;
+                    this.RaisePropertyChanged("scsjEnd");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string spare2 {
+        public string zlclid {
             get {
-                return this.spare2Field;
+                return this.zlclidField;
             }
             set {
-                if ((object.ReferenceEquals(this.spare2Field, value) != true)) {
-                    this.spare2Field = value;
-                    this.RaisePropertyChanged("spare2");
+                if ((object.ReferenceEquals(this.zlclidField, value) != true)) {
+                    this.zlclidField = value;
+                    this.RaisePropertyChanged("zlclid");
                 }
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string zgbmdm {
+        [System.Runtime.Serialization.DataMemberAttribute(Name="zp")]
+        public byte[] Picture {
             get {
-                return this.zgbmdmField;
+                return this.zpField;
             }
             set {
-                if ((object.ReferenceEquals(this.zgbmdmField, value) != true)) {
-                    this.zgbmdmField = value;
-                    this.RaisePropertyChanged("zgbmdm");
+                if ((object.ReferenceEquals(this.zpField, value) != true)) {
+                    this.zpField = value;
+                    this.RaisePropertyChanged("Picture");
                 }
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string zgbmid {
-            get {
-                return this.zgbmidField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.zgbmidField, value) != true)) {
-                    this.zgbmidField = value;
-                    this.RaisePropertyChanged("zgbmid");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string zgbmjc {
-            get {
-                return this.zgbmjcField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.zgbmjcField, value) != true)) {
-                    this.zgbmjcField = value;
-                    this.RaisePropertyChanged("zgbmjc");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string zgbmlb {
-            get {
-                return this.zgbmlbField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.zgbmlbField, value) != true)) {
-                    this.zgbmlbField = value;
-                    this.RaisePropertyChanged("zgbmlb");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string zgbmqc {
-            get {
-                return this.zgbmqcField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.zgbmqcField, value) != true)) {
-                    this.zgbmqcField = value;
-                    this.RaisePropertyChanged("zgbmqc");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime zhxgsj {
-            get {
-                return this.zhxgsjField;
-            }
-            set {
-                if ((this.zhxgsjField.Equals(value) != true)) {
-                    this.zhxgsjField = value;
-                    this.RaisePropertyChanged("zhxgsj");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime zhxgsjBegin {
-            get {
-                return this.zhxgsjBeginField;
-            }
-            set {
-                if ((this.zhxgsjBeginField.Equals(value) != true)) {
-                    this.zhxgsjBeginField = value;
-                    this.RaisePropertyChanged("zhxgsjBegin");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime zhxgsjEnd {
-            get {
-                return this.zhxgsjEndField;
-            }
-            set {
-                if ((this.zhxgsjEndField.Equals(value) != true)) {
-                    this.zhxgsjEndField = value;
-                    this.RaisePropertyChanged("zhxgsjEnd");
-                }
-            }
-        }
-        
-        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
-                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
-}
-namespace BRAVERIA.WinForm.WsdlDepartmentServices {
+    
+    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.sample.example")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.bcsvr.org")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlZgbmxx[]))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfAnyType))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlZgbmxx))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RecordEntity))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RecordEntity[]))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfInt))]
     public class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
@@ -326,7 +219,7 @@ namespace BRAVERIA.WinForm.WsdlDepartmentServices {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int totalCountField;
-
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -532,14 +425,13 @@ namespace BRAVERIA.WinForm.WsdlDepartmentServices {
             }
         }
         
-        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
-                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
-
 }

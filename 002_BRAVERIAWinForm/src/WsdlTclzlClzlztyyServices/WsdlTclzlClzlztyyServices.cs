@@ -1,38 +1,62 @@
-namespace BRAVERIA.WinForm.WsdlRegistrationServices {
+namespace BRAVERIA.WinForm.WsdlTclzlClzlztyyServices {
+    using System.Xml.Serialization;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="TclzlZcrzpxx", Namespace="http://entity.service.example")]
-    public partial class RegistrationRecord : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    [System.Runtime.Serialization.DataContractAttribute(Name="TclzlClzlztyy", Namespace="http://entity.inface.service.example")]
+    public class RepairRecord : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime createdAtField;
+        private string cjsjField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime createdFromField;
+        private string clzlztyyidField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime cjsjEndField;
+        private string deleflagField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime uploadedAtField;
+        private string qhsjField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime scsjBeginField;
+        private string qhyyField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime scsjEndField;
+        private string remarksField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string zcridField;
+        private string useridField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private byte[] photoField;
+        private string wxddField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string wxnrField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string wxsjField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string wxzqField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string zhxgsjField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string zlclidField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string zlqyidField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string zlztField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -44,133 +68,240 @@ namespace BRAVERIA.WinForm.WsdlRegistrationServices {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(Name="cjsj")]
-        public System.DateTime CreatedAt {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string cjsj {
             get {
-                return this.createdAtField;
+                return this.cjsjField;
             }
             set {
-                if ((this.createdAtField.Equals(value) != true)) {
-                    this.createdAtField = value;
-                    this.RaisePropertyChanged("CreatedAt");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Name="cjsjBegin")]
-        public System.DateTime CreatedFrom {
-            get {
-                return this.createdFromField;
-            }
-            set {
-                if ((this.createdFromField.Equals(value) != true)) {
-                    this.createdFromField = value;
-                    this.RaisePropertyChanged("CreatedFrom");
+                if ((object.ReferenceEquals(this.cjsjField, value) != true)) {
+                    this.cjsjField = value;
+                    this.RaisePropertyChanged("cjsj");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime cjsjEnd {
+        public string clzlztyyid {
             get {
-                return this.cjsjEndField;
+                return this.clzlztyyidField;
             }
             set {
-                if ((this.cjsjEndField.Equals(value) != true)) {
-                    this.cjsjEndField = value;
-                    this.RaisePropertyChanged("cjsjEnd");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Name="scsj")]
-        public System.DateTime UploadedAt {
-            get {
-                return this.uploadedAtField;
-            }
-            set {
-                if ((this.uploadedAtField.Equals(value) != true)) {
-                    this.uploadedAtField = value;
-                    this.RaisePropertyChanged("UploadedAt");
+                if ((object.ReferenceEquals(this.clzlztyyidField, value) != true)) {
+                    this.clzlztyyidField = value;
+                    this.RaisePropertyChanged("clzlztyyid");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime scsjBegin {
+        public string deleflag {
             get {
-                return this.scsjBeginField;
+                return this.deleflagField;
             }
             set {
-                if ((this.scsjBeginField.Equals(value) != true)) {
-                    this.scsjBeginField = value;
-                    this.RaisePropertyChanged("scsjBegin");
+                if ((object.ReferenceEquals(this.deleflagField, value) != true)) {
+                    this.deleflagField = value;
+                    this.RaisePropertyChanged("deleflag");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime scsjEnd {
+        public string qhsj {
             get {
-                return this.scsjEndField;
+                return this.qhsjField;
             }
             set {
-                if ((this.scsjEndField.Equals(value) != true)) {
-                    this.scsjEndField = value;
-                    this.RaisePropertyChanged("scsjEnd");
+                if ((object.ReferenceEquals(this.qhsjField, value) != true)) {
+                    this.qhsjField = value;
+                    this.RaisePropertyChanged("qhsj");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string zcrid {
+        public string qhyy {
             get {
-                return this.zcridField;
+                return this.qhyyField;
             }
             set {
-                if ((object.ReferenceEquals(this.zcridField, value) != true)) {
-                    this.zcridField = value;
-                    this.RaisePropertyChanged("zcrid");
+                if ((object.ReferenceEquals(this.qhyyField, value) != true)) {
+                    this.qhyyField = value;
+                    this.RaisePropertyChanged("qhyy");
                 }
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(Name="zp")]
-        public byte[] Photo {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string remarks {
             get {
-                return this.photoField;
+                return this.remarksField;
             }
             set {
-                if ((object.ReferenceEquals(this.photoField, value) != true)) {
-                    this.photoField = value;
-                    this.RaisePropertyChanged("Photo");
+                if ((object.ReferenceEquals(this.remarksField, value) != true)) {
+                    this.remarksField = value;
+                    this.RaisePropertyChanged("remarks");
                 }
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string userid {
+            get {
+                return this.useridField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.useridField, value) != true)) {
+                    this.useridField = value;
+                    this.RaisePropertyChanged("userid");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string wxdd {
+            get {
+                return this.wxddField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.wxddField, value) != true)) {
+                    this.wxddField = value;
+                    this.RaisePropertyChanged("wxdd");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string wxnr {
+            get {
+                return this.wxnrField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.wxnrField, value) != true)) {
+                    this.wxnrField = value;
+                    this.RaisePropertyChanged("wxnr");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string wxsj {
+            get {
+                return this.wxsjField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.wxsjField, value) != true)) {
+                    this.wxsjField = value;
+                    this.RaisePropertyChanged("wxsj");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string wxzq {
+            get {
+                return this.wxzqField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.wxzqField, value) != true)) {
+                    this.wxzqField = value;
+                    this.RaisePropertyChanged("wxzq");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string zhxgsj {
+            get {
+                return this.zhxgsjField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.zhxgsjField, value) != true)) {
+                    this.zhxgsjField = value;
+                    this.RaisePropertyChanged("zhxgsj");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string zlclid {
+            get {
+                return this.zlclidField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.zlclidField, value) != true)) {
+                    this.zlclidField = value;
+                    this.RaisePropertyChanged("zlclid");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string zlqyid {
+            get {
+                return this.zlqyidField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.zlqyidField, value) != true)) {
+                    this.zlqyidField = value;
+                    this.RaisePropertyChanged("zlqyid");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string zlzt {
+            get {
+                return this.zlztField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.zlztField, value) != true)) {
+                    this.zlztField = value;
+                    this.RaisePropertyChanged("zlzt");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler handler2;
+                do {
+                    handler2 = handler;
+                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                }
+                while ((handler != handler2));
+            }
+            remove {
+                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler handler2;
+                do {
+                    handler2 = handler;
+                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                }
+                while ((handler != handler2));
+            }
+        }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
-}
-
-namespace BRAVERIA.WinForm.WsdlRegistrationServices {
-    
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.service.example")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlRegistrationServices.RegistrationRecord))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlRegistrationServices.ArrayOfAnyType))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlRegistrationServices.RegistrationRecord[]))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlRegistrationServices.ArrayOfInt))]
-    [System.SerializableAttribute()]
-    public partial class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RepairRecord))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfAnyType))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfInt))]
+    public class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -194,7 +325,7 @@ namespace BRAVERIA.WinForm.WsdlRegistrationServices {
         private int lastPageNumberField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BRAVERIA.WinForm.WsdlRegistrationServices.ArrayOfInt linkPageNumbersField;
+        private ArrayOfInt linkPageNumbersField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int nextPageNumberField;
@@ -206,7 +337,7 @@ namespace BRAVERIA.WinForm.WsdlRegistrationServices {
         private int previousPageNumberField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BRAVERIA.WinForm.WsdlRegistrationServices.ArrayOfAnyType resultField;
+        private ArrayOfAnyType resultField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int thisPageFirstElementNumberField;
@@ -219,6 +350,8 @@ namespace BRAVERIA.WinForm.WsdlRegistrationServices {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int totalCountField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -309,7 +442,7 @@ namespace BRAVERIA.WinForm.WsdlRegistrationServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public BRAVERIA.WinForm.WsdlRegistrationServices.ArrayOfInt linkPageNumbers {
+        public ArrayOfInt linkPageNumbers {
             get {
                 return this.linkPageNumbersField;
             }
@@ -361,7 +494,7 @@ namespace BRAVERIA.WinForm.WsdlRegistrationServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public BRAVERIA.WinForm.WsdlRegistrationServices.ArrayOfAnyType result {
+        public ArrayOfAnyType result {
             get {
                 return this.resultField;
             }
@@ -425,10 +558,31 @@ namespace BRAVERIA.WinForm.WsdlRegistrationServices {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler handler2;
+                do {
+                    handler2 = handler;
+                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                }
+                while ((handler != handler2));
+            }
+            remove {
+                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler handler2;
+                do {
+                    handler2 = handler;
+                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                }
+                while ((handler != handler2));
+            }
+        }
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

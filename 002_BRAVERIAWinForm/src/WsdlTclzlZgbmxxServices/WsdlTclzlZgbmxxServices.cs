@@ -1,14 +1,9 @@
-namespace BRAVERIA.WinForm.WsdlEntityServices {
-    using System.Runtime.Serialization;
-    using System;
-    
-    
-    /// <remarks/>
+namespace BRAVERIA.WinForm.WsdlTclzlZgbmxxServices {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="TclzlZlclzpxx", Namespace="http://entity.inface.sample.example")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class RecordEntity : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    [System.Runtime.Serialization.DataContractAttribute(Name="TclzlZgbmxx", Namespace="http://entity.inface.bcsvr.com")]
+    public class TclzlZgbmxx : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -23,20 +18,41 @@ namespace BRAVERIA.WinForm.WsdlEntityServices {
         private System.DateTime cjsjEndField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime scsjField;
+        private string deleflagField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime scsjBeginField;
+        private string pzgbmdmField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime scsjEndField;
+        private string spare1Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string zlclidField;
+        private string spare2Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private byte[] zpField;
+        private string zgbmdmField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string zgbmidField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string zgbmjcField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string zgbmlbField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string zgbmqcField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime zhxgsjField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime zhxgsjBeginField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime zhxgsjEndField;
+
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -46,29 +62,29 @@ namespace BRAVERIA.WinForm.WsdlEntityServices {
                 this.extensionDataField = value;
             }
         }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Name="cjsj")]
-        public System.DateTime CollectionTime {
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime cjsj {
             get {
                 return this.cjsjField;
             }
             set {
                 if ((this.cjsjField.Equals(value) != true)) {
                     this.cjsjField = value;
-                    this.RaisePropertyChanged("CollectionTime");
+                    this.RaisePropertyChanged("cjsj");
                 }
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(Name="cjsjBegin")]
-        public System.DateTime CollectionBeginTime {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime cjsjBegin {
             get {
                 return this.cjsjBeginField;
             }
             set {
                 if ((this.cjsjBeginField.Equals(value) != true)) {
                     this.cjsjBeginField = value;
-                    this.RaisePropertyChanged("CollectionBeginTime");
+                    this.RaisePropertyChanged("cjsjBegin");
                 }
             }
         }
@@ -86,89 +102,180 @@ namespace BRAVERIA.WinForm.WsdlEntityServices {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(Name="scsj")]
-        public System.DateTime SubmittedTime {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string deleflag {
             get {
-                return this.scsjField;
+                return this.deleflagField;
             }
             set {
-                if ((this.scsjField.Equals(value) != true)) {
-                    this.scsjField = value;
-                    this.RaisePropertyChanged("SubmittedTime");
+                if ((object.ReferenceEquals(this.deleflagField, value) != true)) {
+                    this.deleflagField = value;
+                    this.RaisePropertyChanged("deleflag");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime scsjBegin {
+        public string pzgbmdm {
             get {
-                return this.scsjBeginField;
+                return this.pzgbmdmField;
             }
             set {
-                if ((this.scsjBeginField.Equals(value) != true)) {
-                    this.scsjBeginField = value;
-                    this.RaisePropertyChanged("scsjBegin");
+                if ((object.ReferenceEquals(this.pzgbmdmField, value) != true)) {
+                    this.pzgbmdmField = value;
+                    this.RaisePropertyChanged("pzgbmdm");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime scsjEnd {
+        public string spare1 {
             get {
-                return this.scsjEndField;
+                return this.spare1Field;
             }
             set {
-                if ((this.scsjEndField.Equals(value) != true)) {
-                    this.scsjEndField = value;
-                    this.RaisePropertyChanged("scsjEnd");
+                if ((object.ReferenceEquals(this.spare1Field, value) != true)) {
+                    this.spare1Field = value;
+                    this.RaisePropertyChanged("spare1");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string zlclid {
+        public string spare2 {
             get {
-                return this.zlclidField;
+                return this.spare2Field;
             }
             set {
-                if ((object.ReferenceEquals(this.zlclidField, value) != true)) {
-                    this.zlclidField = value;
-                    this.RaisePropertyChanged("zlclid");
+                if ((object.ReferenceEquals(this.spare2Field, value) != true)) {
+                    this.spare2Field = value;
+                    this.RaisePropertyChanged("spare2");
                 }
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(Name="zp")]
-        public byte[] Picture {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string zgbmdm {
             get {
-                return this.zpField;
+                return this.zgbmdmField;
             }
             set {
-                if ((object.ReferenceEquals(this.zpField, value) != true)) {
-                    this.zpField = value;
-                    this.RaisePropertyChanged("Picture");
+                if ((object.ReferenceEquals(this.zgbmdmField, value) != true)) {
+                    this.zgbmdmField = value;
+                    this.RaisePropertyChanged("zgbmdm");
                 }
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string zgbmid {
+            get {
+                return this.zgbmidField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.zgbmidField, value) != true)) {
+                    this.zgbmidField = value;
+                    this.RaisePropertyChanged("zgbmid");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string zgbmjc {
+            get {
+                return this.zgbmjcField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.zgbmjcField, value) != true)) {
+                    this.zgbmjcField = value;
+                    this.RaisePropertyChanged("zgbmjc");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string zgbmlb {
+            get {
+                return this.zgbmlbField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.zgbmlbField, value) != true)) {
+                    this.zgbmlbField = value;
+                    this.RaisePropertyChanged("zgbmlb");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string zgbmqc {
+            get {
+                return this.zgbmqcField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.zgbmqcField, value) != true)) {
+                    this.zgbmqcField = value;
+                    this.RaisePropertyChanged("zgbmqc");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime zhxgsj {
+            get {
+                return this.zhxgsjField;
+            }
+            set {
+                if ((this.zhxgsjField.Equals(value) != true)) {
+                    this.zhxgsjField = value;
+                    this.RaisePropertyChanged("zhxgsj");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime zhxgsjBegin {
+            get {
+                return this.zhxgsjBeginField;
+            }
+            set {
+                if ((this.zhxgsjBeginField.Equals(value) != true)) {
+                    this.zhxgsjBeginField = value;
+                    this.RaisePropertyChanged("zhxgsjBegin");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime zhxgsjEnd {
+            get {
+                return this.zhxgsjEndField;
+            }
+            set {
+                if ((this.zhxgsjEndField.Equals(value) != true)) {
+                    this.zhxgsjEndField = value;
+                    this.RaisePropertyChanged("zhxgsjEnd");
+                }
+            }
+        }
+        
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
-    
-    /// <remarks/>
+}
+namespace BRAVERIA.WinForm.WsdlTclzlZgbmxxServices {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.sample.example")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.bcsvr.org")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlZgbmxx[]))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfAnyType))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RecordEntity))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RecordEntity[]))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlZgbmxx))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfInt))]
     public class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
@@ -219,7 +326,7 @@ namespace BRAVERIA.WinForm.WsdlEntityServices {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int totalCountField;
-        
+
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -425,13 +532,14 @@ namespace BRAVERIA.WinForm.WsdlEntityServices {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
+
 }

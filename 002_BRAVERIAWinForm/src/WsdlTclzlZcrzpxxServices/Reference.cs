@@ -1,62 +1,38 @@
-namespace BRAVERIA.WinForm.WsdlRepairRecordServices {
-    using System.Xml.Serialization;
+namespace BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="TclzlClzlztyy", Namespace="http://entity.inface.service.example")]
-    public class RepairRecord : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    [System.Runtime.Serialization.DataContractAttribute(Name="TclzlZcrzpxx", Namespace="http://entity.service.example")]
+    public partial class RegistrationRecord : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string cjsjField;
+        private System.DateTime createdAtField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string clzlztyyidField;
+        private System.DateTime createdFromField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string deleflagField;
+        private System.DateTime cjsjEndField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string qhsjField;
+        private System.DateTime uploadedAtField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string qhyyField;
+        private System.DateTime scsjBeginField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string remarksField;
+        private System.DateTime scsjEndField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string useridField;
+        private string zcridField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string wxddField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string wxnrField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string wxsjField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string wxzqField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string zhxgsjField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string zlclidField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string zlqyidField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string zlztField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        private byte[] photoField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -68,240 +44,133 @@ namespace BRAVERIA.WinForm.WsdlRepairRecordServices {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string cjsj {
+        [System.Runtime.Serialization.DataMemberAttribute(Name="cjsj")]
+        public System.DateTime CreatedAt {
             get {
-                return this.cjsjField;
+                return this.createdAtField;
             }
             set {
-                if ((object.ReferenceEquals(this.cjsjField, value) != true)) {
-                    this.cjsjField = value;
-                    this.RaisePropertyChanged("cjsj");
+                if ((this.createdAtField.Equals(value) != true)) {
+                    this.createdAtField = value;
+                    this.RaisePropertyChanged("CreatedAt");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="cjsjBegin")]
+        public System.DateTime CreatedFrom {
+            get {
+                return this.createdFromField;
+            }
+            set {
+                if ((this.createdFromField.Equals(value) != true)) {
+                    this.createdFromField = value;
+                    this.RaisePropertyChanged("CreatedFrom");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string clzlztyyid {
+        public System.DateTime cjsjEnd {
             get {
-                return this.clzlztyyidField;
+                return this.cjsjEndField;
             }
             set {
-                if ((object.ReferenceEquals(this.clzlztyyidField, value) != true)) {
-                    this.clzlztyyidField = value;
-                    this.RaisePropertyChanged("clzlztyyid");
+                if ((this.cjsjEndField.Equals(value) != true)) {
+                    this.cjsjEndField = value;
+                    this.RaisePropertyChanged("cjsjEnd");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Name="scsj")]
+        public System.DateTime UploadedAt {
+            get {
+                return this.uploadedAtField;
+            }
+            set {
+                if ((this.uploadedAtField.Equals(value) != true)) {
+                    this.uploadedAtField = value;
+                    this.RaisePropertyChanged("UploadedAt");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string deleflag {
+        public System.DateTime scsjBegin {
             get {
-                return this.deleflagField;
+                return this.scsjBeginField;
             }
             set {
-                if ((object.ReferenceEquals(this.deleflagField, value) != true)) {
-                    this.deleflagField = value;
-                    this.RaisePropertyChanged("deleflag");
+                if ((this.scsjBeginField.Equals(value) != true)) {
+                    this.scsjBeginField = value;
+                    this.RaisePropertyChanged("scsjBegin");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string qhsj {
+        public System.DateTime scsjEnd {
             get {
-                return this.qhsjField;
+                return this.scsjEndField;
             }
             set {
-                if ((object.ReferenceEquals(this.qhsjField, value) != true)) {
-                    this.qhsjField = value;
-                    this.RaisePropertyChanged("qhsj");
+                if ((this.scsjEndField.Equals(value) != true)) {
+                    this.scsjEndField = value;
+                    this.RaisePropertyChanged("scsjEnd");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string qhyy {
+        public string zcrid {
             get {
-                return this.qhyyField;
+                return this.zcridField;
             }
             set {
-                if ((object.ReferenceEquals(this.qhyyField, value) != true)) {
-                    this.qhyyField = value;
-                    this.RaisePropertyChanged("qhyy");
+                if ((object.ReferenceEquals(this.zcridField, value) != true)) {
+                    this.zcridField = value;
+                    this.RaisePropertyChanged("zcrid");
                 }
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string remarks {
+        [System.Runtime.Serialization.DataMemberAttribute(Name="zp")]
+        public byte[] Photo {
             get {
-                return this.remarksField;
+                return this.photoField;
             }
             set {
-                if ((object.ReferenceEquals(this.remarksField, value) != true)) {
-                    this.remarksField = value;
-                    this.RaisePropertyChanged("remarks");
+                if ((object.ReferenceEquals(this.photoField, value) != true)) {
+                    this.photoField = value;
+                    this.RaisePropertyChanged("Photo");
                 }
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string userid {
-            get {
-                return this.useridField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.useridField, value) != true)) {
-                    this.useridField = value;
-                    this.RaisePropertyChanged("userid");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string wxdd {
-            get {
-                return this.wxddField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.wxddField, value) != true)) {
-                    this.wxddField = value;
-                    this.RaisePropertyChanged("wxdd");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string wxnr {
-            get {
-                return this.wxnrField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.wxnrField, value) != true)) {
-                    this.wxnrField = value;
-                    this.RaisePropertyChanged("wxnr");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string wxsj {
-            get {
-                return this.wxsjField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.wxsjField, value) != true)) {
-                    this.wxsjField = value;
-                    this.RaisePropertyChanged("wxsj");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string wxzq {
-            get {
-                return this.wxzqField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.wxzqField, value) != true)) {
-                    this.wxzqField = value;
-                    this.RaisePropertyChanged("wxzq");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string zhxgsj {
-            get {
-                return this.zhxgsjField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.zhxgsjField, value) != true)) {
-                    this.zhxgsjField = value;
-                    this.RaisePropertyChanged("zhxgsj");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string zlclid {
-            get {
-                return this.zlclidField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.zlclidField, value) != true)) {
-                    this.zlclidField = value;
-                    this.RaisePropertyChanged("zlclid");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string zlqyid {
-            get {
-                return this.zlqyidField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.zlqyidField, value) != true)) {
-                    this.zlqyidField = value;
-                    this.RaisePropertyChanged("zlqyid");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string zlzt {
-            get {
-                return this.zlztField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.zlztField, value) != true)) {
-                    this.zlztField = value;
-                    this.RaisePropertyChanged("zlzt");
-                }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
+}
+
+namespace BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices {
+    
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.service.example")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RepairRecord))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfAnyType))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfInt))]
-    public class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices.RegistrationRecord))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices.ArrayOfAnyType))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices.RegistrationRecord[]))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices.ArrayOfInt))]
+    [System.SerializableAttribute()]
+    public partial class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -325,7 +194,7 @@ namespace BRAVERIA.WinForm.WsdlRepairRecordServices {
         private int lastPageNumberField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ArrayOfInt linkPageNumbersField;
+        private BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices.ArrayOfInt linkPageNumbersField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int nextPageNumberField;
@@ -337,7 +206,7 @@ namespace BRAVERIA.WinForm.WsdlRepairRecordServices {
         private int previousPageNumberField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ArrayOfAnyType resultField;
+        private BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices.ArrayOfAnyType resultField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int thisPageFirstElementNumberField;
@@ -350,8 +219,6 @@ namespace BRAVERIA.WinForm.WsdlRepairRecordServices {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int totalCountField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -442,7 +309,7 @@ namespace BRAVERIA.WinForm.WsdlRepairRecordServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ArrayOfInt linkPageNumbers {
+        public BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices.ArrayOfInt linkPageNumbers {
             get {
                 return this.linkPageNumbersField;
             }
@@ -494,7 +361,7 @@ namespace BRAVERIA.WinForm.WsdlRepairRecordServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ArrayOfAnyType result {
+        public BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices.ArrayOfAnyType result {
             get {
                 return this.resultField;
             }
@@ -558,31 +425,10 @@ namespace BRAVERIA.WinForm.WsdlRepairRecordServices {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

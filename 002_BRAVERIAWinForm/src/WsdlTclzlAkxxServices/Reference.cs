@@ -10,7 +10,7 @@ namespace BRAVERIA.WinForm.WsdlTclzlAkxxServices {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [DataContractAttribute(Name="TclzlAkxx", Namespace="http://entity.inface.records.example")]
-    public class PersonRecord : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public class TclzlAkxx : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -295,8 +295,8 @@ namespace BRAVERIA.WinForm.WsdlTclzlAkxxServices {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfAnyType))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PersonRecord[]))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PersonRecord))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlAkxx[]))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlAkxx))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfInt))]
     [DataContractAttribute(Name="Page", Namespace="http://page.records.example")]
     public class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {

@@ -6,7 +6,7 @@ namespace BRAVERIA.WinForm.WsdlTclzlClzlztyyServices {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="TclzlClzlztyy", Namespace="http://entity.inface.service.example")]
-    public class RepairRecord : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public class TclzlClzlztyy : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -298,7 +298,7 @@ namespace BRAVERIA.WinForm.WsdlTclzlClzlztyyServices {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.service.example")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RepairRecord))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlClzlztyy))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfAnyType))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfInt))]
     public class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {

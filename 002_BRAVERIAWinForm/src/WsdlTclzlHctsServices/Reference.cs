@@ -9,7 +9,7 @@ namespace BRAVERIA.WinForm.WsdlTclzlHctsServices {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="TclzlHcts", Namespace="http://entity.inface.bcsvr.com")]
-    public class VehicleRecord : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public class TclzlHcts : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -298,9 +298,9 @@ namespace BRAVERIA.WinForm.WsdlTclzlHctsServices {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.bcsvr.org")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfAnyType))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VehicleRecord[]))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlHcts[]))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfInt))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VehicleRecord))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlHcts))]
     public class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]

@@ -11,8 +11,8 @@ namespace BRAVERIA.WinForm.WsdlTclzlZcServices {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfAnyType))]
     [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.service.example")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfInt))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArchiveRecord))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArchiveRecord[]))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlZc))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlZc[]))]
     public partial class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
@@ -299,7 +299,7 @@ namespace BRAVERIA.WinForm.WsdlTclzlZcServices {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TclzlZc", Namespace="http://entity.service.example")]
-    public partial class ArchiveRecord : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public partial class TclzlZc : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;

@@ -5,7 +5,7 @@ namespace BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="TclzlZcrzpxx", Namespace="http://entity.service.example")]
-    public partial class RegistrationRecord : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public partial class TclzlZcrzpxx : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -165,9 +165,9 @@ namespace BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.service.example")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices.RegistrationRecord))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices.TclzlZcrzpxx))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices.ArrayOfAnyType))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices.RegistrationRecord[]))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices.TclzlZcrzpxx[]))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(BRAVERIA.WinForm.WsdlTclzlZcrzpxxServices.ArrayOfInt))]
     [System.SerializableAttribute()]
     public partial class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {

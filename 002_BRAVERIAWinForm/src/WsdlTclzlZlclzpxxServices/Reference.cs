@@ -8,7 +8,7 @@ namespace BRAVERIA.WinForm.WsdlTclzlZlclzpxxServices {
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="TclzlZlclzpxx", Namespace="http://entity.inface.sample.example")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class RecordEntity : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public class TclzlZlclzpxx : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -167,8 +167,8 @@ namespace BRAVERIA.WinForm.WsdlTclzlZlclzpxxServices {
     [System.Runtime.Serialization.DataContractAttribute(Name="Page", Namespace="http://page.sample.example")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfAnyType))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RecordEntity))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RecordEntity[]))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlZlclzpxx))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TclzlZlclzpxx[]))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArrayOfInt))]
     public class Page : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         

@@ -114,14 +114,14 @@ namespace BRAVERIA.WinForm.WsdlTclzlHctsServices {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="cqsj")]
-        public string LeaveTime {
+        public string OverdueTime {
             get {
                 return this.cqsjField;
             }
             set {
                 if ((object.ReferenceEquals(this.cqsjField, value) != true)) {
                     this.cqsjField = value;
-                    this.RaisePropertyChanged("LeaveTime");
+                    this.RaisePropertyChanged("OverdueTime");
                 }
             }
         }
@@ -184,14 +184,14 @@ namespace BRAVERIA.WinForm.WsdlTclzlHctsServices {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="hctssj")]
-        public string HandlingTime {
+        public string ReminderTime {
             get {
                 return this.hctssjField;
             }
             set {
                 if ((object.ReferenceEquals(this.hctssjField, value) != true)) {
                     this.hctssjField = value;
-                    this.RaisePropertyChanged("HandlingTime");
+                    this.RaisePropertyChanged("ReminderTime");
                 }
             }
         }
@@ -212,28 +212,28 @@ namespace BRAVERIA.WinForm.WsdlTclzlHctsServices {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="sfcq")]
-        public string IsExited {
+        public string IsOverdue {
             get {
                 return this.sfcqField;
             }
             set {
                 if ((object.ReferenceEquals(this.sfcqField, value) != true)) {
                     this.sfcqField = value;
-                    this.RaisePropertyChanged("IsExited");
+                    this.RaisePropertyChanged("IsOverdue");
                 }
             }
         }
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="zcsj")]
-        public string ParkTime {
+        public string RentTime {
             get {
                 return this.zcsjField;
             }
             set {
                 if ((object.ReferenceEquals(this.zcsjField, value) != true)) {
                     this.zcsjField = value;
-                    this.RaisePropertyChanged("ParkTime");
+                    this.RaisePropertyChanged("RentTime");
                 }
             }
         }
@@ -254,28 +254,28 @@ namespace BRAVERIA.WinForm.WsdlTclzlHctsServices {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="zlid")]
-        public string TaskId {
+        public string RentalId {
             get {
                 return this.zlidField;
             }
             set {
                 if ((object.ReferenceEquals(this.zlidField, value) != true)) {
                     this.zlidField = value;
-                    this.RaisePropertyChanged("TaskId");
+                    this.RaisePropertyChanged("RentalId");
                 }
             }
         }
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="zlqyid")]
-        public string TaskAreaId {
+        public string CompanyId {
             get {
                 return this.zlqyidField;
             }
             set {
                 if ((object.ReferenceEquals(this.zlqyidField, value) != true)) {
                     this.zlqyidField = value;
-                    this.RaisePropertyChanged("TaskAreaId");
+                    this.RaisePropertyChanged("CompanyId");
                 }
             }
         }

@@ -159,14 +159,14 @@ namespace BRAVERIA.WinForm.WsdlTclzlHmdxxServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="jbrdh")]
-        public string HandlerCode {
+        public string HandlerPhone {
             get {
                 return this.jbrdhField;
             }
             set {
                 if ((object.ReferenceEquals(this.jbrdhField, value) != true)) {
                     this.jbrdhField = value;
-                    this.RaisePropertyChanged("HandlerCode");
+                    this.RaisePropertyChanged("HandlerPhone");
                 }
             }
         }
@@ -315,14 +315,14 @@ namespace BRAVERIA.WinForm.WsdlTclzlHmdxxServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zlqyid")]
-        public string DataRegionId {
+        public string CompanyId {
             get {
                 return this.zlqyidField;
             }
             set {
                 if ((object.ReferenceEquals(this.zlqyidField, value) != true)) {
                     this.zlqyidField = value;
-                    this.RaisePropertyChanged("DataRegionId");
+                    this.RaisePropertyChanged("CompanyId");
                 }
             }
         }

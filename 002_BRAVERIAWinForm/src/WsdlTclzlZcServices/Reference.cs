@@ -332,13 +332,13 @@ namespace BRAVERIA.WinForm.WsdlTclzlZcServices {
         private string categoryGroupField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string assetIdField;
+        private string expenditureIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string lastModifiedAtField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string itemIdField;
+        private string rentalIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string companyIdField;
@@ -487,14 +487,14 @@ namespace BRAVERIA.WinForm.WsdlTclzlZcServices {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="zcid")]
-        public string AssetId {
+        public string ExpenditureId {
             get {
-                return this.assetIdField;
+                return this.expenditureIdField;
             }
             set {
-                if ((object.ReferenceEquals(this.assetIdField, value) != true)) {
-                    this.assetIdField = value;
-                    this.RaisePropertyChanged("AssetId");
+                if ((object.ReferenceEquals(this.expenditureIdField, value) != true)) {
+                    this.expenditureIdField = value;
+                    this.RaisePropertyChanged("ExpenditureId");
                 }
             }
         }
@@ -515,14 +515,14 @@ namespace BRAVERIA.WinForm.WsdlTclzlZcServices {
         
         /// <remarks/>
         [System.Runtime.Serialization.DataMemberAttribute(Name="zlid")]
-        public string ItemId {
+        public string RentalId {
             get {
-                return this.itemIdField;
+                return this.rentalIdField;
             }
             set {
-                if ((object.ReferenceEquals(this.itemIdField, value) != true)) {
-                    this.itemIdField = value;
-                    this.RaisePropertyChanged("ItemId");
+                if ((object.ReferenceEquals(this.rentalIdField, value) != true)) {
+                    this.rentalIdField = value;
+                    this.RaisePropertyChanged("RentalId");
                 }
             }
         }

@@ -349,27 +349,27 @@ namespace BRAVERIA.WinForm.WsdlTclzlZcrjbxxServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zjcx")]
-        public string CertificateQuery {
+        public string DrivingClass {
             get {
                 return this.zjcxField;
             }
             set {
                 if ((object.ReferenceEquals(this.zjcxField, value) != true)) {
                     this.zjcxField = value;
-                    this.RaisePropertyChanged("CertificateQuery");
+                    this.RaisePropertyChanged("DrivingClass");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zlqyid")]
-        public string ClaimUnitId {
+        public string CompanyId {
             get {
                 return this.zlqyidField;
             }
             set {
                 if ((object.ReferenceEquals(this.zlqyidField, value) != true)) {
                     this.zlqyidField = value;
-                    this.RaisePropertyChanged("ClaimUnitId");
+                    this.RaisePropertyChanged("CompanyId");
                 }
             }
         }

@@ -134,14 +134,14 @@ namespace BRAVERIA.WinForm.WsdlTclzlZcyyServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="cllx")]
-        public string ProcessType {
+        public string VehicleType {
             get {
                 return this.cllxField;
             }
             set {
                 if ((object.ReferenceEquals(this.cllxField, value) != true)) {
                     this.cllxField = value;
-                    this.RaisePropertyChanged("ProcessType");
+                    this.RaisePropertyChanged("VehicleType");
                 }
             }
         }
@@ -160,14 +160,14 @@ namespace BRAVERIA.WinForm.WsdlTclzlZcyyServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="khdh")]
-        public string CustomerCode {
+        public string CustomerPhone {
             get {
                 return this.khdhField;
             }
             set {
                 if ((object.ReferenceEquals(this.khdhField, value) != true)) {
                     this.khdhField = value;
-                    this.RaisePropertyChanged("CustomerCode");
+                    this.RaisePropertyChanged("CustomerPhone");
                 }
             }
         }
@@ -264,14 +264,14 @@ namespace BRAVERIA.WinForm.WsdlTclzlZcyyServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zcyyid")]
-        public string RegisterAppointmentId {
+        public string AppointmentId {
             get {
                 return this.zcyyidField;
             }
             set {
                 if ((object.ReferenceEquals(this.zcyyidField, value) != true)) {
                     this.zcyyidField = value;
-                    this.RaisePropertyChanged("RegisterAppointmentId");
+                    this.RaisePropertyChanged("AppointmentId");
                 }
             }
         }
@@ -316,14 +316,14 @@ namespace BRAVERIA.WinForm.WsdlTclzlZcyyServices {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="zlqyid")]
-        public string TreatmentAreaId {
+        public string CompanyId {
             get {
                 return this.zlqyidField;
             }
             set {
                 if ((object.ReferenceEquals(this.zlqyidField, value) != true)) {
                     this.zlqyidField = value;
-                    this.RaisePropertyChanged("TreatmentAreaId");
+                    this.RaisePropertyChanged("CompanyId");
                 }
             }
         }

@@ -26,9 +26,9 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         [global::System.Runtime.Serialization.OptionalField()]
         private string remarkField;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string remarkDetailField;
+        private string standardValueField;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string vehicleEntryDateField;
+        private string firstLicenseDateField;
         [global::System.Runtime.Serialization.OptionalField()]
         private string penaltyTypeField;
         [global::System.Runtime.Serialization.OptionalField()]
@@ -38,9 +38,9 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         [global::System.Runtime.Serialization.OptionalField()]
         private string vehicleClassField;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string processingResultField;
+        private string processingAgencyField;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string processingResultNameField;
+        private string processingAgencyNameField;
         [global::System.Runtime.Serialization.OptionalField()]
         private string processingTimeField;
         [global::System.Runtime.Serialization.OptionalField()]
@@ -50,9 +50,9 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         [global::System.Runtime.Serialization.OptionalField()]
         private string registrationLocationField;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string offenseDescriptionField;
+        private string locationMetersField;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string offenseDescription2Field;
+        private string locationMeters2Field;
         [global::System.Runtime.Serialization.OptionalField()]
         private string phoneNumberField;
         [global::System.Runtime.Serialization.OptionalField()]
@@ -68,13 +68,13 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         [global::System.Runtime.Serialization.OptionalField()]
         private string sendingAgencyField;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string issuingAgencyField;
+        private string detectingAgencyField;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string issuingAgencyNameField;
+        private string detectingAgencyNameField;
         [global::System.Runtime.Serialization.OptionalField()]
         private string issuingAuthorityField;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string relatedAdminLevelField;
+        private string highwayAdminLevelField;
         [global::System.Runtime.Serialization.OptionalField()]
         private string updateTimeField;
         [global::System.Runtime.Serialization.OptionalField()]
@@ -88,17 +88,17 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         [global::System.Runtime.Serialization.OptionalField()]
         private string handler2Field;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string sectionField;
+        private string longitudeField;
         [global::System.Runtime.Serialization.OptionalField()]
         private string motorVehicleProcessFlagField;
         [global::System.Runtime.Serialization.OptionalField()]
         private string vehicleOwnerField;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string vehicleOwnerTypeField;
+        private string vehicleUseTypeField;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string deviceNumberField;
+        private string decisionNumberField;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string deviceCategoryField;
+        private string decisionCategoryField;
         [global::System.Runtime.Serialization.OptionalField()]
         private string paidFlagField;
         [global::System.Runtime.Serialization.OptionalField()]
@@ -108,7 +108,7 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         [global::System.Runtime.Serialization.OptionalField()]
         private string recordTypeField;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string residentAnnualFlagField;
+        private string lateFeeWaiverFlagField;
         [global::System.Runtime.Serialization.OptionalField()]
         private string drivingLicenseAuthorityField;
         [global::System.Runtime.Serialization.OptionalField()]
@@ -116,7 +116,7 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         [global::System.Runtime.Serialization.OptionalField()]
         private string licenseNumberField;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string contactMethodField;
+        private string transportModeField;
         [global::System.Runtime.Serialization.OptionalField()]
         private string roadCodeField;
         [global::System.Runtime.Serialization.OptionalField()]
@@ -136,7 +136,7 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         [global::System.Runtime.Serialization.OptionalField()]
         private string certificateNumberField;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string uploaderField;
+        private string measuredValueField;
         [global::System.Runtime.Serialization.OptionalField()]
         private string submitTimeField;
         [global::System.Runtime.Serialization.OptionalField()]
@@ -154,7 +154,7 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         [global::System.Runtime.Serialization.OptionalField()]
         private string violationAddressField;
         [global::System.Runtime.Serialization.OptionalField()]
-        private string deductionMethodField;
+        private string violationPointsField;
         [global::System.Runtime.Serialization.OptionalField()]
         private string violationTimeField;
         [global::System.Runtime.Serialization.OptionalField()]
@@ -274,29 +274,29 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="bzz")]
-        public string RemarkDetail
+        public string StandardValue
         {
-            get { return this.remarkDetailField; }
+            get { return this.standardValueField; }
             set
             {
-                if ((object.ReferenceEquals(this.remarkDetailField, value) != true))
+                if ((object.ReferenceEquals(this.standardValueField, value) != true))
                 {
-                    this.remarkDetailField = value;
-                    this.RaisePropertyChanged("RemarkDetail");
+                    this.standardValueField = value;
+                    this.RaisePropertyChanged("StandardValue");
                 }
             }
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="cclzrq")]
-        public string VehicleEntryDate
+        public string FirstLicenseDate
         {
-            get { return this.vehicleEntryDateField; }
+            get { return this.firstLicenseDateField; }
             set
             {
-                if ((object.ReferenceEquals(this.vehicleEntryDateField, value) != true))
+                if ((object.ReferenceEquals(this.firstLicenseDateField, value) != true))
                 {
-                    this.vehicleEntryDateField = value;
-                    this.RaisePropertyChanged("VehicleEntryDate");
+                    this.firstLicenseDateField = value;
+                    this.RaisePropertyChanged("FirstLicenseDate");
                 }
             }
         }
@@ -358,29 +358,29 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="cljg")]
-        public string ProcessingResult
+        public string ProcessingAgency
         {
-            get { return this.processingResultField; }
+            get { return this.processingAgencyField; }
             set
             {
-                if ((object.ReferenceEquals(this.processingResultField, value) != true))
+                if ((object.ReferenceEquals(this.processingAgencyField, value) != true))
                 {
-                    this.processingResultField = value;
-                    this.RaisePropertyChanged("ProcessingResult");
+                    this.processingAgencyField = value;
+                    this.RaisePropertyChanged("ProcessingAgency");
                 }
             }
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="cljgmc")]
-        public string ProcessingResultName
+        public string ProcessingAgencyName
         {
-            get { return this.processingResultNameField; }
+            get { return this.processingAgencyNameField; }
             set
             {
-                if ((object.ReferenceEquals(this.processingResultNameField, value) != true))
+                if ((object.ReferenceEquals(this.processingAgencyNameField, value) != true))
                 {
-                    this.processingResultNameField = value;
-                    this.RaisePropertyChanged("ProcessingResultName");
+                    this.processingAgencyNameField = value;
+                    this.RaisePropertyChanged("ProcessingAgencyName");
                 }
             }
         }
@@ -448,34 +448,34 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="ddms")]
-        public string OffenseDescription
+        public string LocationMeters
         {
-            get { return this.offenseDescriptionField; }
+            get { return this.locationMetersField; }
             set
             {
-                if ((object.ReferenceEquals(this.offenseDescriptionField, value) != true))
+                if ((object.ReferenceEquals(this.locationMetersField, value) != true))
                 {
-                    this.offenseDescriptionField = value;
-                    this.RaisePropertyChanged("OffenseDescription");
+                    this.locationMetersField = value;
+                    this.RaisePropertyChanged("LocationMeters");
                 }
             }
         }
 
         /// <summary>
-        /// The wire suffix is one lower than the property suffix here: OffenseDescription is "ddms"
-        /// and OffenseDescription2 is "ddms1". Keep that offset in mind when matching these
+        /// The wire suffix is one lower than the property suffix here: LocationMeters is "ddms"
+        /// and LocationMeters2 is "ddms1". Keep that offset in mind when matching these
         /// properties to service fields.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="ddms1")]
-        public string OffenseDescription2
+        public string LocationMeters2
         {
-            get { return this.offenseDescription2Field; }
+            get { return this.locationMeters2Field; }
             set
             {
-                if ((object.ReferenceEquals(this.offenseDescription2Field, value) != true))
+                if ((object.ReferenceEquals(this.locationMeters2Field, value) != true))
                 {
-                    this.offenseDescription2Field = value;
-                    this.RaisePropertyChanged("OffenseDescription2");
+                    this.locationMeters2Field = value;
+                    this.RaisePropertyChanged("LocationMeters2");
                 }
             }
         }
@@ -588,29 +588,29 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="fxjg")]
-        public string IssuingAgency
+        public string DetectingAgency
         {
-            get { return this.issuingAgencyField; }
+            get { return this.detectingAgencyField; }
             set
             {
-                if ((object.ReferenceEquals(this.issuingAgencyField, value) != true))
+                if ((object.ReferenceEquals(this.detectingAgencyField, value) != true))
                 {
-                    this.issuingAgencyField = value;
-                    this.RaisePropertyChanged("IssuingAgency");
+                    this.detectingAgencyField = value;
+                    this.RaisePropertyChanged("DetectingAgency");
                 }
             }
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="fxjgmc")]
-        public string IssuingAgencyName
+        public string DetectingAgencyName
         {
-            get { return this.issuingAgencyNameField; }
+            get { return this.detectingAgencyNameField; }
             set
             {
-                if ((object.ReferenceEquals(this.issuingAgencyNameField, value) != true))
+                if ((object.ReferenceEquals(this.detectingAgencyNameField, value) != true))
                 {
-                    this.issuingAgencyNameField = value;
-                    this.RaisePropertyChanged("IssuingAgencyName");
+                    this.detectingAgencyNameField = value;
+                    this.RaisePropertyChanged("DetectingAgencyName");
                 }
             }
         }
@@ -630,15 +630,15 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="glxzdj")]
-        public string RelatedAdminLevel
+        public string HighwayAdminLevel
         {
-            get { return this.relatedAdminLevelField; }
+            get { return this.highwayAdminLevelField; }
             set
             {
-                if ((object.ReferenceEquals(this.relatedAdminLevelField, value) != true))
+                if ((object.ReferenceEquals(this.highwayAdminLevelField, value) != true))
                 {
-                    this.relatedAdminLevelField = value;
-                    this.RaisePropertyChanged("RelatedAdminLevel");
+                    this.highwayAdminLevelField = value;
+                    this.RaisePropertyChanged("HighwayAdminLevel");
                 }
             }
         }
@@ -705,7 +705,7 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
 
         /// <summary>
         /// Here the suffixes do match the wire names: Handler1 is "jbr1" and Handler2 is "jbr2",
-        /// unlike the OffenseDescription2 and ViolationTime2 pairs.
+        /// unlike the LocationMeters2 and ViolationTime2 pairs.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="jbr1")]
         public string Handler1
@@ -741,15 +741,15 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         /// places "bz" before "bzz".
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="jd")]
-        public string Section
+        public string Longitude
         {
-            get { return this.sectionField; }
+            get { return this.longitudeField; }
             set
             {
-                if ((object.ReferenceEquals(this.sectionField, value) != true))
+                if ((object.ReferenceEquals(this.longitudeField, value) != true))
                 {
-                    this.sectionField = value;
-                    this.RaisePropertyChanged("Section");
+                    this.longitudeField = value;
+                    this.RaisePropertyChanged("Longitude");
                 }
             }
         }
@@ -787,43 +787,43 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="jdcsyxz")]
-        public string VehicleOwnerType
+        public string VehicleUseType
         {
-            get { return this.vehicleOwnerTypeField; }
+            get { return this.vehicleUseTypeField; }
             set
             {
-                if ((object.ReferenceEquals(this.vehicleOwnerTypeField, value) != true))
+                if ((object.ReferenceEquals(this.vehicleUseTypeField, value) != true))
                 {
-                    this.vehicleOwnerTypeField = value;
-                    this.RaisePropertyChanged("VehicleOwnerType");
+                    this.vehicleUseTypeField = value;
+                    this.RaisePropertyChanged("VehicleUseType");
                 }
             }
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="jdsbh")]
-        public string DeviceNumber
+        public string DecisionNumber
         {
-            get { return this.deviceNumberField; }
+            get { return this.decisionNumberField; }
             set
             {
-                if ((object.ReferenceEquals(this.deviceNumberField, value) != true))
+                if ((object.ReferenceEquals(this.decisionNumberField, value) != true))
                 {
-                    this.deviceNumberField = value;
-                    this.RaisePropertyChanged("DeviceNumber");
+                    this.decisionNumberField = value;
+                    this.RaisePropertyChanged("DecisionNumber");
                 }
             }
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="jdslb")]
-        public string DeviceCategory
+        public string DecisionCategory
         {
-            get { return this.deviceCategoryField; }
+            get { return this.decisionCategoryField; }
             set
             {
-                if ((object.ReferenceEquals(this.deviceCategoryField, value) != true))
+                if ((object.ReferenceEquals(this.decisionCategoryField, value) != true))
                 {
-                    this.deviceCategoryField = value;
-                    this.RaisePropertyChanged("DeviceCategory");
+                    this.decisionCategoryField = value;
+                    this.RaisePropertyChanged("DecisionCategory");
                 }
             }
         }
@@ -890,15 +890,15 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="jmznjbj")]
-        public string ResidentAnnualFlag
+        public string LateFeeWaiverFlag
         {
-            get { return this.residentAnnualFlagField; }
+            get { return this.lateFeeWaiverFlagField; }
             set
             {
-                if ((object.ReferenceEquals(this.residentAnnualFlagField, value) != true))
+                if ((object.ReferenceEquals(this.lateFeeWaiverFlagField, value) != true))
                 {
-                    this.residentAnnualFlagField = value;
-                    this.RaisePropertyChanged("ResidentAnnualFlag");
+                    this.lateFeeWaiverFlagField = value;
+                    this.RaisePropertyChanged("LateFeeWaiverFlag");
                 }
             }
         }
@@ -946,15 +946,15 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="jtfs")]
-        public string ContactMethod
+        public string TransportMode
         {
-            get { return this.contactMethodField; }
+            get { return this.transportModeField; }
             set
             {
-                if ((object.ReferenceEquals(this.contactMethodField, value) != true))
+                if ((object.ReferenceEquals(this.transportModeField, value) != true))
                 {
-                    this.contactMethodField = value;
-                    this.RaisePropertyChanged("ContactMethod");
+                    this.transportModeField = value;
+                    this.RaisePropertyChanged("TransportMode");
                 }
             }
         }
@@ -1025,7 +1025,7 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         }
 
         /// <summary>
-        /// ContactNumber ("lxfs"), ContactMethod ("jtfs") and PhoneNumber ("dh") are three
+        /// ContactNumber ("lxfs"), TransportMode ("jtfs") and PhoneNumber ("dh") are three
         /// independent elements. Setting one does not fill or clear the others.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="lxfs")]
@@ -1107,15 +1107,15 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="scz")]
-        public string Uploader
+        public string MeasuredValue
         {
-            get { return this.uploaderField; }
+            get { return this.measuredValueField; }
             set
             {
-                if ((object.ReferenceEquals(this.uploaderField, value) != true))
+                if ((object.ReferenceEquals(this.measuredValueField, value) != true))
                 {
-                    this.uploaderField = value;
-                    this.RaisePropertyChanged("Uploader");
+                    this.measuredValueField = value;
+                    this.RaisePropertyChanged("MeasuredValue");
                 }
             }
         }
@@ -1205,7 +1205,7 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         }
 
         /// <summary>
-        /// Same offset as OffenseDescription2: ViolationLocation is "wfdd" and ViolationLocation2
+        /// Same offset as LocationMeters2: ViolationLocation is "wfdd" and ViolationLocation2
         /// is "wfdd1". ViolationAddress, "wfdz", is a separate element and is not kept in step with
         /// either.
         /// </summary>
@@ -1238,15 +1238,15 @@ namespace BRAVERIA.WinForm.WsdlTjgclWfxxbServices {
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="wfjfs")]
-        public string DeductionMethod
+        public string ViolationPoints
         {
-            get { return this.deductionMethodField; }
+            get { return this.violationPointsField; }
             set
             {
-                if ((object.ReferenceEquals(this.deductionMethodField, value) != true))
+                if ((object.ReferenceEquals(this.violationPointsField, value) != true))
                 {
-                    this.deductionMethodField = value;
-                    this.RaisePropertyChanged("DeductionMethod");
+                    this.violationPointsField = value;
+                    this.RaisePropertyChanged("ViolationPoints");
                 }
             }
         }

@@ -209,7 +209,7 @@ namespace BRAVERIA.WinForm.WsdlTclzlZcyyServices {
     }
 }
 
-namespace BRAVERIA.WinForm.WsdlTclzlZgbmxxServices {
+namespace BRAVERIA.WinForm.WsdlTclzlZgbmwhServices {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]

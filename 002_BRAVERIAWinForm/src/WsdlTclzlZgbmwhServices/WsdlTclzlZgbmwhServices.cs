@@ -1,4 +1,4 @@
-namespace BRAVERIA.WinForm.WsdlTclzlZgbmxxServices {
+namespace BRAVERIA.WinForm.WsdlTclzlZgbmwhServices {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -268,7 +268,7 @@ namespace BRAVERIA.WinForm.WsdlTclzlZgbmxxServices {
         }
     }
 }
-namespace BRAVERIA.WinForm.WsdlTclzlZgbmxxServices {
+namespace BRAVERIA.WinForm.WsdlTclzlZgbmwhServices {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

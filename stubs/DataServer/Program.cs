@@ -1,6 +1,6 @@
 // Stands in for the car-rental SOAP data service, which cannot be had: it self-hosts one WCF
 // endpoint per service contract of the client proxies (BRAVERIA.WinForm.Wsdl*) and runs the
-// SQL that the screens send on MariaDB (DESIGN.md, The data service replacement).
+// SQL that the screens send on MariaDB.
 using System;
 using System.Configuration;
 using System.Linq;
